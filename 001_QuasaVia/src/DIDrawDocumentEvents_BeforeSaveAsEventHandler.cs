@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// The delegate takes no arguments, matching BeforeSaveAs, DispId 266.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void DIDrawDocumentEvents_BeforeSaveAsEventHandler();
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// The Shape parameter is marshalled as an interface, matching ShapeMoved, DispId 268.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void DIDrawDocumentEvents_ShapeMovedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
+}

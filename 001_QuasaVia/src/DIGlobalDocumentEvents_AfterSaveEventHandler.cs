@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// The BStr string parameter matches global AfterSave, DispId 257.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void DIGlobalDocumentEvents_AfterSaveEventHandler([In][MarshalAs(UnmanagedType.BStr)] string FileName);
+}

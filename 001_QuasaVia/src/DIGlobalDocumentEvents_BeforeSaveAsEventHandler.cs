@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// The delegate takes no arguments, matching global BeforeSaveAs, DispId 266.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void DIGlobalDocumentEvents_BeforeSaveAsEventHandler();
+}

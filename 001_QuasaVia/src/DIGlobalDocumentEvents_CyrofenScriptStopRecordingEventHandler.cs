@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// The BStr FileName parameter matches CyrofenScriptStopRecording, DispId 6.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void DIGlobalDocumentEvents_CyrofenScriptStopRecordingEventHandler([In][MarshalAs(UnmanagedType.BStr)] string FileName);
+}

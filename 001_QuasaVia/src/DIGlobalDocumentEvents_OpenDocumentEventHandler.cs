@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// The Document parameter is marshalled as an interface, matching OpenDocument, DispId 2.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void DIGlobalDocumentEvents_OpenDocumentEventHandler([In][MarshalAs(UnmanagedType.Interface)] Document Document);
+}

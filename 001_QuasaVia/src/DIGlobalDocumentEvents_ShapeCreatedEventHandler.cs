@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// The Shape parameter is marshalled as an interface, matching global ShapeCreated, DispId 260.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void DIGlobalDocumentEvents_ShapeCreatedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
+}

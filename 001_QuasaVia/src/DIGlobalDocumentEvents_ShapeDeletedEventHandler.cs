@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace QuasaVia
+{
+	/// <summary>
+	/// The Shape parameter is marshalled as an interface, matching global ShapeDeleted, DispId 269.
+	/// </summary>
+	[ComVisible(false)]
+	[TypeLibType(16)]
+	public delegate void DIGlobalDocumentEvents_ShapeDeletedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
+}

@@ -1,0 +1,50 @@
+using System.Windows.Forms;
+
+namespace BrataRex
+{
+#region Numeric
+
+    public class DigitOnlyTextBox : TextBox
+    {
+        // Member Variables.
+        private bool _numericMode = false;
+
+        public DigitOnlyTextBox() { }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            // Reset on every key so the flag only reflects the latest key.
+            _numericMode = false;
+
+            if (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9)
+            {
+				// NumPad Numbers.
+            }
+            else if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
+            {
+				// Normal Keyboard Numbers.
+            }
+            else if (e.KeyCode != Keys.Back)
+            {
+                _numericMode = true;
+            }
+
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            // The base handler runs before suppression, so KeyPress subscribers still see
+            // non-digit keys.
+            base.OnKeyPress(e);
+
+            if (_numericMode)
+            {
+                // Marking the key press handled keeps the character out of the text.
+                e.Handled = true;
+            }
+        }
+    }
+
+#endregion
+}

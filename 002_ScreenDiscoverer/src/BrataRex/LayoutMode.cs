@@ -1,0 +1,11 @@
+namespace BrataRex
+{
+	/// <summary>
+	/// Explicit values keep stored layout choices stable.
+	/// </summary>
+	internal enum LayoutMode : int
+    {
+        Automatic = 0,
+		Manual = 1
+    }
+}

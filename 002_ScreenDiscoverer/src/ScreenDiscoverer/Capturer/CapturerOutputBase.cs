@@ -1,0 +1,101 @@
+namespace ScreenDiscoverer.Capturer
+{
+	/// <summary>
+	/// Base for capture destinations; IsSaved reflects the Saved flag that subclasses set after
+	/// storing data.
+	/// </summary>
+	public abstract class CapturerOutputBase
+	{
+		//FIELDS
+		protected bool Saved = false;
+
+		//PROPERTIES
+		public bool IsSaved
+		{
+			get
+			{
+				return Saved;
+			}
+		}
+
+		public abstract bool IsReady 
+		{ 
+			get; 
+		}	
+
+		public abstract bool IsBusy 
+		{ 
+			get; 
+		}	
+
+		public abstract bool IsEnabled
+		{ 
+			get; 
+		}	
+
+		public abstract bool IsTemporary 
+		{ 
+			get; 
+		}	
+
+		public abstract string FileExtension 
+		{ 
+			get; 
+		}	
+
+		public abstract string DisplayName 
+		{ 
+			get; 
+		}	
+
+		public abstract CapturerModes Mode
+		{
+			get;
+		}
+
+		public abstract Destinations Destination
+		{
+			get;
+		}
+
+		//CONSTRUCTORS
+		public CapturerOutputBase()
+		{
+		}
+
+		//METHODS
+		public abstract bool IsConfigured();
+
+		public abstract bool CanSave();
+
+		public abstract bool Store(object data);
+
+		public abstract bool StoreAsync(object data);
+
+		public abstract bool Export(object data);
+
+		public abstract bool ExportAsync(object data);
+
+		public abstract bool Validate(object data);
+
+		/// <summary>
+		/// Only Image mode has an output; other modes return null, and settings.Image must be
+		/// non-null for the Image case.
+		/// </summary>
+		static public CapturerOutputBase CreateOutput(CapturerModes mode, CapturerSettings settings, ScreenDiscoverer.Capturer.Preview.CapturePreviewForm view)
+		{
+			switch (mode)
+			{
+				case CapturerModes.Image:
+				{
+					return new ScreenDiscoverer.Capturer.Image.ImageCapturer3(settings.Image.Output, view);
+				}
+				default:
+				{
+					break;
+				}
+			}
+			return null;
+		}
+	}
+}

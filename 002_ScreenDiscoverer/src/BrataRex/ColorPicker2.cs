@@ -40,6 +40,12 @@ public partial class ColorPicker2 : Control {
 		// MouseDown/Move/Up while the user drags.
 		SetStyle(ControlStyles.UserMouse,true);
 	}
+	private void InitializeComponent() {
+		timer.Tick += new EventHandler(Timer_Tick);
+		MouseDown += new MouseEventHandler(Picker_MouseDown);
+		MouseMove += new MouseEventHandler(Picker_MouseMove);
+		MouseUp += new MouseEventHandler(Picker_MouseUp);
+	}
 	protected override void Dispose(bool disposing) {
 		if(disposing && components != null) components.Dispose();
 		timer.Stop();

@@ -11,6 +11,14 @@ namespace BrataRex
 		Focused = 3,
 		Disabled = 4,
 		Selected = 5,
-		Checked = 6
+		Checked = 6,
+		Toggle = 7,
+		Static = 8,
+		Separator = 9,
+		DropDown = 10,
+		Custom = 11,
+		Image = 12,
+		Normal = 13,
+		Flat = 14
 	}
 }

@@ -7,6 +7,7 @@ namespace BrataRex
 	{
 		gmManual = 0,
 		gmTimer  = 1,
-		gmDragging = 2
+		gmDragging = 2,
+		gmHover = 3
 	}
 }

@@ -17,5 +17,10 @@ namespace BrataRex
 			this.Saturation = S;
 			this.Value = V;
 		}
+
+		public string ToText()
+		{
+			return Hue.ToString() + "," + Saturation.ToString() + "," + Value.ToString();
+		}
 	}
 }

@@ -6,6 +6,8 @@ namespace BrataRex
 	internal enum ItemKind : int
 	{
 		Simple = 0,
-		Compound = 1
+		Compound = 1,
+		Horizontal = 2,
+		Vertical = 3
 	}
 }

@@ -6,6 +6,7 @@ namespace BrataRex
 	internal enum LayoutMode : int
     {
         Automatic = 0,
-		Manual = 1
+		Manual = 1,
+		Percent = 2
     }
 }

@@ -6,6 +6,7 @@ namespace BrataRex
 	public enum RulerPositionTypes
 	{
 		ptAbsolute = 0,
-		ptRelative = 1
+		ptRelative = 1,
+		rptUp = 2
 	}
 }

@@ -9,6 +9,10 @@ namespace BrataRex
 		Initial = 1,
 		Loading = 2,
 		Showing = 3,
-		Closing = 4
+		Closing = 4,
+		Plain = 5,
+		Halves = 6,
+		HalvesCoarse = 7,
+		Tenths = 8
 	}
 }

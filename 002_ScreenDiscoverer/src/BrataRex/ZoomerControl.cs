@@ -509,6 +509,16 @@ namespace BrataRex
         #region Private Methods.
 
         /// <summary>
+        /// Sets the captured area: windowSize source pixels cover the control at the zoom factor,
+        /// and screenPosition is its top left corner, so that desktopPosition lies in its middle.
+        /// </summary>
+        private void CreateImage()
+        {
+            windowSize = new Size((int)Math.Ceiling(Width / zoomFactor), (int)Math.Ceiling(Height / zoomFactor));
+            screenPosition = new Point(desktopPosition.X - windowSize.Width / 2, desktopPosition.Y - windowSize.Height / 2);
+        }
+
+        /// <summary>
         /// Required method for designer support.
         /// </summary>
         private void InitializeComponent()

@@ -113,7 +113,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			bool result = false;
 
 			// Runs before every source so all capture paths start from the same helper state.
-			CaptureHelper.adl();
+			CaptureHelper.PrepareCapture();
 
 			switch (inputSettings.Source)
 			{
@@ -153,8 +153,8 @@ namespace ScreenDiscoverer.Capturer.Image
 				{
 					// The picked area is written back into the settings, so a later FixedRegion
 					// capture can reuse it.
-					capturedBitmap = picker.__n967f33cbaa74d1d15a0d9f5d();
-					inputSettings.Rectangle = picker.e55bd493495e3926(); 
+					capturedBitmap = picker.GetCapturedImage();
+					inputSettings.Rectangle = picker.GetSelection(); 
 					result = true;
 				}
 				// Disposed whether or not the user confirmed, so a cancelled pick leaves no dialog

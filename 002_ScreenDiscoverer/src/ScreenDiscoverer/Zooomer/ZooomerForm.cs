@@ -210,6 +210,19 @@ namespace ScreenDiscoverer.Zooomer
                 this.Cursor = Cursors.Default;
         }
 
+        /// <summary>
+        /// A press where OnMouseMove has set a sizing cursor starts the border resize; pointSizable
+        /// keeps the press's distance from the bottom-right corner.
+        /// </summary>
+        private void OnMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && this.Cursor != Cursors.Default)
+            {
+                pointSizable = new Point(this.Width - e.X, this.Height - e.Y);
+                bSizing = true;
+            }
+        }
+
         private void OnMouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             bSizing = false;
@@ -333,6 +346,26 @@ namespace ScreenDiscoverer.Zooomer
         public bool TopMost;
         public RulerPositionTypes RulersPositionType;
         public UnitTypes RulersUnitsType;
+
+        public FormZooomerSettings()
+        {
+        }
+
+        /// <summary>
+        /// Takes a snapshot of what ApplyTo writes back.
+        /// </summary>
+        public FormZooomerSettings(ZooomerForm zv)
+        {
+            ShowCross = zv.PreviewControl.ShowZoomerCross;
+            GrabMode = zv.PreviewControl.GrabMode;
+            ZoomingRate = zv.PreviewControl.DefaultZoomRate;
+            RulersUnitsType = zv.PreviewControl.RulerUnitType;
+            RulersPositionType = zv.PreviewControl.RulerPosition;
+            Location = zv.Location;
+            Size = zv.Size;
+            Visible = zv.PreviewVisible;
+            TopMost = zv.TopMost;
+        }
 
         /// <summary>
         /// The toggle buttons are set alongside the properties so that the visible state matches

@@ -26,6 +26,14 @@ namespace BrataRex
         private ButtonCollection leftButtons = null;
         private ButtonCollection rightButtons = null;
 
+        public CaptionBar()
+        {
+            leftButtons = new ButtonCollection();
+            leftButtons.SetOwner(this);
+            rightButtons = new ButtonCollection();
+            rightButtons.SetOwner(this);
+        }
+
         /// <summary>
         /// Resetting Size and Location here raises OnResize or OnMove again. That call comes back
         /// here, but once the values match, no further event is raised.
@@ -79,8 +87,7 @@ namespace BrataRex
             base.OnPaint(e);
 
             // Buttons are placed on every paint, so changes to the collections or to the width
-            // show up on the next repaint. leftButtons and rightButtons are null unless assigned
-            // elsewhere, and then this throws.
+            // show up on the next repaint.
             LayoutButtons();
 
             PaintEventArgs mevent = e;
@@ -104,9 +111,19 @@ namespace BrataRex
         }
 
         /// <summary>
-        /// Only the release is handled here. Nothing in this class sets dragging to true, so a drag
-        /// has to be started elsewhere by setting dragging and dragOffset.
+        /// A press starts the drag; dragOffset is the cursor's offset from the parent's top-left
+        /// corner in screen space, so button presses sent on here start it the same way.
         /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && Parent != null)
+            {
+                dragging = true;
+                dragOffset = new Point(MousePosition.X - Parent.Location.X, MousePosition.Y - Parent.Location.Y);
+            }
+            base.OnMouseDown(e);
+        }
+
         protected override void OnMouseUp(MouseEventArgs e)
         {
             dragging = false;

@@ -36,6 +36,12 @@ namespace BrataRex
 
         #endregion
 
+        public ZoomerControl()
+        {
+            zoomFactor = 2;
+            InitializeComponent();
+        }
+
         #region Protected/Overridden Members.
 
         /// <summary>

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ScreenDiscoverer.Utils;
+using ScreenDiscoverer.ColorPicker;
 using BrataRex;
 using System.Drawing.Imaging;
 
@@ -250,7 +251,7 @@ namespace ScreenDiscoverer.Zooomer
 
             CaptureHelper.PrepareScreen();
             ScreenPickerDialog picker = new ScreenPickerDialog();
-            picker.OptionKind = ZoomerOptionKind.Secondary;
+            picker.OptionKind = ColorPickerOptionKind.Secondary;
             picker.SelectionSize = zoombox1.ImageSize;
             if (picker.ShowDialog() == DialogResult.OK)
             {

@@ -28,6 +28,8 @@ namespace BrataRex
 
         public CaptionBar()
         {
+            // Mono's X11 window creation needs a non-null Text.
+            text = String.Empty;
             leftButtons = new ButtonCollection();
             leftButtons.SetOwner(this);
             rightButtons = new ButtonCollection();

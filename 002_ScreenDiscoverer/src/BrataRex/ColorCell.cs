@@ -8,6 +8,11 @@ namespace BrataRex
 	/// </summary>
 	public class ColorCell : System.Windows.Forms.Control
 	{
+		public ColorCell(Point index)
+		{
+			this.gridPos = index;
+		}
+
 		#region Public Functions
 		/// <summary>
 		/// Color property of this grid provides which color this is

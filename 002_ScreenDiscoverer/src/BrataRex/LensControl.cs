@@ -34,6 +34,46 @@ namespace BrataRex
 		private Point prevmousepos = new Point(0,0);
 		private Size origsize;
 		private bool ChangingZoom = false;
+		public LensControl()
+		{
+			components = new System.ComponentModel.Container();
+			ZoomerControl1 = new ZoomerControl();
+			RulerX = new Ruler();
+			RulerY = new Ruler();
+			edrate = new System.Windows.Forms.TextBox();
+			edrate_static = new System.Windows.Forms.Label();
+			MousePosXStatic = new System.Windows.Forms.Label();
+			MousePosXEdit = new System.Windows.Forms.Label();
+			MousePosYStatic = new System.Windows.Forms.Label();
+			MousePosYEdit = new System.Windows.Forms.Label();
+			MagnityScrollBar = new System.Windows.Forms.VScrollBar();
+			Status_Panel = new System.Windows.Forms.Panel();
+			GrabTimer = new System.Windows.Forms.Timer(components);
+			RulerY.Style = ItemKind.Vertical;
+			RulerX.Height = RulerY.Width = 20;
+			RulerX.Length = RulerY.Length = FMagnity;
+			edrate_static.Text = "Rate:";
+			MousePosXStatic.Text = "X:";
+			MousePosYStatic.Text = "Y:";
+			MousePosXEdit.BorderStyle = MousePosYEdit.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			MagnityScrollBar.Maximum = FMaxMagnity;
+			MagnityScrollBar.LargeChange = 1;
+			Controls.AddRange(new Control[] {ZoomerControl1, RulerX, RulerY, edrate, edrate_static, MousePosXStatic,
+				MousePosXEdit, MousePosYStatic, MousePosYEdit, MagnityScrollBar, Status_Panel});
+			MagnityScrollBar.Scroll += new ScrollEventHandler(MagnityScrollBarScroll);
+			edrate.KeyPress += new KeyPressEventHandler(edrate_KeyPress);
+			ZoomerControl1.MouseMove += new MouseEventHandler(ZoomerControl1mousemove);
+			ZoomerControl1.MouseDown += new MouseEventHandler(ZoomerControl1mousedown);
+			ZoomerControl1.MouseUp += new MouseEventHandler(ZoomerControl1mouseup);
+			ZoomerControl1.Click += new EventHandler(ZoomerControl1click);
+			ZoomerControl1.MouseEnter += new EventHandler(ZoomerControl1Mouseenter);
+			ZoomerControl1.MouseLeave += new EventHandler(ZoomerControl1leave);
+			GrabTimer.Tick += new EventHandler(ZoomerControl1mousedrag);
+			UpdateZoomingRate(FMagnity);
+			ShowRulers = FShowRuler;
+			ShowRateSpin = FShowStatus;
+			ShowCursorPosition = FShowStatusMousePosition;
+		}
 		private void UpdateMousePosition(double x,double y)
 		{
 			

@@ -22,6 +22,18 @@ namespace BrataRex
 		private GradientSlider	slider;
 		#endregion
 
+		public PercentInput()
+		{
+			label = new Label();
+			textBox = new TextBox();
+			slider = new GradientSlider();
+			Controls.Add(label);
+			Controls.Add(slider);
+			Controls.Add(textBox);
+			slider.ValueChanged += new GradientSlider.SliderValueChangedHandler(OnSliderValueChanged);
+			textBox.KeyPress += new KeyPressEventHandler(OnTextKeyPress);
+		}
+
 		#region Events
 
 		public delegate void ValueChangedHandler(object source, int value);

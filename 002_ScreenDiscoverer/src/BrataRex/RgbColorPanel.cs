@@ -17,6 +17,20 @@ namespace BrataRex {
 		private PickerButton ButtonCopy;
 		private System.Drawing.Color color;
 		private bool showButton;
+
+		public RgbColorPanel() {
+			LabelR = new System.Windows.Forms.Label(); TextBoxR = new System.Windows.Forms.Label();
+			LabelG = new System.Windows.Forms.Label(); TextBoxG = new System.Windows.Forms.Label();
+			LabelB = new System.Windows.Forms.Label(); TextBoxB = new System.Windows.Forms.Label();
+			ButtonCopy = new PickerButton();
+			InitializeComponent();
+			Controls.Add(LabelR); Controls.Add(TextBoxR);
+			Controls.Add(LabelG); Controls.Add(TextBoxG);
+			Controls.Add(LabelB); Controls.Add(TextBoxB);
+			Controls.Add(ButtonCopy);
+			ButtonCopy.Click += new EventHandler(OnButtonCopyClick);
+		}
+
 		private void InitializeComponent() {
 			System.Resources.ResourceManager resources = new System.Resources.
 			ResourceManager(typeof(ColorPicker2));

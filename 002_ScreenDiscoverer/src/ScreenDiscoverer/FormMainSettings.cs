@@ -50,5 +50,20 @@ namespace ScreenDiscoverer
 		public FormMainSettings()
 		{
 		}
+
+		/// <summary>
+		/// Takes a snapshot of what ApplySettings writes back onto the main form.
+		/// </summary>
+		public FormMainSettings(MainForm form)
+		{
+			this.Zoomer = form.zoomerButton.Pushed;
+			this.ColorPicker = form.pickerButton.Pushed;
+			this.TopMost = form.fixButton.Pushed;
+			this.RunAtWindowsStartup = form.RunAtStartup;
+			this.MinimizeToTrayAtStartup = form.IsBusy;
+			this.Location = form.Location;
+			this.Size = form.Size;
+			this.Visible = form.IsVisibleState;
+		}
 	}
 }

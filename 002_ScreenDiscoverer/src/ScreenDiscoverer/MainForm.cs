@@ -72,6 +72,33 @@ namespace ScreenDiscoverer {
 
         private ColorPickerForm colorPicker;
         
+        public MainForm() {
+            this.license = System.ComponentModel.LicenseManager.Validate(typeof(MainForm), this);
+            this.InitializeComponent();
+            this.IsVisibleState = true;
+            this.zooomer = new ZooomerForm();
+            this.colorPicker = new ColorPickerForm();
+            this.capturer = new CapturerController();
+            this.colorPicker.Closing += new System.ComponentModel.CancelEventHandler(this.OnColorPickerClosing);
+            this.zooomer.Closing += new System.ComponentModel.CancelEventHandler(this.OnZooomerClosing);
+            this.zooomer.ActiveChanged += new ZooomerForm.ActiveChangedHandler(this.OnPickModeChanged);
+            this.colorPicker.ActiveChanged += new ColorPickerForm.ActiveChangedHandler(this.OnGrabEnabledChanged);
+            this.capturer.PreviewVisibilityChanged += new CapturerController.PreviewVisibilityHandler(this.OnCapturerPreviewChanged);
+            this.colorPicker.VisibilityChanged += new ColorPickerForm.VisibilityChangedHandler(this.SetWindowsVisible);
+            this.zooomer.PreviewVisibilityChanged += new ZooomerForm.VisibilityChangedHandler(this.SetWindowsVisible);
+            this.capturer.VisibilityChanged += new CapturerController.VisibilityChangedHandler(this.SetWindowsVisible);
+            this.previewButton.Click += new System.EventHandler(this.OnCaptureClick);
+            this.previewButton.ContextMenu = this.captureContextMenu;
+            if (!this.LoadSettings(System.Windows.Forms.Application.StartupPath + "\\Settings.xml")) {
+                this.hotKeyHandler = new ScreenDiscoverer.Utils.HotKeyHandler(this.AppSettings.HotKeys, base.Handle);
+            }
+            this.AppSettings.Capturer.ApplyTo(this.capturer);
+            // Minimize to tray at startup: the window goes to the tray once it has been shown.
+            if (this.IsBusy) {
+                this.Shown += new System.EventHandler(this.OnMinimizeClick);
+            }
+        }
+
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
@@ -432,7 +459,7 @@ namespace ScreenDiscoverer {
                 }
                 if (this.AppSettings.HotKeys.StoreColor.SameAs(modifiers, keyCode)
                             && this.colorPicker.PickColorFromScreen()) {
-                    this.colorPicker.Colors.AddColor(this.colorPicker.Picker.CurrentColor);
+                    this.colorPicker.Colors.AddColor(this.colorPicker.Picker.PickedColor);
                 }
             }
             else {

@@ -48,21 +48,17 @@ namespace QuasaVia
     /// break the event wiring that uses them.
     /// </summary>
     [ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void DIDrawAddinHookEvents_ShapeCreatedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape NewShape);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void DIDrawAddinHookEvents_NewEventHandler([In][MarshalAs(UnmanagedType.Interface)] Document NewDocument);
 
 	/// <summary>
 	/// The ref parameters keep the in/out coordinate contract of WhileDrawing.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void DIDrawAddinHookEvents_WhileDrawingEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape TheShape, [In][Out] ref int X, [In][Out] ref int Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
 	public delegate void DIDrawAddinHookEvents_ExecuteEventHandler();
 }

@@ -268,8 +268,6 @@ namespace QuasaVia
         }
         public void Dispose()
         {
-            //Proper Destructor
-            this.Finalize();
             System.GC.SuppressFinalize(this);
         }
     }

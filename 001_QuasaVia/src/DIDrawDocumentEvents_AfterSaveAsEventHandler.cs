@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The string parameter must keep its BStr marshalling, matching AfterSaveAs.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_AfterSaveAsEventHandler([In][MarshalAs(UnmanagedType.BStr)] string FileName);
 }

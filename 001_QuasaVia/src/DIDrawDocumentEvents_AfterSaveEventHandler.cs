@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The BStr marshalling must match AfterSave, DispId 257.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_AfterSaveEventHandler([In][MarshalAs(UnmanagedType.BStr)] string FileName);
 }

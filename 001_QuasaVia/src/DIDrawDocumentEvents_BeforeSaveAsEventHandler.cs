@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The delegate takes no arguments, matching BeforeSaveAs, DispId 266.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_BeforeSaveAsEventHandler();
 }

@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Layer parameter is marshalled as an interface, matching LayerCreated, DispId 261.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_LayerCreatedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Layer Layer);
 }

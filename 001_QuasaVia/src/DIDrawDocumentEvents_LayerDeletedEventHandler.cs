@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Layer parameter is marshalled as an interface, matching LayerDeleted, DispId 270.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_LayerDeletedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Layer Layer);
 }

@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Layer parameter is marshalled as an interface, matching LayerSelected, DispId 259.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_LayerSelectedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Layer Layer);
 }

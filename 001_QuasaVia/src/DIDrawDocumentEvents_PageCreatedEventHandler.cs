@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Page parameter is marshalled as an interface, matching PageCreated, DispId 262.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_PageCreatedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Page Page);
 }

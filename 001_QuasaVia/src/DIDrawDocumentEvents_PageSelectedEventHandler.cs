@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Page parameter is marshalled as an interface, matching PageSelected, DispId 258.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_PageSelectedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Page Page);
 }

@@ -7,6 +7,5 @@ namespace QuasaVia
 	/// match DispId 272 exactly, or the call cannot be bound.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_SelectionChangedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 }

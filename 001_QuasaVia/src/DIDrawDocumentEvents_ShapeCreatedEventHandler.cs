@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Shape parameter is marshalled as an interface, matching ShapeCreated, DispId 260.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_ShapeCreatedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 }

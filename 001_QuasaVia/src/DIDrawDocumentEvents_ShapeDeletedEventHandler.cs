@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Shape parameter is marshalled as an interface, matching ShapeDeleted, DispId 269.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_ShapeDeletedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 }

@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Shape parameter is marshalled as an interface, matching ShapeMoved, DispId 268.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIDrawDocumentEvents_ShapeMovedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 }

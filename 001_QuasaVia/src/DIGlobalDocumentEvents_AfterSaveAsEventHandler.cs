@@ -5,7 +5,6 @@ namespace QuasaVia
 	/// <summary>
 	/// The BStr string parameter matches global AfterSaveAs, DispId 267.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void DIGlobalDocumentEvents_AfterSaveAsEventHandler([In][MarshalAs(UnmanagedType.BStr)] string FileName);
 }

@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The BStr string parameter matches global AfterSave, DispId 257.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIGlobalDocumentEvents_AfterSaveEventHandler([In][MarshalAs(UnmanagedType.BStr)] string FileName);
 }

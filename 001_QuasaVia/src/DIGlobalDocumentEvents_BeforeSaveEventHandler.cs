@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The delegate takes no arguments, matching global BeforeSave, DispId 256.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIGlobalDocumentEvents_BeforeSaveEventHandler();
 }

@@ -5,7 +5,6 @@ namespace QuasaVia
 	/// <summary>
 	/// The delegate takes no arguments, matching CyrofenScriptStopPlaying, DispId 8.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void DIGlobalDocumentEvents_CyrofenScriptStopPlayingEventHandler();
 }

@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The BStr FileName parameter matches CyrofenScriptStopRecording, DispId 6.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIGlobalDocumentEvents_CyrofenScriptStopRecordingEventHandler([In][MarshalAs(UnmanagedType.BStr)] string FileName);
 }

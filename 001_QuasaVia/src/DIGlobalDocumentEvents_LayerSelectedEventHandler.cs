@@ -6,7 +6,6 @@ namespace QuasaVia
 	/// The Layer parameter is marshalled as an interface, matching global LayerSelected, DispId
 	/// 259.
 	/// </summary>
-	[TypeLibType(16)]
 	[ComVisible(false)]
 	public delegate void DIGlobalDocumentEvents_LayerSelectedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Layer Layer);
 }

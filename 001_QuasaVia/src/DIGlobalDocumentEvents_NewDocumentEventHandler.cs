@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Document parameter is marshalled as an interface, matching NewDocument, DispId 1.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIGlobalDocumentEvents_NewDocumentEventHandler([In][MarshalAs(UnmanagedType.Interface)] Document Document);
 }

@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Document parameter is marshalled as an interface, matching OpenDocument, DispId 2.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIGlobalDocumentEvents_OpenDocumentEventHandler([In][MarshalAs(UnmanagedType.Interface)] Document Document);
 }

@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Page parameter is marshalled as an interface, matching global PageCreated, DispId 262.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIGlobalDocumentEvents_PageCreatedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Page Page);
 }

@@ -7,6 +7,5 @@ namespace QuasaVia
 	/// 272.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIGlobalDocumentEvents_SelectionChangedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 }

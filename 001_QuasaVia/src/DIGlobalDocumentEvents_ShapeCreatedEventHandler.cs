@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Shape parameter is marshalled as an interface, matching global ShapeCreated, DispId 260.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIGlobalDocumentEvents_ShapeCreatedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 }

@@ -6,6 +6,5 @@ namespace QuasaVia
 	/// The Shape parameter is marshalled as an interface, matching global ShapeMoved, DispId 268.
 	/// </summary>
 	[ComVisible(false)]
-	[TypeLibType(16)]
 	public delegate void DIGlobalDocumentEvents_ShapeMovedEventHandler([In][MarshalAs(UnmanagedType.Interface)] Shape Shape);
 }

@@ -918,5 +918,29 @@ namespace QuasaVia {
             this.ReleaseConnection();
             System.GC.SuppressFinalize(this);
         }
+        
+        /// <summary>
+        /// Unadvises every helper still in the list, then releases the connection point and clears
+        /// both fields, as the last remove_ call does. Does nothing when no connection is open.
+        /// </summary>
+        private void ReleaseConnection() {
+            lock (this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    int eventCount = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if ((0 < eventCount)) {
+                        do {
+                            DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < eventCount));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 }

@@ -38,4 +38,9 @@ namespace QuasaVia
         [DispId(0x60020014), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetActualSize();
     }
+
+    [ComImport, CoClass(typeof(ActiveViewClass)), Guid("F51A0088-8D23-11D2-89E7-0000861EBBD6")]
+    public interface ActiveView : IDrawActiveView
+    {
+    }
 }

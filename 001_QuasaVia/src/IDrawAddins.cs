@@ -22,4 +22,9 @@ namespace QuasaVia
         [TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
         void DetachAll();
     }
+
+    [ComImport, Guid("F51A0091-8D23-11D2-89E7-0000861EBBD6"), CoClass(typeof(AddInsClass))]
+    public interface AddIns : IDrawAddins
+    {
+    }
 }

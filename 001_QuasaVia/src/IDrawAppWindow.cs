@@ -13,4 +13,9 @@ namespace QuasaVia
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Activate();
     }
+
+    [Guid("F51A0040-8D23-11D2-89E7-0000861EBBD6"), ComImport, CoClass(typeof(AppWindowClass))]
+    public interface AppWindow : IDrawAppWindow
+    {
+    }
 }

@@ -141,4 +141,9 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020056)]
         void ImportWorkspace([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
+
+    [ComImport, CoClass(typeof(ApplicationClass)), Guid("F51A0000-8D23-11D2-89E7-0000861EBBD6")]
+    public interface Application : IDrawApplication
+    {
+    }
 }

@@ -14,4 +14,9 @@ namespace QuasaVia
         [DispId(0x60020000), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void _Init([In] ref int pShape, [In] bool bStart);
     }
+
+    [ComImport, Guid("F51A0063-8D23-11D2-89E7-0000861EBBD6"), CoClass(typeof(ArrowHeadClass))]
+    public interface ArrowHead : IDrawArrowHead
+    {
+    }
 }

@@ -26,4 +26,9 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020005)]
         void Remove([In] int Index);
     }
+
+    [ComImport, Guid("F51A0062-8D23-11D2-89E7-0000861EBBD6"), CoClass(typeof(ArrowHeadsClass))]
+    public interface ArrowHeads : IDrawArrowHeads
+    {
+    }
 }

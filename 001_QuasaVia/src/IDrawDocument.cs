@@ -358,4 +358,10 @@ namespace QuasaVia {
 
  
     }
+
+    [ComImport()]
+    [GuidAttribute("F51A0002-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(DocumentClass))]
+    public interface Document : IDrawDocument, DIDrawDocumentEvents_Event {
+    }
 }

@@ -35,4 +35,10 @@ namespace QuasaVia {
         [return: MarshalAs(UnmanagedType.Interface)]
         ShapeRange Separate();
     }
+
+    [ComImport()]
+    [CoClassAttribute(typeof(EffectClass))]
+    [GuidAttribute("F51A006D-8D23-11D2-89E7-0000861EBBD6")]
+    public interface Effect : IDrawEffect {
+    }
 }

@@ -48,4 +48,10 @@ namespace QuasaVia {
             [MarshalAs(UnmanagedType.Interface)]
             EffectBlend Source);
     }
+
+    [ComImport()]
+    [CoClassAttribute(typeof(EffectBlendClass))]
+    [GuidAttribute("F51A006E-8D23-11D2-89E7-0000861EBBD6")]
+    public interface EffectBlend : IDrawEffectBlend {
+    }
 }

@@ -20,4 +20,10 @@ namespace QuasaVia {
             [In()]
             ref int pShape);
     }
+
+    [ComImport()]
+    [CoClassAttribute(typeof(EffectContourClass))]
+    [GuidAttribute("F51A0079-8D23-11D2-89E7-0000861EBBD6")]
+    public interface EffectContour : IDrawEffectContour {
+    }
 }

@@ -19,4 +19,10 @@ namespace QuasaVia {
             [In()]
             ref int pShape);
     }
+
+    [ComImport()]
+    [CoClassAttribute(typeof(EffectControlPathClass))]
+    [GuidAttribute("F51A006F-8D23-11D2-89E7-0000861EBBD6")]
+    public interface EffectControlPath : IDrawEffectControlPath {
+    }
 }

@@ -26,4 +26,10 @@ namespace QuasaVia {
         [DispIdAttribute(1610743823)]
         void CenterDistortion();
     }
+
+    [ComImport()]
+    [CoClassAttribute(typeof(EffectDistortionClass))]
+    [GuidAttribute("F51A007A-8D23-11D2-89E7-0000861EBBD6")]
+    public interface EffectDistortion : IDrawEffectDistortion {
+    }
 }

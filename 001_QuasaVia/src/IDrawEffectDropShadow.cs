@@ -27,4 +27,10 @@ namespace QuasaVia {
             [In()]
             double OffsetY);
     }
+
+    [ComImport()]
+    [CoClassAttribute(typeof(EffectDropShadowClass))]
+    [GuidAttribute("F51A0074-8D23-11D2-89E7-0000861EBBD6")]
+    public interface EffectDropShadow : IDrawEffectDropShadow {
+    }
 }

@@ -45,4 +45,10 @@ namespace QuasaVia {
             [MarshalAs(UnmanagedType.Interface)]
             Shape Shape);
     }
+
+    [ComImport()]
+    [CoClassAttribute(typeof(EffectEnvelopeClass))]
+    [GuidAttribute("F51A0072-8D23-11D2-89E7-0000861EBBD6")]
+    public interface EffectEnvelope : IDrawEffectEnvelope {
+    }
 }

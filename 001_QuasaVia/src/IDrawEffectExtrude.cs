@@ -78,4 +78,11 @@ namespace QuasaVia
                     [In(), MarshalAs(UnmanagedType.Interface)] 
                             QuasaVia.EffectExtrude Source);
     }
+
+    [GuidAttribute("F51A0070-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(EffectExtrudeClass))]
+    [ComImport()]
+    public interface EffectExtrude : IDrawEffectExtrude
+    {
+    }
 }

@@ -34,4 +34,11 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.Interface)]
         QuasaVia.ShapeRange Ungroup();
     }
+
+    [GuidAttribute("F51A0075-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(EffectLensClass))]
+    [ComImport()]
+    public interface EffectLens : IDrawEffectLens
+    {
+    }
 }

@@ -17,4 +17,11 @@ namespace QuasaVia
         void _Init(
                     [In()] ref int pShape);
     }
+
+    [GuidAttribute("F51A007B-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(EffectPushPullDistortionClass))]
+    [ComImport()]
+    public interface EffectPushPullDistortion : IDrawEffectPushPullDistortion
+    {
+    }
 }

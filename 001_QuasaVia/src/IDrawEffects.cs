@@ -35,4 +35,11 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }
+
+    [GuidAttribute("F51A006C-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(EffectsClass))]
+    [ComImport()]
+    public interface Effects : IDrawEffects
+    {
+    }
 }

@@ -40,4 +40,11 @@ namespace QuasaVia
                     out double HRadius, 
                     out double VRadius);
     }
+
+    [GuidAttribute("F51A0012-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(EllipseClass))]
+    [ComImport()]
+    public interface Ellipse : IDrawEllipse
+    {
+    }
 }

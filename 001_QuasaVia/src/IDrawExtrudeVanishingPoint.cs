@@ -25,4 +25,11 @@ namespace QuasaVia
                     [In(), MarshalAs(UnmanagedType.Interface)] 
                             QuasaVia.EffectExtrude Source);
     }
+
+    [GuidAttribute("F51A0071-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(ExtrudeVanishingPointClass))]
+    [ComImport()]
+    public interface ExtrudeVanishingPoint : IDrawExtrudeVanishingPoint
+    {
+    }
 }

@@ -140,4 +140,11 @@ namespace QuasaVia
                     [In(), MarshalAs(UnmanagedType.Struct)] 
                              object IndexOrName);
     }
+
+    [GuidAttribute("F51A0051-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(FillClass))]
+    [ComImport()]
+    public interface Fill : IDrawFill
+    {
+    }
 }

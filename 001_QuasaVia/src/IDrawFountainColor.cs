@@ -23,4 +23,11 @@ namespace QuasaVia
         [DispId(1610743812)]
         void Delete();
     }
+
+    [GuidAttribute("F51A0066-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(FountainColorClass))]
+    [ComImport()]
+    public interface FountainColor : IDrawFountainColor
+    {
+    }
 }

@@ -47,4 +47,11 @@ namespace QuasaVia
                     [In()] int GrayLevel, 
                     [In()] int Position);
     }
+
+    [GuidAttribute("F51A0067-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(FountainColorsClass))]
+    [ComImport()]
+    public interface FountainColors : IDrawFountainColors
+    {
+    }
 }

@@ -29,4 +29,11 @@ namespace QuasaVia
         void SetEdgePad(
                     [In()] int EdgePad);
     }
+
+    [GuidAttribute("F51A0065-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(FountainFillClass))]
+    [ComImport()]
+    public interface FountainFill : IDrawFountainFill
+    {
+    }
 }

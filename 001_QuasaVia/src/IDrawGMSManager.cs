@@ -24,4 +24,11 @@ namespace QuasaVia
                     [In(), MarshalAs(UnmanagedType.BStr)] string MacroName, 
                     ref object[] Parameters);
     }
+
+    [GuidAttribute("F51A009A-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(GMSManagerClass))]
+    [ComImport()]
+    public interface GMSManager : IDrawGMSManager
+    {
+    }
 }

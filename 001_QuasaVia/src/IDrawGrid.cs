@@ -26,4 +26,11 @@ namespace QuasaVia
                     [In()] double GridX, 
                     [In()] double GridY);
     }
+
+    [GuidAttribute("F51A0085-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(GridClass))]
+    [ComImport()]
+    public interface Grid : IDrawGrid
+    {
+    }
 }

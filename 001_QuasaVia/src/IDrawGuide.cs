@@ -16,4 +16,11 @@ namespace QuasaVia
         [DispId(1610743810)]
         void MakeEditable();
     }
+
+    [GuidAttribute("F51A0089-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(GuideClass))]
+    [ComImport()]
+    public interface Guide : IDrawGuide
+    {
+    }
 }

@@ -45,4 +45,11 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.Interface)]
         OutlineStyle AddStyle([In][MarshalAs(UnmanagedType.Interface)] OutlineStyle Style);
     }
+
+    [ComImport]
+    [CoClass(typeof(OutlineStylesClass))]
+    [Guid("F51A0060-8D23-11D2-89E7-0000861EBBD6")]
+    public interface OutlineStyles : IDrawOutlineStyles
+    {
+    }
 }

@@ -75,4 +75,11 @@ namespace QuasaVia
         [DispId(1610743847)]
         void SetSize([In] double Width, [In] double Height);
     }
+
+    [ComImport]
+    [CoClass(typeof(PageClass))]
+    [Guid("F51A0006-8D23-11D2-89E7-0000861EBBD6")]
+    public interface Page : IDrawPage
+    {
+    }
 }

@@ -43,4 +43,11 @@ namespace QuasaVia
         [DispId(1610743823)]
         void Save();
     }
+
+    [ComImport]
+    [CoClass(typeof(PaletteClass))]
+    [Guid("F51A0025-8D23-11D2-89E7-0000861EBBD6")]
+    public interface Palette : IDrawPalette
+    {
+    }
 }

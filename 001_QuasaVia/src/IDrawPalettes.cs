@@ -45,4 +45,11 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.Interface)]
         Palette Create([In][MarshalAs(UnmanagedType.BStr)] string Name, [In] bool Overwrite = false);
     }
+
+    [ComImport]
+    [CoClass(typeof(PalettesClass))]
+    [Guid("F51A0024-8D23-11D2-89E7-0000861EBBD6")]
+    public interface Palettes : IDrawPalettes
+    {
+    }
 }

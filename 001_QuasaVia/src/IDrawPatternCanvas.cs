@@ -54,4 +54,11 @@ namespace QuasaVia
         [DispId(1610743827)]
         void Line([In] short Flags, [In] int x1, [In] int y1, [In] int x2, [In] int y2, [In] bool Color);
     }
+
+    [ComImport]
+    [Guid("F51A0069-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(PatternCanvasClass))]
+    public interface PatternCanvas : IDrawPatternCanvas
+    {
+    }
 }

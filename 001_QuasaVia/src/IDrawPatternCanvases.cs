@@ -27,4 +27,11 @@ namespace QuasaVia
         [DispId(1610743813)]
         void Remove([In] int Index);
     }
+
+    [ComImport]
+    [Guid("F51A0081-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(PatternCanvasesClass))]
+    public interface PatternCanvases : IDrawPatternCanvases
+    {
+    }
 }

@@ -19,4 +19,11 @@ namespace QuasaVia
         [DispId(1610743835)]
         bool Load([In][MarshalAs(UnmanagedType.BStr)] string FileName);
     }
+
+    [ComImport]
+    [CoClass(typeof(PatternFillClass))]
+    [Guid("F51A0068-8D23-11D2-89E7-0000861EBBD6")]
+    public interface PatternFill : IDrawPatternFill
+    {
+    }
 }

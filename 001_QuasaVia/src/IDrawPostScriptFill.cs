@@ -25,4 +25,11 @@ namespace QuasaVia
         [DispId(1610743813)]
         void SetProperties([In] int Param1, [In] int Param2 = 0, [In] int Param3 = 0, [In] int Param4 = 0, [In] int Param5 = 0);
     }
+
+    [ComImport]
+    [CoClass(typeof(PostScriptFillClass))]
+    [Guid("F51A006B-8D23-11D2-89E7-0000861EBBD6")]
+    public interface PostScriptFill : IDrawPostScriptFill
+    {
+    }
 }

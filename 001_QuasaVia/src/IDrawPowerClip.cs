@@ -35,4 +35,11 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.Interface)]
         ShapeRange ExtractShapes();
     }
+
+    [ComImport]
+    [Guid("F51A0090-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(PowerClipClass))]
+    public interface PowerClip : IDrawPowerClip
+    {
+    }
 }

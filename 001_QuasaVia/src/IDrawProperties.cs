@@ -68,4 +68,11 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void GetFile([In][MarshalAs(UnmanagedType.BStr)] string Name, [In] int ID, [In][MarshalAs(UnmanagedType.BStr)] string FileName);
     }
+
+    [ComImport]
+    [Guid("F51A0064-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(PropertiesClass))]
+    public interface Properties : IDrawProperties
+    {
+    }
 }

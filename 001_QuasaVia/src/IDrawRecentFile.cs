@@ -23,4 +23,11 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Open();
     }
+
+    [ComImport]
+    [CoClass(typeof(RecentFileClass))]
+    [Guid("F51A0045-8D23-11D2-89E7-0000861EBBD6")]
+    public interface RecentFile : IDrawRecentFile
+    {
+    }
 }

@@ -418,3 +418,10 @@ public interface IDrawShape
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     void GetBoundingBox(out double X, out double Y, out double Width, out double Height, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(false)] bool UseOutline);
 }
+
+[global::System.Runtime.InteropServices.ComImport()]
+[global::System.Runtime.InteropServices.CoClass(typeof(ShapeClass))]
+[global::System.Runtime.InteropServices.Guid("F51A000E-8D23-11D2-89E7-0000861EBBD6")]
+public interface Shape : IDrawShape
+{
+}

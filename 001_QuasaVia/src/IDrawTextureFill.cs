@@ -27,4 +27,11 @@ namespace QuasaVia
         [DispId(1610743834)]
         void SetProperties([In] ref object[] SettingArray);
     }
+
+    [CoClass(typeof(TextureFillClass))]
+    [Guid("F51A006A-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface TextureFill : IDrawTextureFill
+    {
+    }
 }

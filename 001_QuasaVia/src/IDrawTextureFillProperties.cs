@@ -22,4 +22,11 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         new System.Collections.IEnumerator GetEnumerator();
     }
+
+    [CoClass(typeof(TextureFillPropertiesClass))]
+    [Guid("F51A0095-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface TextureFillProperties : IDrawTextureFillProperties
+    {
+    }
 }

@@ -72,4 +72,11 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Unfreeze();
     }
+
+    [CoClass(typeof(TransparencyClass))]
+    [Guid("F51A008E-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface Transparency : IDrawTransparency
+    {
+    }
 }

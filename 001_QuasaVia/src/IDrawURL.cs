@@ -16,4 +16,11 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void _Init([In] ref int pShape);
     }
+
+    [CoClass(typeof(URLClass))]
+    [Guid("F51A0099-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface URL : IDrawURL
+    {
+    }
 }

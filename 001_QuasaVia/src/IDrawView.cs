@@ -28,4 +28,11 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Delete();
     }
+
+    [CoClass(typeof(ViewClass))]
+    [Guid("F51A0087-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface View : IDrawView
+    {
+    }
 }

@@ -31,4 +31,11 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.Interface)]
         QuasaVia.View AddActiveView([MarshalAs(UnmanagedType.BStr), In] string Name);
     }
+
+    [CoClass(typeof(ViewsClass))]
+    [Guid("F51A0086-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface Views : IDrawViews
+    {
+    }
 }

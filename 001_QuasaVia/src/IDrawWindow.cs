@@ -76,4 +76,11 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Refresh();
     }
+
+    [CoClass(typeof(WindowClass))]
+    [Guid("F51A0021-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface Window : IDrawWindow
+    {
+    }
 }

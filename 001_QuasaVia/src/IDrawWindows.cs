@@ -34,4 +34,11 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Refresh();
     }
+
+    [CoClass(typeof(WindowsClass))]
+    [Guid("F51A0020-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface Windows : IDrawWindows
+    {
+    }
 }

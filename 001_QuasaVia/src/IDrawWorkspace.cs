@@ -15,4 +15,11 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Activate();
     }
+
+    [CoClass(typeof(WorkspaceClass))]
+    [Guid("F51A002D-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface Workspace : IDrawWorkspace
+    {
+    }
 }

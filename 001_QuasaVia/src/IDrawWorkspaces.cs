@@ -19,4 +19,11 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         new System.Collections.IEnumerator GetEnumerator();
     }
+
+    [CoClass(typeof(WorkspacesClass))]
+    [Guid("F51A002C-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface Workspaces : IDrawWorkspaces
+    {
+    }
 }

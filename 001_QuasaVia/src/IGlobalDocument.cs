@@ -78,4 +78,11 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void _UnadviseApplicationEvents([In] int Cookie);
     }
+
+    [CoClass(typeof(GlobalDocumentClass))]
+    [Guid("F51A0035-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface GlobalDocument : IGlobalDocument, DIGlobalDocumentEvents_Event
+    {
+    }
 }

@@ -163,6 +163,85 @@ namespace QuasaVia
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(1610743817)]
         public virtual extern void _UnadviseApplicationEvents([In] int Cookie);
+
+        /// <summary>
+        /// The DIGlobalDocumentEvents_Event events: the runtime passes each add and remove to
+        /// DIGlobalDocumentEvents_EventProvider.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_BeforeSaveEventHandler BeforeSave;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_AfterSaveEventHandler AfterSave;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_BeforeCloseEventHandler BeforeClose;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_PageSelectedEventHandler PageSelected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_PageCreatedEventHandler PageCreated;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_LayerSelectedEventHandler LayerSelected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_LayerCreatedEventHandler LayerCreated;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_ShapeCreatedEventHandler ShapeCreated;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_ShapeMovedEventHandler ShapeMoved;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_BeforePrintEventHandler BeforePrint;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_AfterPrintEventHandler AfterPrint;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_BeforeSaveAsEventHandler BeforeSaveAs;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_AfterSaveAsEventHandler AfterSaveAs;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_PageDeletedEventHandler PageDeleted;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_LayerDeletedEventHandler LayerDeleted;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_ShapeDeletedEventHandler ShapeDeleted;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_SelectionChangedEventHandler SelectionChanged;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_NewDocumentEventHandler NewDocument;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_OpenDocumentEventHandler OpenDocument;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_QuitEventHandler Quit;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_StartEventHandler Start;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_CyrofenScriptStartRecordingEventHandler CyrofenScriptStartRecording;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_CyrofenScriptStopRecordingEventHandler CyrofenScriptStopRecording;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_CyrofenScriptStartPlayingEventHandler CyrofenScriptStartPlaying;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DIGlobalDocumentEvents_CyrofenScriptStopPlayingEventHandler CyrofenScriptStopPlaying;
     }
 
     [ComImport]
@@ -225,6 +304,13 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743816)]
         void _Init([In] [MarshalAs(UnmanagedType.BStr)] string FileName);
+    }
+
+    [ComImport]
+    [CoClass(typeof(CyrofenScriptFileClass))]
+    [Guid("F51A0039-8D23-11D2-89E7-0000861EBBD6")]
+    public interface CyrofenScriptFile : ICyrofenScriptFile
+    {
     }
 
     /// <summary>
@@ -458,5 +544,12 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743852)]
         double ToPoints([In] double Value);
+    }
+
+    [ComImport]
+    [Guid("F51AFEFF-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(CyrofenScriptToolsClass))]
+    public interface CyrofenScriptTools : ICyrofenScriptTools
+    {
     }
 }

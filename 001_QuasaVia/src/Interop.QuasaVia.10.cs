@@ -487,6 +487,12 @@ namespace QuasaVia {
 
     }
 
+    [ComImport()]
+    [Guid("F51A0083-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(ShapeRangeClass))]
+    public interface ShapeRange : IDrawShapeRange {
+    }
+
     /// <summary>
     ///            Contains all shapes on the page or a layer.
     ///        </summary>
@@ -531,5 +537,11 @@ namespace QuasaVia {
         [return: MarshalAs(UnmanagedType.Interface)]
         ShapeRange AllExcluding([In()] ref object[] IndexArray);
 
+    }
+
+    [ComImport()]
+    [Guid("F51A000D-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(ShapesClass))]
+    public interface Shapes : IDrawShapes {
     }
 }

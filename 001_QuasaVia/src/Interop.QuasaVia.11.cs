@@ -28,6 +28,13 @@ namespace QuasaVia
         new System.Collections.IEnumerator GetEnumerator();
     }
     
+    [CoClass(typeof(SubpathsClass))]
+    [Guid("F51A005B-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface Subpaths : IDrawSubPaths
+    {
+    }
+    
     /// <summary>
     /// Every member is an InternalCall forwarded to the COM object, so the declaration order and
     /// DispIds here define the binding and must not be reordered.
@@ -146,6 +153,13 @@ namespace QuasaVia
         [DispId(((int)(1610743845)))]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool FindSegmentOffset([In()] double AbsoluteOffset, [MarshalAs(UnmanagedType.Interface)] out Segment Segment, out double ParamOffset, [Optional()] out double Remainder);
+    }
+    
+    [CoClass(typeof(SubPathClass))]
+    [Guid("F51A005C-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface SubPath : IDrawSubPath
+    {
     }
     
     /// <summary>
@@ -325,5 +339,12 @@ namespace QuasaVia
         [DispId(((int)(1610743863)))]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool MakeHTMLCompatible([In()] bool HTML);
+    }
+
+    [CoClass(typeof(TextClass))]
+    [Guid("F51A0016-8D23-11D2-89E7-0000861EBBD6")]
+    [ComImport()]
+    public interface Text : IDrawText
+    {
     }
 }

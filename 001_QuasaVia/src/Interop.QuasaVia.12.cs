@@ -3,6 +3,17 @@ namespace QuasaVia
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// Internal interface that ShapeClass carries besides IDrawShape. None of its members is used
+    /// here. Its interface id is not known from the type library; the Guid is a placeholder.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1E4C0FDD-570C-4DD2-8523-7761F452F623")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IInternalDrawShape
+    {
+    }
+
+    /// <summary>
     /// Because InterfaceIsIUnknown is used, calls go through the vtable and never through
     /// IDispatch, so this declaration must match the native layout exactly.
     /// </summary>
@@ -164,6 +175,13 @@ namespace QuasaVia
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.PrintSettingsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("A2524EE9-50C1-11D3-8EA3-0090271BECDD")]
+    public interface PrintSettings : QuasaVia.IPrnVBAPrintSettings
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x1050)]
     [System.Runtime.InteropServices.GuidAttribute("A2524EDE-50C1-11D3-8EA3-0090271BECDD")]
     public interface IPrnVBAPrinter
@@ -176,6 +194,13 @@ namespace QuasaVia
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ShowDialog();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.PrinterClass))]
+    [System.Runtime.InteropServices.GuidAttribute("A2524EDE-50C1-11D3-8EA3-0090271BECDD")]
+    public interface Printer : QuasaVia.IPrnVBAPrinter
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -213,6 +238,13 @@ namespace QuasaVia
         [System.Runtime.InteropServices.TypeLibFuncAttribute((short)64)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AddPage([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IPrnVBAPrintPage Page);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.PrintJobClass))]
+    [System.Runtime.InteropServices.GuidAttribute("A2524EEE-50C1-11D3-8EA3-0090271BECDD")]
+    public interface PrintJob : QuasaVia.IPrnVBAPrintJob
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -487,5 +519,12 @@ namespace QuasaVia
         [System.Runtime.InteropServices.TypeLibFuncAttribute((short)1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PublishToPDF([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr), System.Runtime.InteropServices.In] string FileName);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.PDFVBASettingsClass))]
+    [System.Runtime.InteropServices.GuidAttribute("A2524FD3-50C1-11D3-8EA3-0090271BECDD")]
+    public interface PDFVBASettings : QuasaVia.IPDFVBASettings
+    {
     }
 }

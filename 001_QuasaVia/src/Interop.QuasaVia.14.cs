@@ -376,4 +376,15 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetBoundingBox(out double X, out double Y, out double Width, out double Height, [In] bool UseOutline = false);
     }
+
+    /// <summary>
+    /// A point on a shape, made by Application.CreateShapePoint and taken by CreateConnector to fix
+    /// a connector's ends. Its members are not used here. Its interface id is not known from the
+    /// type library; the Guid is a placeholder.
+    /// </summary>
+    [ComImport]
+    [Guid("27CE9C92-93CB-4B64-A384-46FAA32B4049")]
+    public interface ShapePoint
+    {
+    }
 }

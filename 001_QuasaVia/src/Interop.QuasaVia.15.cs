@@ -427,4 +427,50 @@ namespace QuasaVia {
         [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
         public virtual extern ShapeRange AllExcluding([System.Runtime.InteropServices.InAttribute()] ref object[] IndexArray);
     }
+    
+    /// <summary>
+    /// The Struct option objects travel only as interface pointers: the application fills them in
+    /// through the CreateStruct methods and takes them back as optional arguments. None of their
+    /// members is called here, so none is declared. Their interface ids are not known from the
+    /// type library; the Guids below are placeholders.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("20B9E26C-4B64-4B22-8C08-DF81B3C6B7AC")]
+    public interface StructAlignProperties {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("10285082-807F-4639-95F0-6C6FE692A481")]
+    public interface StructExportOptions {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("06B7A415-3805-4E23-B608-3955951B6831")]
+    public interface StructFontProperties {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("FB870B5D-F858-4866-A259-C380E628FE99")]
+    public interface StructFountainFillProperties {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D52A407F-D3B2-4EB6-B8CD-037FD3B2411A")]
+    public interface StructHyphenationSettings {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("03812A38-F101-4BD9-86AF-8581BA708FEE")]
+    public interface StructPaletteOptions {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("52758977-5259-4EE5-A75B-C17E85C2A0C9")]
+    public interface StructSaveAsOptions {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("CFD792ED-8A9C-4941-89B4-8C5E807D9699")]
+    public interface StructSpaceProperties {
+    }
 }

@@ -1395,4 +1395,34 @@ namespace QuasaVia {
         
         cdrLevelDocument = 4,
     }
+    
+    public enum cdrShapeType {
+        
+        cdrNoShape,
+    }
+    
+    public enum cdrSpiralType {
+    }
+    
+    public enum cdrTextFrames {
+        
+        cdrAllFrames,
+    }
+    
+    public enum cdrTextIndexingType {
+        
+        cdrCharacterIndexing,
+    }
+    
+    public enum cdrWindowArrangeStyle {
+    }
+    
+    public enum cuiBarPosition {
+    }
+    
+    public enum cuiBarProtection {
+    }
+    
+    public enum cuiBarType {
+    }
 }

@@ -654,4 +654,28 @@ namespace QuasaVia
         #endregion
     }
 
+    /// <summary>
+    ///CommandBarModes Interface
+    ///</summary>
+    /// <remarks>
+    /// Returned by CommandBar.Modes. Only the type is declared; none of its members is used.
+    /// </remarks>
+    [Guid("A2524E97-50C1-11D3-8EA3-0090271BECDD")]
+    [ComImport()]
+    public interface CommandBarModes
+    {
+    }
+
+    /// <summary>
+    ///CommandBars Interface
+    ///</summary>
+    /// <remarks>
+    /// Returned by FrameWork.CommandBars. Only the type is declared; none of its members is used.
+    /// </remarks>
+    [Guid("A2524E6E-50C1-11D3-8EA3-0090271BECDD")]
+    [ComImport()]
+    public interface CommandBars
+    {
+    }
+
 }

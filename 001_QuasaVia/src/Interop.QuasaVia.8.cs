@@ -144,6 +144,12 @@ namespace QuasaVia {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F51A000A-8D23-11D2-89E7-0000861EBBD6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.LayerClass))]
+    public interface Layer : QuasaVia.IDrawLayer {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F51A0009-8D23-11D2-89E7-0000861EBBD6")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDrawLayers : System.Collections.IEnumerable {
@@ -156,6 +162,12 @@ namespace QuasaVia {
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F51A0009-8D23-11D2-89E7-0000861EBBD6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.LayersClass))]
+    public interface Layers : QuasaVia.IDrawLayers {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -214,6 +226,12 @@ namespace QuasaVia {
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743832)]
         double GetDistanceFrom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] QuasaVia.Node Node);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F51A0056-8D23-11D2-89E7-0000861EBBD6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.NodeClass))]
+    public interface Node : QuasaVia.IDrawNode {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -284,6 +302,12 @@ namespace QuasaVia {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F51A0057-8D23-11D2-89E7-0000861EBBD6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.NodeRangeClass))]
+    public interface NodeRange : QuasaVia.IDrawNodeRange {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F51A0055-8D23-11D2-89E7-0000861EBBD6")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDrawNodes : System.Collections.IEnumerable {
@@ -321,6 +345,12 @@ namespace QuasaVia {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F51A0055-8D23-11D2-89E7-0000861EBBD6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.NodesClass))]
+    public interface Nodes : QuasaVia.IDrawNodes {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F51A0050-8D23-11D2-89E7-0000861EBBD6")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface IDrawOutline {
@@ -336,6 +366,12 @@ namespace QuasaVia {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743835)]
         void SetProperties([System.Runtime.InteropServices.In()] double Width, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] QuasaVia.OutlineStyle Style = null, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] QuasaVia.Color Color = null, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] QuasaVia.ArrowHead StartArrow = null, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] QuasaVia.ArrowHead EndArrow = null, [System.Runtime.InteropServices.In()] bool BehindFill = false, [System.Runtime.InteropServices.In()] bool ScaleWithShape = false, [System.Runtime.InteropServices.In()] QuasaVia.cdrOutlineLineCaps LineCaps = QuasaVia.cdrOutlineLineCaps.cdrOutlineButtLineCaps, [System.Runtime.InteropServices.In()] QuasaVia.cdrOutlineLineJoin LineJoin = QuasaVia.cdrOutlineLineJoin.cdrOutlineMiterLineJoin, [System.Runtime.InteropServices.In()] double NibAngle = 0, [System.Runtime.InteropServices.In()] int NibStretch = 100);
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F51A0050-8D23-11D2-89E7-0000861EBBD6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.OutlineClass))]
+    public interface Outline : QuasaVia.IDrawOutline {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -367,5 +403,11 @@ namespace QuasaVia {
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
         void set_GapLength([System.Runtime.InteropServices.In()] int Index, [System.Runtime.InteropServices.In()] int pVal);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(QuasaVia.OutlineStyleClass))]
+    [System.Runtime.InteropServices.GuidAttribute("F51A0061-8D23-11D2-89E7-0000861EBBD6")]
+    public interface OutlineStyle : QuasaVia.IDrawOutlineStyle {
     }
 }

@@ -29,6 +29,13 @@ namespace QuasaVia
     }
 
     [ComImport()]
+    [Guid("F51A0011-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(RectangleClass))]
+    public interface Rectangle : IDrawRectangle
+    {
+    }
+
+    [ComImport()]
     [Guid("F51A0084-8D23-11D2-89E7-0000861EBBD6")]
     [TypeLibType((short)4176)]
     public interface IDrawRulers
@@ -37,6 +44,13 @@ namespace QuasaVia
         [TypeLibFunc((short)1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void _Init([In] ref int pDrawDoc);
+    }
+
+    [ComImport()]
+    [Guid("F51A0084-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(RulersClass))]
+    public interface Rulers : IDrawRulers
+    {
     }
 
     [ComImport()]
@@ -135,6 +149,13 @@ namespace QuasaVia
     }
 
     [ComImport()]
+    [Guid("F51A0059-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(SegmentClass))]
+    public interface Segment : IDrawSegment
+    {
+    }
+
+    [ComImport()]
     [Guid("F51A005A-8D23-11D2-89E7-0000861EBBD6")]
     [TypeLibType((short)4160)]
     public interface IDrawSegmentRange : IEnumerable
@@ -175,6 +196,13 @@ namespace QuasaVia
     }
 
     [ComImport()]
+    [Guid("F51A005A-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(SegmentRangeClass))]
+    public interface SegmentRange : IDrawSegmentRange
+    {
+    }
+
+    [ComImport()]
     [Guid("F51A0058-8D23-11D2-89E7-0000861EBBD6")]
     [TypeLibType((short)4160)]
     public interface IDrawSegments : IEnumerable
@@ -209,5 +237,12 @@ namespace QuasaVia
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         SegmentRange AllExcluding([In] ref object[] IndexArray);
+    }
+
+    [ComImport()]
+    [Guid("F51A0058-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClass(typeof(SegmentsClass))]
+    public interface Segments : IDrawSegments
+    {
     }
 }

@@ -24,6 +24,11 @@ namespace QuasaVia
 		void Inflate(int Width, int Height);
 	}
 
+	[ComImport(), Guid("F51A0015-8D23-11D2-89E7-0000861EBBD6"), CoClass(typeof(BitmapClass))]
+	public interface Bitmap : IDrawBitmap
+	{
+	}
+
 	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("F51A0082-8D23-11D2-89E7-0000861EBBD6")]
 	public interface IDrawClipboard
 	{
@@ -36,6 +41,11 @@ namespace QuasaVia
 		bool DataPresent([In, MarshalAs(UnmanagedType.BStr)] string FormatName);
 	}
 
+	[ComImport(), CoClass(typeof(ClipboardClass)), Guid("F51A0082-8D23-11D2-89E7-0000861EBBD6")]
+	public interface Clipboard : IDrawClipboard
+	{
+	}
+
 	[ComImport(), Guid("F51A008C-8D23-11D2-89E7-0000861EBBD6"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IDrawCloneLink
 	{
@@ -46,6 +56,11 @@ namespace QuasaVia
 		[TypeLibFunc(1)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void _Init([In] ref int pShape);
+	}
+
+	[ComImport(), Guid("F51A008C-8D23-11D2-89E7-0000861EBBD6"), CoClass(typeof(CloneLinkClass))]
+	public interface CloneLink : IDrawCloneLink
+	{
 	}
 
 	/// <summary>
@@ -191,6 +206,11 @@ namespace QuasaVia
 		bool UserAssignEx();
 	}
 
+	[ComImport(), CoClass(typeof(ColorClass)), Guid("F51A0029-8D23-11D2-89E7-0000861EBBD6")]
+	public interface Color : IDrawColor
+	{
+	}
+
 	[ComImport(), Guid("F51A0028-8D23-11D2-89E7-0000861EBBD6"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface IDrawColors : IEnumerable
 	{
@@ -207,6 +227,11 @@ namespace QuasaVia
 		new IEnumerator GetEnumerator();
 	}
 
+	[ComImport(), Guid("F51A0028-8D23-11D2-89E7-0000861EBBD6"), CoClass(typeof(ColorsClass))]
+	public interface Colors : IDrawColors
+	{
+	}
+
 	[ComImport(), TypeLibType((System.Int16)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)), Guid("F51A0041-8D23-11D2-89E7-0000861EBBD6")]
 	public interface IDrawCrossPoints : IEnumerable
 	{
@@ -220,6 +245,11 @@ namespace QuasaVia
 			"InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarsha" +
 			"lers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
+	}
+
+	[ComImport(), CoClass(typeof(CrossPointsClass)), Guid("F51A0041-8D23-11D2-89E7-0000861EBBD6")]
+	public interface CrossPoints : IDrawCrossPoints
+	{
 	}
 
 	[ComImport(), Guid("F51A0014-8D23-11D2-89E7-0000861EBBD6"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
@@ -247,6 +277,11 @@ namespace QuasaVia
 		cdrPositionOfPointOverShape IsOnCurve(double X, double Y, [In, Optional, DefaultParameterValue(-1d)] double HotArea);
 	}
 
+	[ComImport(), Guid("F51A0014-8D23-11D2-89E7-0000861EBBD6"), CoClass(typeof(CurveClass))]
+	public interface Curve : IDrawCurve
+	{
+	}
+
 	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("F51A0098-8D23-11D2-89E7-0000861EBBD6")]
 	public interface IDrawDataField
 	{
@@ -257,6 +292,11 @@ namespace QuasaVia
 		[DispId(1610743824)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Reorder(int NewIndex);
+	}
+
+	[ComImport(), CoClass(typeof(DataFieldClass)), Guid("F51A0098-8D23-11D2-89E7-0000861EBBD6")]
+	public interface DataField : IDrawDataField
+	{
 	}
 
 	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("F51A0097-8D23-11D2-89E7-0000861EBBD6")]
@@ -283,6 +323,11 @@ namespace QuasaVia
 		DataField Add([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, Optional, MarshalAs(UnmanagedType.BStr)] string Format, [In] bool DrawDefault = false, [In] bool DocDefault = false, [In] bool SummarizeGroup = false);
 	}
 
+	[ComImport(), CoClass(typeof(DataFieldsClass)), Guid("F51A0097-8D23-11D2-89E7-0000861EBBD6")]
+	public interface DataFields : IDrawDataFields
+	{
+	}
+
 	/// <summary>
 	/// DefaultMember("Value") makes Value the default property when the item is used without a
 	/// member name.
@@ -302,6 +347,11 @@ namespace QuasaVia
 		[DispId(1610743814)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Clear();
+	}
+
+	[ComImport(), Guid("F51A008B-8D23-11D2-89E7-0000861EBBD6"), CoClass(typeof(DataItemClass))]
+	public interface DataItem : IDrawDataItem
+	{
 	}
 
 	[ComImport(), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("F51A008A-8D23-11D2-89E7-0000861EBBD6")]
@@ -343,5 +393,10 @@ namespace QuasaVia
 		[DispId(1610743816)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void Clear();
+	}
+
+	[ComImport(), CoClass(typeof(DataItemsClass)), Guid("F51A008A-8D23-11D2-89E7-0000861EBBD6")]
+	public interface DataItems : IDrawDataItems
+	{
 	}
 }

@@ -346,6 +346,112 @@ namespace QuasaVia
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void _GetPrintDocument(out int pDoc);
 		 
+		/// <summary>
+		/// The DIDrawDocumentEvents_Event members: the runtime passes each add_ and remove_ to
+		/// DIDrawDocumentEvents_EventProvider.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_BeforeSave(DIDrawDocumentEvents_BeforeSaveEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_BeforeSave(DIDrawDocumentEvents_BeforeSaveEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_AfterSave(DIDrawDocumentEvents_AfterSaveEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_AfterSave(DIDrawDocumentEvents_AfterSaveEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_BeforeClose(DIDrawDocumentEvents_BeforeCloseEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_BeforeClose(DIDrawDocumentEvents_BeforeCloseEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_PageSelected(DIDrawDocumentEvents_PageSelectedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_PageSelected(DIDrawDocumentEvents_PageSelectedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_PageCreated(DIDrawDocumentEvents_PageCreatedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_PageCreated(DIDrawDocumentEvents_PageCreatedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_LayerSelected(DIDrawDocumentEvents_LayerSelectedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_LayerSelected(DIDrawDocumentEvents_LayerSelectedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_LayerCreated(DIDrawDocumentEvents_LayerCreatedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_LayerCreated(DIDrawDocumentEvents_LayerCreatedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_ShapeCreated(DIDrawDocumentEvents_ShapeCreatedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_ShapeCreated(DIDrawDocumentEvents_ShapeCreatedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_ShapeMoved(DIDrawDocumentEvents_ShapeMovedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_ShapeMoved(DIDrawDocumentEvents_ShapeMovedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_BeforePrint(DIDrawDocumentEvents_BeforePrintEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_BeforePrint(DIDrawDocumentEvents_BeforePrintEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_AfterPrint(DIDrawDocumentEvents_AfterPrintEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_AfterPrint(DIDrawDocumentEvents_AfterPrintEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_BeforeSaveAs(DIDrawDocumentEvents_BeforeSaveAsEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_BeforeSaveAs(DIDrawDocumentEvents_BeforeSaveAsEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_AfterSaveAs(DIDrawDocumentEvents_AfterSaveAsEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_AfterSaveAs(DIDrawDocumentEvents_AfterSaveAsEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_PageDeleted(DIDrawDocumentEvents_PageDeletedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_PageDeleted(DIDrawDocumentEvents_PageDeletedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_LayerDeleted(DIDrawDocumentEvents_LayerDeletedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_LayerDeleted(DIDrawDocumentEvents_LayerDeletedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_ShapeDeleted(DIDrawDocumentEvents_ShapeDeletedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_ShapeDeleted(DIDrawDocumentEvents_ShapeDeletedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void add_SelectionChanged(DIDrawDocumentEvents_SelectionChangedEventHandler handler);
+		 
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void remove_SelectionChanged(DIDrawDocumentEvents_SelectionChangedEventHandler handler);
+		 
 	}
 	// C# Wrapper: QuasaVia.DocumentsClass
 	[Guid("19330101-1F48-11D3-B198-00A0C9E8A79C")]

@@ -14,6 +14,16 @@ namespace QuasaVia
     [ComImport, TypeLibType(0x1050), Guid("F51A0000-8D23-11D2-89E7-0000861EBBD6")]
     public interface IDrawApplication
     {
+        /// <summary>
+        /// The selected shape, or null when nothing is selected.
+        /// </summary>
+        [DispId(0x60020000)]
+        Shape ActiveShape
+        {
+            [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(0x40)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Document Open([In, MarshalAs(UnmanagedType.BStr)] string FileName);

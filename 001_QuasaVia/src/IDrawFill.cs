@@ -15,6 +15,16 @@ namespace QuasaVia
     {
         
         /// <summary>
+        /// The colour of a uniform fill.
+        /// </summary>
+        [DispId(1610743808)]
+        QuasaVia.Color UniformColor
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
         /// The fountain accessors address colours either by Position or by Index;
         /// FountainGetPosition and FountainGetIndex convert between the two.
         /// </summary>

@@ -11,6 +11,14 @@ namespace QuasaVia;
 [global::System.Runtime.InteropServices.Guid("F51A000E-8D23-11D2-89E7-0000861EBBD6")]
 public interface IDrawShape
 {
+    [global::System.Runtime.InteropServices.DispId(1610743808)]
+    Fill Fill
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get;
+    }
+
     /// <summary>
     /// Member order in this interface is the vtable order. Early-bound calls use a method's
     /// position, not its name or DispId, so inserting, removing or reordering members sends calls

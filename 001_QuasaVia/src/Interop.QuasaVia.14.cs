@@ -15,6 +15,14 @@ namespace QuasaVia
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ShapeClass : IDrawShape, Shape, IInternalDrawShape
     {
+        [DispId(1610743808)]
+        public virtual extern Fill Fill
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         /// <summary>
         /// Each member is an extern InternalCall stub; the runtime forwards it to the COM object,
         /// so the DispId values must match the type library exactly or late-bound calls reach the

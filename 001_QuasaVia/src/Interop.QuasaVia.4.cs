@@ -15,6 +15,14 @@ namespace QuasaVia
     public class ApplicationClass : IDrawApplication, Application
     {
 
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+        public virtual extern Shape ActiveShape
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
         /// <summary>
         /// FileName is sent as a BSTR. The returned Document is a COM reference held by this
         /// process until it is released.

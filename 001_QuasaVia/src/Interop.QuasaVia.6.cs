@@ -298,6 +298,13 @@ namespace QuasaVia {
     [System.Runtime.InteropServices.GuidAttribute("19330151-1F48-11D3-B198-00A0C9E8A79C")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class FillClass : IDrawFill, Fill {
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+        public virtual extern Color UniformColor {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
         /// <summary>
         /// The fountain helpers are flagged FHidden, so browsers hide them while they stay
         /// callable. Position and Index are separate int coordinates, and FountainGetPosition and

@@ -74,6 +74,37 @@ namespace QuasaVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void RGBAssign(int Red, int Green, int Blue);
 
+		/// <summary>
+		/// The RGB components take the six slots between RGBAssign and ConvertToRGB, a get and a
+		/// set each, as the CMYK, CMY, HSB and HLS components do after their Assign methods.
+		/// </summary>
+		[DispId(1610743812)]
+		int RGBRed
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743814)]
+		int RGBGreen
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(1610743816)]
+		int RGBBlue
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
 		[DispId(1610743818)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ConvertToRGB();

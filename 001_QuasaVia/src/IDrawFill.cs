@@ -15,6 +15,16 @@ namespace QuasaVia
     {
         
         /// <summary>
+        /// The colour of a uniform fill.
+        /// </summary>
+        [DispId(1610743808)]
+        QuasaVia.Color UniformColor
+        {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
         /// The fountain accessors address colours either by Position or by Index;
         /// FountainGetPosition and FountainGetIndex convert between the two.
         /// </summary>
@@ -139,5 +149,12 @@ namespace QuasaVia
         QuasaVia.PostScriptFill ApplyPostscriptFill(
                     [In(), MarshalAs(UnmanagedType.Struct)] 
                              object IndexOrName);
+    }
+
+    [GuidAttribute("F51A0051-8D23-11D2-89E7-0000861EBBD6")]
+    [CoClassAttribute(typeof(FillClass))]
+    [ComImport()]
+    public interface Fill : IDrawFill
+    {
     }
 }

@@ -15,6 +15,14 @@ namespace QuasaVia
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ShapeClass : IDrawShape, Shape, IInternalDrawShape
     {
+        [DispId(1610743808)]
+        public virtual extern Fill Fill
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         /// <summary>
         /// Each member is an extern InternalCall stub; the runtime forwards it to the COM object,
         /// so the DispId values must match the type library exactly or late-bound calls reach the
@@ -375,5 +383,16 @@ namespace QuasaVia
         [DispId(1610743933)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetBoundingBox(out double X, out double Y, out double Width, out double Height, [In] bool UseOutline = false);
+    }
+
+    /// <summary>
+    /// A point on a shape, made by Application.CreateShapePoint and taken by CreateConnector to fix
+    /// a connector's ends. Its members are not used here. Its interface id is not known from the
+    /// type library; the Guid is a placeholder.
+    /// </summary>
+    [ComImport]
+    [Guid("27CE9C92-93CB-4B64-A384-46FAA32B4049")]
+    public interface ShapePoint
+    {
     }
 }

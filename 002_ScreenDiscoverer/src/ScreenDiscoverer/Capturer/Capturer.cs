@@ -21,6 +21,18 @@ namespace ScreenDiscoverer.Capturer
 
       #endregion
 
+      public CapturerController()
+      {
+         _Settings = new CapturerSettings();
+         _CapturerPreview = new CapturePreviewForm();
+         _CapturerPreview.SizeChanged += new EventHandler(OnPreviewSizeChanged);
+         _CapturerPreview.LocationChanged += new EventHandler(OnPreviewLocationChanged);
+         _CapturerPreview.Closing += new System.ComponentModel.CancelEventHandler(OnPreviewClosing);
+         _CapturerPreview.VisibilityChanged += new CapturePreviewForm.VisibilityChangedHandler(OnPreviewVisibleChanged);
+         _CapturerPreview.PreviewOpened += new CapturePreviewForm.PreviewOpenedHandler(OnPreviewSettingsRequested);
+         _CapturerPreview.PreviewClosed += new CapturePreviewForm.PreviewClosedHandler(OnPreviewCaptureRequested);
+      }
+
       #region Delegates
 
       public delegate void VisibilityChangedHandler(object sender, bool bShow, bool bHidePreview);
@@ -58,6 +70,7 @@ namespace ScreenDiscoverer.Capturer
          SettingsForm settingsForm = new SettingsForm(_Settings);
 
          settingsForm.TopMost = bTopMost;
+         settingsForm.VisibilityChanged += new SettingsForm.WindowVisibilityHandler(OnPreviewShow);
          // Called without a null check, so a VisibilityChanged subscriber must exist before this
          // dialog is shown, unlike OnShowed.
          VisibilityChanged(this, false, true);
@@ -287,7 +300,7 @@ namespace ScreenDiscoverer.Capturer
 	#region -> [class] CapturerSettings
 	public class CapturerSettings : ICloneable
 	{
-		public ImageSettings Image;
+		public ImageSettings Image = new ImageSettings();
 		public CapturerModes CapturerMode;
 		public bool ShowPreview;
 		public bool PreviewVisible;
@@ -329,6 +342,20 @@ namespace ScreenDiscoverer.Capturer
 		}
 		#endregion
 		#endregion
+
+		/// <summary>
+		/// Hands these settings to the capturer and puts its preview window where it was.
+		/// </summary>
+		public void ApplyTo(CapturerController capturer)
+		{
+			capturer.Settings = this;
+			if(!PreviewSize.IsEmpty)
+			{
+				capturer.PreviewLocation = PreviewLocation;
+				capturer.PreviewSize = PreviewSize;
+			}
+			capturer.PreviewVisible = PreviewVisible;
+		}
 	}
 	#endregion	
 }

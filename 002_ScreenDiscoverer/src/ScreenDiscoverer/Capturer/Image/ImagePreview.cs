@@ -26,6 +26,12 @@ namespace ScreenDiscoverer.Capturer.Image
 
 		#endregion
 
+		public ImagePreview(System.Drawing.Bitmap bitmap)
+		{
+			this.bitmap = bitmap;
+			this.localSize = bitmap.Size;
+		}
+
 		#region Methods of Control
 		/// <summary>
 		/// Releasing the image

@@ -138,8 +138,8 @@ namespace ScreenDiscoverer.Capturer.Image
 			// TitleBar
 			//
 			this.TitleBar.CaptionImage = ((System.Drawing.Bitmap)(resources.GetObject("TitleBar.BitmapBackGround")));
-			this.TitleBar.LeftButtons.d6b6ed77479ef68c(this.tbbImage);
-			this.TitleBar.RightButtons.d6b6ed77479ef68c(this.tbbClose);
+			this.TitleBar.LeftButtons.Add(this.tbbImage);
+			this.TitleBar.RightButtons.Add(this.tbbClose);
 			this.TitleBar.AccentColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(200)), ((System.Byte)(211)));
 			this.TitleBar.BorderWidth = 256;
 			this.TitleBar.ShadowColor = System.Drawing.Color.FromArgb(((System.Byte)(153)), ((System.Byte)(163)), ((System.Byte)(183)));

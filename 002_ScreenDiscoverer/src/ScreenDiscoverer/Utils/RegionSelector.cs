@@ -135,8 +135,8 @@ namespace ScreenDiscoverer.Utils
 		{
 			if (dragging && e.Button == MouseButtons.Left)
 			{
-				dragging = false;
 				OnMouseMove(e);
+				dragging = false;
 				SelectArea(marked);
 			}
 			base.OnMouseUp(e);

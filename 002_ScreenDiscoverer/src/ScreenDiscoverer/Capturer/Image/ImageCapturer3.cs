@@ -48,6 +48,11 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// </summary>
 		private bool doReallyApplyMe = true;
 
+		/// <summary>
+		/// Folder separator of the system ("\\" on Windows)
+		/// </summary>
+		private static readonly string SEP = Path.DirectorySeparatorChar.ToString();
+
 		#endregion
 
 		#region Constructors-Destructors
@@ -186,9 +191,9 @@ namespace ScreenDiscoverer.Capturer.Image
 				digits++;
 
 				string tempNumString = digits.ToString().PadLeft((int)workSettings.saveIndexDigits, '0');
-				// A backslash is added only when the folder does not already end with one.
+				// A separator is added only when the folder does not already end with one.
 				tempFileName = workSettings.saveSaveFolder + 
-					( (workSettings.saveSaveFolder.Substring(workSettings.saveSaveFolder.Length-1, 1) != "\\") ? "\\":"" ) +
+					( (workSettings.saveSaveFolder.Substring(workSettings.saveSaveFolder.Length-1, 1) != SEP) ? SEP:"" ) +
 					workSettings.savePrefix + tempNumString;
 
 				tempFileName += workSettings.GetExtensionSave();
@@ -216,7 +221,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			// Folder comes from the working settings but the name and extension come from the base
 			// settings; both are clones of the same values at this point.
 			return 
-				workSettings.saveSaveFolder + (workSettings.saveSaveFolder[workSettings.saveSaveFolder.Length-1] != '\\'? "\\" : "")
+				workSettings.saveSaveFolder + (workSettings.saveSaveFolder[workSettings.saveSaveFolder.Length-1] != SEP[0]? SEP : "")
 				+ settings.saveFileName + settings.GetExtensionSave();
         }
 		#endregion

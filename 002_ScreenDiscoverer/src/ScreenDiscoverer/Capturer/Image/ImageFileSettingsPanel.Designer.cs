@@ -140,13 +140,13 @@ namespace ScreenDiscoverer.Capturer.Image
 				".TIF (Tagged Image File)"});
 			this.lbFormat.Location = new Point(320, 24);
 			this.lbFormat.Name = "lbFormat";
-			this.lbFormat.Size = new Size(160, 67);
+			this.lbFormat.Size = new Size(160, 82);
 			this.lbFormat.TabIndex = 3;
 			this.lbFormat.SelectedIndexChanged += new EventHandler(this.formatChanged);
 			this.toolTip.SetToolTip(this.lbFormat, "Image file format");
 			this.buttonOptions.Enabled = false;
 			this.buttonOptions.FlatStyle = FlatStyle.Popup;
-			this.buttonOptions.Location = new Point(400, 96);
+			this.buttonOptions.Location = new Point(400, 110);
 			this.buttonOptions.Name = "buttonOptions";
 			this.buttonOptions.Size = new Size(80, 23);
 			this.buttonOptions.TabIndex = 4;

@@ -26,6 +26,15 @@ namespace ScreenDiscoverer.Capturer.Image
 
 		#endregion
 
+		/// <summary>
+		/// Shows the captured bitmap; the control owns it from now on
+		/// </summary>
+		public ImagePreview(Bitmap bitmap)
+		{
+			this.bitmap = bitmap;
+			this.localSize = bitmap.Size;
+		}
+
 		#region Methods of Control
 		/// <summary>
 		/// Releasing the image

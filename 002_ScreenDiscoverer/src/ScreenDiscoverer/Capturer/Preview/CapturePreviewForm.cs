@@ -531,10 +531,8 @@ namespace ScreenDiscoverer.Capturer.Preview
             {
                 CapturePreviewItem item = this.previews.FindByNode(node);
                 TreeNode group = this.FindOrCreateGroup(item.Input.SourceName);
-                // This removes the node from the root collection only; since the node is a child
-                // here, the removal has no effect there, and Add then moves it under the target
-                // group.
-                this.treeCaptures.Nodes.Remove(node);
+                // The node leaves its group first, so Add can put it under the target group.
+                node.Remove();
                 group.Nodes.Add(node);
                 group.Expand();
             }
@@ -550,7 +548,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                     TreeNode child = children[0];
                     CapturePreviewItem item = this.previews.FindByNode(child);
                     TreeNode group = this.FindOrCreateGroup(item.Input.SourceName);
-                    this.treeCaptures.Nodes.Remove(child);
+                    child.Remove();
                     group.Nodes.Add(child);
                     group.Expand();
                 }// fine for
@@ -565,7 +563,7 @@ namespace ScreenDiscoverer.Capturer.Preview
             {
                 CapturePreviewItem item = this.previews.FindByNode(node);
                 TreeNode group = this.FindOrCreateGroup(item.Output.DisplayName);
-                this.treeCaptures.Nodes.Remove(node);
+                node.Remove();
                 group.Nodes.Add(node);
                 group.Expand();
             }
@@ -580,7 +578,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                     TreeNode child = node.Nodes[0];
                     CapturePreviewItem item = this.previews.FindByNode(child);
                     TreeNode group = this.FindOrCreateGroup(item.Output.DisplayName);
-                    this.treeCaptures.Nodes.Remove(child);
+                    child.Remove();
                     group.Nodes.Add(child);
                     group.Expand();
                     i = i + 1;
@@ -1053,7 +1051,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                 // The capture's node is removed from the tree and its item from the collection,
                 // keeping both in step after the child window closes. Any exception here is
                 // swallowed so closing a child never fails.
-                this.treeCaptures.Nodes.Remove(item.Node);
+                item.Node.Remove();
                 this.previews.Remove(item);
                 this.menuCloseAll.Enabled = (this.previews.Count != 0);
                 this.UpdateButtons(this.treeCaptures.SelectedNode);

@@ -13,6 +13,39 @@ namespace ScreenDiscoverer.Capturer.Preview
         private System.Windows.Forms.HelpProvider help;
         private bool in_window_update;
 
+        public PreviewForm(PreviewControlBase preview)
+        {
+            this.preview_control = preview;
+            this.canvas_size = preview.ImageSize;
+            this.InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.hsb = new System.Windows.Forms.HScrollBar();
+            this.vsb = new System.Windows.Forms.VScrollBar();
+            this.help = new System.Windows.Forms.HelpProvider();
+            this.SuspendLayout();
+            this.hsb.Name = "hsb";
+            this.hsb.Visible = false;
+            this.hsb.ValueChanged += new System.EventHandler(this.HVScroll);
+            this.vsb.Name = "vsb";
+            this.vsb.Visible = false;
+            this.vsb.ValueChanged += new System.EventHandler(this.HVScroll);
+            this.preview_control.Location = new System.Drawing.Point(0, 0);
+            this.preview_control.Name = "preview_control";
+            this.help.HelpNamespace = "help.chm";
+            this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+            this.ClientSize = new System.Drawing.Size(400, 300);
+            this.Controls.Add(this.hsb);
+            this.Controls.Add(this.vsb);
+            this.Controls.Add(this.preview_control);
+            this.Name = "PreviewForm";
+            this.SizeChanged += new System.EventHandler(this.PreviewControlSizeChanged);
+            this.ResumeLayout(false);
+            this.PreviewControlSizeChanged(this, System.EventArgs.Empty);
+        }
+
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             base.OnClosing(e);

@@ -26,7 +26,10 @@ namespace ScreenDiscoverer.Capturer.Image
 
 		#endregion
 
-		public ImagePreview(System.Drawing.Bitmap bitmap)
+		/// <summary>
+		/// Shows the captured bitmap; the control owns it from now on
+		/// </summary>
+		public ImagePreview(Bitmap bitmap)
 		{
 			this.bitmap = bitmap;
 			this.localSize = bitmap.Size;

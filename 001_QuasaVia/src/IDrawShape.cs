@@ -11,6 +11,14 @@ namespace QuasaVia;
 [global::System.Runtime.InteropServices.Guid("F51A000E-8D23-11D2-89E7-0000861EBBD6")]
 public interface IDrawShape
 {
+    [global::System.Runtime.InteropServices.DispId(1610743808)]
+    Fill Fill
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        get;
+    }
+
     /// <summary>
     /// Member order in this interface is the vtable order. Early-bound calls use a method's
     /// position, not its name or DispId, so inserting, removing or reordering members sends calls
@@ -417,4 +425,11 @@ public interface IDrawShape
     [global::System.Runtime.InteropServices.DispId(1610743933)]
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     void GetBoundingBox(out double X, out double Y, out double Width, out double Height, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(false)] bool UseOutline);
+}
+
+[global::System.Runtime.InteropServices.ComImport()]
+[global::System.Runtime.InteropServices.CoClass(typeof(ShapeClass))]
+[global::System.Runtime.InteropServices.Guid("F51A000E-8D23-11D2-89E7-0000861EBBD6")]
+public interface Shape : IDrawShape
+{
 }

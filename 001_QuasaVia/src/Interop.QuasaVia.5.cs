@@ -29,6 +29,36 @@ namespace QuasaVia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RGBAssign([In()] int Red, [In()] int Green, [In()] int Blue);
 
+        [DispId(1610743812)]
+        public virtual extern int RGBRed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(1610743814)]
+        public virtual extern int RGBGreen
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+
+        [DispId(1610743816)]
+        public virtual extern int RGBBlue
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            set;
+        }
+
         [DispId(1610743818)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ConvertToRGB();
@@ -652,6 +682,30 @@ namespace QuasaVia
             get;
         }
         #endregion
+    }
+
+    /// <summary>
+    ///CommandBarModes Interface
+    ///</summary>
+    /// <remarks>
+    /// Returned by CommandBar.Modes. Only the type is declared; none of its members is used.
+    /// </remarks>
+    [Guid("A2524E97-50C1-11D3-8EA3-0090271BECDD")]
+    [ComImport()]
+    public interface CommandBarModes
+    {
+    }
+
+    /// <summary>
+    ///CommandBars Interface
+    ///</summary>
+    /// <remarks>
+    /// Returned by FrameWork.CommandBars. Only the type is declared; none of its members is used.
+    /// </remarks>
+    [Guid("A2524E6E-50C1-11D3-8EA3-0090271BECDD")]
+    [ComImport()]
+    public interface CommandBars
+    {
     }
 
 }

@@ -16,6 +16,13 @@ namespace ScreenDiscoverer.Tests
         private readonly CapturePreviewForm form = new CapturePreviewForm();
         private readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "PreviewTests" + Guid.NewGuid().ToString("N"))).FullName;
 
+        public PreviewTests()
+        {
+            // Shown off the screen, so that tests reading screen pixels meanwhile don't see it.
+            form.StartPosition = FormStartPosition.Manual;
+            form.Location = new Point(3000, 0);
+        }
+
         public void Dispose()
         {
             form.Dispose();
@@ -24,7 +31,12 @@ namespace ScreenDiscoverer.Tests
 
         private T Field<T>(string name)
         {
-            return (T)typeof(CapturePreviewForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return Field<T>(form, name);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         private TreeView Tree { get { return Field<TreeView>("treeCaptures"); } }
@@ -111,6 +123,22 @@ namespace ScreenDiscoverer.Tests
             ImageCapturer3 second = Capture(Sources.FixedRegion, Destinations.File);
             Assert.EndsWith("shot0001.png", first.FileExtension);
             Assert.EndsWith("shot0002.png", second.FileExtension);
+        }
+
+        [Fact]
+        public void ACaptureLargerThanItsWindowScrollsAndTheBarsGoWhenItFits()
+        {
+            var image = new ImagePreview(new Bitmap(1000, 800));
+            using (var child = new PreviewForm(image))
+            {
+                Assert.True(Field<bool>(child, "hsb_visible") && Field<bool>(child, "vsb_visible"));
+                Field<HScrollBar>(child, "hsb").Value = 250;
+                Assert.Equal(new Point(250, 0), image.ImageOffset);
+
+                child.ClientSize = new Size(1200, 1000);
+                Assert.False(Field<bool>(child, "hsb_visible") || Field<bool>(child, "vsb_visible"));
+                Assert.Equal(Point.Empty, image.ImageOffset);
+            }
         }
     }
 }

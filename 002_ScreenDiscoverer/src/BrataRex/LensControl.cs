@@ -897,11 +897,11 @@ namespace BrataRex
 		{
 			// The flag is passed to Clipboard.SetDataObject: true keeps the data on the clipboard
 			// after the application exits.
-			Clipboard.SetDataObject(ZoomerControl1.ZoomedImage, copy);			
+			Clipboard.SetDataObject(GetZoomerImage(), copy);			
 		}
 		public void CopyZoomerFrame(bool copy)
 		{
-			Clipboard.SetDataObject(ZoomerControl1.ThumbnailImage,copy);			
+			Clipboard.SetDataObject(GetZoomerFrame(), copy);			
 		}
 		public Bitmap GetZoomerImage()
 		{

@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BrataRex;
+using ScreenDiscoverer.ColorPicker;
+using ScreenDiscoverer.Utils;
+using Xunit;
+
+namespace ScreenDiscoverer.Tests
+{
+    public class ColorPickerTests
+    {
+        // Runs body while a timer acts on each modal window it opens: the screen picker is clicked at pickAt,
+        // message boxes are closed. Returns the texts of the message boxes shown.
+        private static List<string> WithModals(Action body, Point pickAt = default(Point))
+        {
+            var messages = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                {
+                    if (f is ScreenPickerDialog)
+                    {
+                        f.GetType().GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(f, new object[] { new MouseEventArgs(MouseButtons.Left, 1, pickAt.X, pickAt.Y, 0) });
+                        return;
+                    }
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                            if (fi.FieldType == typeof(string))
+                                messages.Add((string)fi.GetValue(f));
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            try { body(); }
+            finally { timer.Dispose(); }
+            return messages;
+        }
+
+        private static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+        }
+
+        private static Process StartFakeProcess(string name)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "cpt-" + Guid.NewGuid().ToString("N"), name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.Copy("/bin/sleep", path);
+            Process.Start("chmod", "+x " + path).WaitForExit();
+            return Process.Start(path, "30");
+        }
+
+        [Fact]
+        public void PickFromScreenTakesTheColourAtThePickedPoint()
+        {
+            using (var window = new Form { BackColor = Color.FromArgb(40, 160, 90), FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(300, 300, 200, 150) })
+            using (var picker = new ColorPickerForm())
+            {
+                window.Show();
+                Pump();
+                bool picked = false;
+                WithModals(() => picked = picker.PickColorFromScreen(), new Point(380, 350));
+                Assert.True(picked);
+                Assert.Equal(Color.FromArgb(40, 160, 90).ToArgb(), picker.Picker.PickedColor.ToArgb());
+            }
+        }
+
+        [Fact]
+        public void PaletteStoresTheColourAndClears()
+        {
+            using (var picker = new ColorPickerForm())
+            {
+                picker.Show();
+                picker.Picker.PickedColor = Color.FromArgb(200, 10, 20);
+                Button store = (Button)picker.Controls["btnStoreColor"], clear = (Button)picker.Controls["btnClearPalette"];
+                store.PerformClick();
+                Assert.Equal(Color.FromArgb(200, 10, 20).ToArgb(), picker.Colors.Cells[0, 0].FillColor.ToArgb());
+                Assert.Equal(new Point(1, 0), picker.Colors.AnchorCell);
+                clear.PerformClick();
+                Assert.True(picker.Colors.Cells[0, 0].FillColor.IsEmpty);
+            }
+        }
+
+        [Fact]
+        public void SendsThePickedColourToPhotoshopWhenItRuns()
+        {
+            using (var picker = new ColorPickerForm())
+            using (var photoshop = StartFakeProcess("photoshop"))
+            {
+                picker.Picker.PickedColor = Color.FromArgb(12, 34, 56);
+                picker.CopyTarget = CopyToTargets.AdobePhotoshop;
+                var messages = WithModals(picker.CopyColorToTarget);
+                photoshop.Kill();
+                photoshop.WaitForExit();
+                Assert.Empty(messages);
+                Assert.Equal(new double[] { 12, 34, 56 }, new[] { PhotoshopTypeLibrary.PhotoshopApplicationClass.ForegroundRed,
+                    PhotoshopTypeLibrary.PhotoshopApplicationClass.ForegroundGreen, PhotoshopTypeLibrary.PhotoshopApplicationClass.ForegroundBlue });
+            }
+        }
+
+        [Theory]
+        [InlineData(CopyToTargets.AdobeIllustrator, "illustrator", "No documents opened in Adobe Illustrator")]
+        [InlineData(CopyToTargets.QuasaVia, "coreldrw", "Unable to copy color to QuasaVia.")]
+        [InlineData(CopyToTargets.AdobePhotoshop, null, "Unable to copy color. Target program is not running.")]
+        public void SendingEndsInItsMessage(CopyToTargets target, string process, string message)
+        {
+            using (var picker = new ColorPickerForm())
+            using (var running = process == null ? null : StartFakeProcess(process))
+            {
+                picker.CopyTarget = target;
+                var messages = WithModals(picker.CopyColorToTarget);
+                if (running != null)
+                {
+                    running.Kill();
+                    running.WaitForExit();
+                }
+                Assert.Contains(message, messages);
+            }
+        }
+    }
+}

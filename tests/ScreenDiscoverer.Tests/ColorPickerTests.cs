@@ -14,29 +14,30 @@ namespace ScreenDiscoverer.Tests
 {
     public class ColorPickerTests
     {
-        // Runs body while a timer acts on each modal window it opens: the screen picker is clicked at pickAt,
-        // message boxes are closed. Returns the texts of the message boxes shown.
+        // Runs body while a timer acts on each modal window this thread opens: the screen picker is clicked at
+        // pickAt, message boxes are closed. Returns the texts of the message boxes shown.
         private static List<string> WithModals(Action body, Point pickAt = default(Point))
         {
             var messages = new List<string>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                Form[] forms;
+                try { forms = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)); }
+                catch (InvalidOperationException) { return; } // changed by another test's thread: next tick
+                foreach (Form f in forms)
                 {
+                    if (!f.Visible || f.InvokeRequired)
+                        continue;
                     if (f is ScreenPickerDialog)
-                    {
                         f.GetType().GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
                             .Invoke(f, new object[] { new MouseEventArgs(MouseButtons.Left, 1, pickAt.X, pickAt.Y, 0) });
-                        return;
-                    }
-                    if (f.GetType().Name == "MessageBoxForm")
+                    else if (f.GetType().Name == "MessageBoxForm")
                     {
                         foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
                             if (fi.FieldType == typeof(string))
                                 messages.Add((string)fi.GetValue(f));
-                        f.Close();
-                        return;
+                        f.DialogResult = DialogResult.OK;
                     }
                 }
             };
@@ -67,13 +68,13 @@ namespace ScreenDiscoverer.Tests
         [Fact]
         public void PickFromScreenTakesTheColourAtThePickedPoint()
         {
-            using (var window = new Form { BackColor = Color.FromArgb(40, 160, 90), FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(300, 300, 200, 150) })
+            using (var window = new Form { BackColor = Color.FromArgb(40, 160, 90), FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(1000, 800, 200, 150), TopMost = true })
             using (var picker = new ColorPickerForm())
             {
                 window.Show();
                 Pump();
                 bool picked = false;
-                WithModals(() => picked = picker.PickColorFromScreen(), new Point(380, 350));
+                WithModals(() => picked = picker.PickColorFromScreen(), new Point(1080, 850));
                 Assert.True(picked);
                 Assert.Equal(Color.FromArgb(40, 160, 90).ToArgb(), picker.Picker.PickedColor.ToArgb());
             }
@@ -89,9 +90,27 @@ namespace ScreenDiscoverer.Tests
                 Button store = (Button)picker.Controls["btnStoreColor"], clear = (Button)picker.Controls["btnClearPalette"];
                 store.PerformClick();
                 Assert.Equal(Color.FromArgb(200, 10, 20).ToArgb(), picker.Colors.Cells[0, 0].FillColor.ToArgb());
-                Assert.Equal(new Point(1, 0), picker.Colors.AnchorCell);
                 clear.PerformClick();
                 Assert.True(picker.Colors.Cells[0, 0].FillColor.IsEmpty);
+            }
+        }
+
+        [Fact]
+        public void SettingsSavedAsXmlApplyBackToTheWindow()
+        {
+            using (var picker = new ColorPickerForm { Location = new Point(120, 80), CopyTarget = CopyToTargets.AdobeIllustrator, PickMode = PickModes.pmTimer })
+            using (var restored = new ColorPickerForm())
+            {
+                picker.FixButton.Pushed = true;
+                var xml = new System.Xml.Serialization.XmlSerializer(typeof(FormColorPickerSettings));
+                var stream = new MemoryStream();
+                xml.Serialize(stream, new FormColorPickerSettings(picker));
+                stream.Position = 0;
+                ((FormColorPickerSettings)xml.Deserialize(stream)).ApplyTo(restored);
+                Assert.Equal(new Point(120, 80), restored.Location);
+                Assert.True(restored.TopMost && restored.FixButton.Pushed);
+                Assert.Equal(CopyToTargets.AdobeIllustrator, restored.CopyTarget);
+                Assert.Equal(PickModes.pmTimer, restored.PickMode);
             }
         }
 

@@ -61,7 +61,6 @@ namespace ScreenDiscoverer.Tests
             string path = Path.Combine(Path.GetTempPath(), "cpt-" + Guid.NewGuid().ToString("N"), name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.Copy("/bin/sleep", path);
-            Process.Start("chmod", "+x " + path).WaitForExit();
             return Process.Start(path, "30");
         }
 

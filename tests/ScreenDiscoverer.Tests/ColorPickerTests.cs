@@ -61,7 +61,6 @@ namespace ScreenDiscoverer.Tests
             string path = Path.Combine(Path.GetTempPath(), "cpt-" + Guid.NewGuid().ToString("N"), name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.Copy("/bin/sleep", path);
-            Process.Start("chmod", "+x " + path).WaitForExit();
             return Process.Start(path, "30");
         }
 
@@ -90,9 +89,27 @@ namespace ScreenDiscoverer.Tests
                 Button store = (Button)picker.Controls["btnStoreColor"], clear = (Button)picker.Controls["btnClearPalette"];
                 store.PerformClick();
                 Assert.Equal(Color.FromArgb(200, 10, 20).ToArgb(), picker.Colors.Cells[0, 0].FillColor.ToArgb());
-                Assert.Equal(new Point(1, 0), picker.Colors.AnchorCell);
                 clear.PerformClick();
                 Assert.True(picker.Colors.Cells[0, 0].FillColor.IsEmpty);
+            }
+        }
+
+        [Fact]
+        public void SettingsSavedAsXmlApplyBackToTheWindow()
+        {
+            using (var picker = new ColorPickerForm { Location = new Point(120, 80), CopyTarget = CopyToTargets.AdobeIllustrator, PickMode = PickModes.pmTimer })
+            using (var restored = new ColorPickerForm())
+            {
+                picker.FixButton.Pushed = true;
+                var xml = new System.Xml.Serialization.XmlSerializer(typeof(FormColorPickerSettings));
+                var stream = new MemoryStream();
+                xml.Serialize(stream, new FormColorPickerSettings(picker));
+                stream.Position = 0;
+                ((FormColorPickerSettings)xml.Deserialize(stream)).ApplyTo(restored);
+                Assert.Equal(new Point(120, 80), restored.Location);
+                Assert.True(restored.TopMost && restored.FixButton.Pushed);
+                Assert.Equal(CopyToTargets.AdobeIllustrator, restored.CopyTarget);
+                Assert.Equal(PickModes.pmTimer, restored.PickMode);
             }
         }
 

@@ -29,7 +29,7 @@ namespace BrataRex
 		private bool FShowStatusPanel = false;
 		private double FDpiX = 0.0; private double FDpiY = 0.0;
 		private UnitTypes FUnitTypes = UnitTypes.utInches;
-		private RulerPositionTypes FRulerPositionType = RulerPositionTypes.rptUp;
+		private RulerPositionTypes FRulerPositionType = RulerPositionTypes.ptRelative;
 		private System.Windows.Forms.Border3DStyle FBorderStyle = System.Windows.Forms.Border3DStyle.Raised;
 		private Point prevmousepos = new Point(0,0);
 		private Size origsize;
@@ -188,9 +188,9 @@ namespace BrataRex
 				// point 40 maps to 20 pixels from the view origin.
 				double x = t.X / FMagnity;
 				double y = t.Y / FMagnity;
-				// Only with rptUp are positions shown relative to the source; otherwise they stay
+				// Only with ptRelative are positions shown relative to the source; otherwise they stay
 				// relative to the zoomer's own view.
-				if (FRulerPositionType == RulerPositionTypes.rptUp)
+				if (FRulerPositionType == RulerPositionTypes.ptRelative)
 				{
 					x = x + prevmousepos.X;
 					y = y + prevmousepos.Y;

@@ -6,7 +6,6 @@ namespace BrataRex
 	public enum RulerPositionTypes
 	{
 		ptAbsolute = 0,
-		ptRelative = 1,
-		rptUp = 2
+		ptRelative = 1
 	}
 }

@@ -57,7 +57,7 @@ namespace ScreenDiscoverer.Zooomer
 			this.zoombox1.ShowMouseMarkOnRuler = true;
 			this.zoombox1.ShowRateSpin = true;
 			this.zoombox1.ShowCursorPosition = true;
-			this.zoombox1.RulerPosition = RulerPositionTypes.rptUp;
+			this.zoombox1.RulerPosition = RulerPositionTypes.ptRelative;
 			this.zoombox1.RulerUnitType = UnitTypes.utPixels;
 			this.zoombox1.ShowZoomerCross = false;
 			this.zoombox1.ZoomerCrossColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(0)), ((System.Byte)(0)));

@@ -61,7 +61,11 @@ namespace ScreenDiscoverer.Tests
             string path = Path.Combine(Path.GetTempPath(), "cpt-" + Guid.NewGuid().ToString("N"), name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.Copy("/bin/sleep", path);
-            return Process.Start(path, "30");
+            Process process = Process.Start(path, "30");
+            // Process.Start can return before the child runs under its own name.
+            for (int i = 0; i < 100 && Process.GetProcessesByName(name).Length == 0; i++)
+                System.Threading.Thread.Sleep(20);
+            return process;
         }
 
         [Fact]

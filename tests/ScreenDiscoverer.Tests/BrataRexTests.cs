@@ -5,28 +5,15 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrataRex;
 using Xunit;
+using static ScreenDiscoverer.Tests.TestForms;
 
 namespace ScreenDiscoverer.Tests
 {
     public class BrataRexTests
     {
-        private static object Field(object owner, string name)
-        {
-            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         private static string Shown(object owner, string panel)
         {
-            return string.Join(" ", ((Control)Field(owner, panel)).Controls.Cast<Control>().Select(c => c.Text).Where(t => t != ""));
-        }
-
-        private static void Idle()
-        {
-            for (int i = 0; i < 10; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
+            return string.Join(" ", Field<Control>(owner, panel).Controls.Cast<Control>().Select(c => c.Text).Where(t => t != ""));
         }
 
         private static Form ShowIn(Control control)
@@ -34,7 +21,7 @@ namespace ScreenDiscoverer.Tests
             var form = new Form { StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(300, 300, 420, 400), ShowInTaskbar = false };
             form.Controls.Add(control);
             form.Show();
-            Idle();
+            Pump(200);
             return form;
         }
 
@@ -46,7 +33,7 @@ namespace ScreenDiscoverer.Tests
             {
                 picker.BackColor = Color.FromArgb(255, 128, 0);
                 picker.ShowCopyButtons = true;
-                Idle();
+                Pump(200);
                 // (8, 60) lies on the picker's own background, left of the CMYK panel.
                 Point p = picker.PointToScreen(new Point(8, 60));
                 Assert.Equal(Color.FromArgb(255, 128, 0).ToArgb(), picker.UpdateColorAt(p).ToArgb());
@@ -72,8 +59,8 @@ namespace ScreenDiscoverer.Tests
             using (ShowIn(picker))
             {
                 picker.PickedColor = Color.DodgerBlue;
-                ((CoordinateBox)Field(picker, "coordinateBox")).Coordinates = new Point(7, 9);
-                ((Button)Field(Field(picker, panel), button)).PerformClick();
+                Field<CoordinateBox>(picker, "coordinateBox").Coordinates = new Point(7, 9);
+                Field<Button>(Field<object>(picker, panel), button).PerformClick();
                 Assert.Equal(text, Clipboard.GetText());
             }
         }
@@ -139,8 +126,8 @@ namespace ScreenDiscoverer.Tests
                 Size cell = lens.ImageSize;
                 Assert.Equal((int)Math.Ceiling(274 / rate), cell.Width);
                 Point origin = new Point(100 - cell.Width / 2, 100 - cell.Height / 2);
-                Assert.Equal(origin.X, ((Ruler)Field(lens, "RulerX")).Offset);
-                Assert.Equal(origin.Y, ((Ruler)Field(lens, "RulerY")).Offset);
+                Assert.Equal(origin.X, Field<Ruler>(lens, "RulerX").Offset);
+                Assert.Equal(origin.Y, Field<Ruler>(lens, "RulerY").Offset);
 
                 // Source pixel 100 (the red square's edge) lands at (100 - origin) * rate in the zoomed image.
                 using (Bitmap zoomed = lens.GetZoomerImage())

@@ -9,6 +9,7 @@ using BrataRex;
 using ScreenDiscoverer.ColorPicker;
 using ScreenDiscoverer.Utils;
 using Xunit;
+using static ScreenDiscoverer.Tests.TestForms;
 
 namespace ScreenDiscoverer.Tests
 {
@@ -47,15 +48,6 @@ namespace ScreenDiscoverer.Tests
             return messages;
         }
 
-        private static void Pump()
-        {
-            for (int i = 0; i < 5; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
-        }
-
         private static Process StartFakeProcess(string name)
         {
             string path = Path.Combine(Path.GetTempPath(), "cpt-" + Guid.NewGuid().ToString("N"), name);
@@ -75,7 +67,7 @@ namespace ScreenDiscoverer.Tests
             using (var picker = new ColorPickerForm())
             {
                 window.Show();
-                Pump();
+                Pump(250);
                 bool picked = false;
                 WithModals(() => picked = picker.PickColorFromScreen(), new Point(1080, 850));
                 Assert.True(picked);

@@ -31,12 +31,7 @@ namespace ScreenDiscoverer.Tests
 
         private T Field<T>(string name)
         {
-            return Field<T>(form, name);
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            return TestForms.Field<T>(form, name);
         }
 
         private TreeView Tree { get { return Field<TreeView>("treeCaptures"); } }
@@ -131,12 +126,12 @@ namespace ScreenDiscoverer.Tests
             var image = new ImagePreview(new Bitmap(1000, 800));
             using (var child = new PreviewForm(image))
             {
-                Assert.True(Field<bool>(child, "hsb_visible") && Field<bool>(child, "vsb_visible"));
-                Field<HScrollBar>(child, "hsb").Value = 250;
+                Assert.True(TestForms.Field<bool>(child, "hsb_visible") && TestForms.Field<bool>(child, "vsb_visible"));
+                TestForms.Field<HScrollBar>(child, "hsb").Value = 250;
                 Assert.Equal(new Point(250, 0), image.ImageOffset);
 
                 child.ClientSize = new Size(1200, 1000);
-                Assert.False(Field<bool>(child, "hsb_visible") || Field<bool>(child, "vsb_visible"));
+                Assert.False(TestForms.Field<bool>(child, "hsb_visible") || TestForms.Field<bool>(child, "vsb_visible"));
                 Assert.Equal(Point.Empty, image.ImageOffset);
             }
         }

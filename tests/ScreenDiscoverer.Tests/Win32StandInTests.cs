@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 using BrataRex;
 using Xunit;
+using static ScreenDiscoverer.Tests.TestForms;
 
 namespace ScreenDiscoverer.Tests
 {
@@ -19,11 +20,7 @@ namespace ScreenDiscoverer.Tests
                 Bounds = new Rectangle(100, 100, 100, 100), BackColor = Blue, ShowInTaskbar = false };
             form.Controls.Add(new Panel { Bounds = new Rectangle(50, 50, 50, 50), BackColor = Red });
             form.Show();
-            for (int i = 0; i < 20; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
+            Pump(400);
             return form;
         }
 

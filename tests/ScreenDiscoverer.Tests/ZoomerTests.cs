@@ -9,6 +9,7 @@ using BrataRex;
 using ScreenDiscoverer.Utils;
 using ScreenDiscoverer.Zooomer;
 using Xunit;
+using static ScreenDiscoverer.Tests.TestForms;
 
 namespace ScreenDiscoverer.Tests
 {
@@ -32,16 +33,6 @@ namespace ScreenDiscoverer.Tests
             zoomer.Show();
             Pump(200);
             return zoomer;
-        }
-
-        private static void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
         }
 
         private static void Raise(Control control, string method, EventArgs e)
@@ -233,7 +224,7 @@ namespace ScreenDiscoverer.Tests
 
         private static Control Button(object owner, string name)
         {
-            return (Control)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            return Field<Control>(owner, name);
         }
 
         [Fact]

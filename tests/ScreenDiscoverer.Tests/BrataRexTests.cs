@@ -46,6 +46,47 @@ namespace ScreenDiscoverer.Tests
             }
         }
 
+        [Fact]
+        public void PickerPicksUnderThePointerWhileDraggingAndInTimerModeOnly()
+        {
+            Color[] colours = { Color.FromArgb(200, 30, 40), Color.FromArgb(20, 180, 60), Color.FromArgb(30, 60, 220) };
+            var picker = new ColorPicker2();
+            using (var stripes = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(800, 600, 300, 100), ShowInTaskbar = false })
+            using (ShowIn(picker))
+            {
+                for (int i = 0; i < 3; i++)
+                    stripes.Controls.Add(new Panel { BackColor = colours[i], Bounds = new Rectangle(i * 100, 0, 100, 100) });
+                stripes.Show();
+                Pump(200);
+                // As a shown window delivers them: a move with no button, a press, moves over each colour, a release.
+                Cursor.Position = picker.PointToScreen(new Point(8, 60));
+                Raise(picker, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 8, 60, 0));
+                Assert.Equal(Color.Black, picker.PickedColor);
+                Raise(picker, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 8, 60, 0));
+                for (int i = 0; i < 3; i++)
+                {
+                    Cursor.Position = new Point(850 + i * 100, 650);
+                    Point client = picker.PointToClient(Cursor.Position);
+                    Raise(picker, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, client.X, client.Y, 0));
+                    Assert.Equal(colours[i].ToArgb(), picker.PickedColor.ToArgb());
+                    Assert.Equal("X: " + (850 + i * 100) + " Y: 650", Shown(picker, "coordinateBox"));
+                }
+                Raise(picker, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Cursor.Position = new Point(850, 650);
+                Raise(picker, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
+                Assert.Equal(colours[2].ToArgb(), picker.PickedColor.ToArgb());
+
+                // The timer follows the mouse; manual mode stops it where it is.
+                picker.Mode = PickModes.pmTimer;
+                Pump(300);
+                Assert.Equal(colours[0].ToArgb(), picker.PickedColor.ToArgb());
+                picker.Mode = PickModes.pmManual;
+                Cursor.Position = new Point(950, 650);
+                Pump(300);
+                Assert.Equal(colours[0].ToArgb(), picker.PickedColor.ToArgb());
+            }
+        }
+
         [Theory]
         [InlineData("coordinateBox", "buttonCopy", "7,9")]
         [InlineData("htmlBox", "btnCopy", "1E90FF")]

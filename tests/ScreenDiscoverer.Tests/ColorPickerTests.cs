@@ -81,6 +81,9 @@ namespace ScreenDiscoverer.Tests
             using (var picker = new ColorPickerForm())
             {
                 picker.Show();
+                // After the form's autoscale every cell still lies inside the palette.
+                foreach (ColorCell cell in picker.Colors.Cells)
+                    Assert.True(picker.Colors.ClientRectangle.Contains(cell.Bounds), cell.Index + " at " + cell.Bounds);
                 picker.Picker.PickedColor = Color.FromArgb(200, 10, 20);
                 Button store = (Button)picker.Controls["btnStoreColor"], clear = (Button)picker.Controls["btnClearPalette"];
                 store.PerformClick();

@@ -14,6 +14,13 @@ namespace ScreenDiscoverer.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        // Calls a protected event method (OnMouseMove, OnKeyDown, ...) as the window's message loop would.
+        internal static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+        }
+
         // Lets the windows shown take their place and paint, for about ms milliseconds.
         internal static void Pump(int ms)
         {

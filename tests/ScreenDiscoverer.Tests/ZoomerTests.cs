@@ -35,12 +35,6 @@ namespace ScreenDiscoverer.Tests
             return zoomer;
         }
 
-        private static void Raise(Control control, string method, EventArgs e)
-        {
-            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
-                .Invoke(control, new object[] { e });
-        }
-
         // Picks the screen point in the ScreenPickerDialog that TryCapture opens, as a click there would.
         private static bool CaptureAt(ZooomerForm zoomer, Point point)
         {

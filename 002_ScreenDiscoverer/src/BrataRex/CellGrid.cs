@@ -32,19 +32,20 @@ namespace BrataRex
 					cell.MouseLeave += new EventHandler(this.cell_ClearHighlight);
 					cell.Click += new EventHandler(this.cell_Click);
 					this.cells[x, y] = cell;
-					this.Controls.Add(cell);
 				}
+			foreach (ColorCell cell in this.cells)
+				this.Controls.Add(cell);
 		}
 
 		/// <summary>
 		/// Cells split the client area evenly, 8 across and 2 down.
 		/// </summary>
-		protected override void OnResize(EventArgs e)
+		protected override void OnLayout(LayoutEventArgs e)
 		{
 			int w = this.ClientSize.Width / GridColumns, h = this.ClientSize.Height / GridRows;
 			foreach (ColorCell cell in this.cells)
 				cell.Bounds = new Rectangle(cell.Index.X * w, cell.Index.Y * h, w, h);
-			base.OnResize(e);
+			base.OnLayout(e);
 		}
 
 		/// <summary>

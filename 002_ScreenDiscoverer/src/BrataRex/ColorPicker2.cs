@@ -43,8 +43,10 @@ public partial class ColorPicker2 : Control {
 	private void InitializeComponent() {
 		timer.Tick += new EventHandler(Timer_Tick);
 		MouseDown += new MouseEventHandler(Picker_MouseDown);
-		MouseMove += new MouseEventHandler(Picker_MouseMove);
 		MouseUp += new MouseEventHandler(Picker_MouseUp);
+	}
+	protected override void OnMouseMove(MouseEventArgs e) {
+		Picker_MouseMove(this, e);
 	}
 	protected override void Dispose(bool disposing) {
 		if(disposing && components != null) components.Dispose();

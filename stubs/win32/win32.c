@@ -10,6 +10,7 @@
  * SetROP2 asks for has no simple libgdiplus form, so SetROP2 only keeps the mode.
  * GdiplusStartup is never called here: System.Drawing has started libgdiplus before any of these calls.
  *
+ * Windows (EnumWindows, IsWindowVisible, GetWindowRect) are the X root window's children, read from the display.
  * The rest report success and do nothing (windows, hotkeys, sound), or fail as with no printer (winspool);
  * RtlMoveMemory copies memory. */
 #include <X11/Xlib.h>
@@ -172,6 +173,39 @@ intptr_t ReleaseDC(void *hwnd, void *dc)
 intptr_t GetDesktopWindow(void)
 {
 	return open_display() ? (intptr_t)DefaultRootWindow(display) : 0;
+}
+
+/* Windows are the X root's children, listed from the top of the stack down; a visible one is mapped. */
+int EnumWindows(int (*proc)(intptr_t hwnd, intptr_t lparam), intptr_t lparam)
+{
+	Window root, parent, *children;
+	unsigned count;
+	if (!open_display() || !XQueryTree(display, DefaultRootWindow(display), &root, &parent, &children, &count))
+		return 0;
+	for (unsigned i = count; i > 0 && proc(children[i - 1], lparam); i--)
+		;
+	if (children)
+		XFree(children);
+	return 1;
+}
+
+int IsWindowVisible(intptr_t hwnd)
+{
+	XWindowAttributes a;
+	return open_display() && XGetWindowAttributes(display, hwnd, &a) && a.map_state == IsViewable;
+}
+
+/* The window's place on the screen: left, top, right, bottom. */
+int GetWindowRect(intptr_t hwnd, int *rect)
+{
+	XWindowAttributes a;
+	Window child;
+	if (!open_display() || !XGetWindowAttributes(display, hwnd, &a)
+	    || !XTranslateCoordinates(display, hwnd, DefaultRootWindow(display), -a.border_width, -a.border_width, &rect[0], &rect[1], &child))
+		return 0;
+	rect[2] = rect[0] + a.width + 2 * a.border_width;
+	rect[3] = rect[1] + a.height + 2 * a.border_width;
+	return 1;
 }
 
 int LockWindowUpdate(void *hwnd) { return 1; }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -62,11 +63,22 @@ namespace ScreenDiscoverer.Tests
         }
 
         [Fact]
-        public void FixedRegionSourceCapturesItsRectangle()
+        public void FixedRegionSourceCapturesTheOnScreenPartAndLeavesTheRestBlack()
         {
-            var input = new ImageCapturer2(new SettingsInput { Source = Sources.FixedRegion, Rectangle = new Rectangle(10, 20, 30, 40) });
-            Assert.True(input.Capture());
-            Assert.Equal(new Size(30, 40), ((Bitmap)input.Image).Size);
+            Rectangle screen = Screen.PrimaryScreen.Bounds;
+            using (var window = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, BackColor = Color.FromArgb(200, 30, 40),
+                Bounds = new Rectangle(screen.Right - 100, screen.Bottom - 100, 100, 100), ShowInTaskbar = false })
+            {
+                window.Show();
+                TestForms.Pump(200);
+                var input = new ImageCapturer2(new SettingsInput { Source = Sources.FixedRegion, Rectangle = new Rectangle(screen.Right - 80, screen.Bottom - 74, 200, 150) });
+                Assert.True(input.Capture());
+                var image = (Bitmap)input.Image;
+                Assert.Equal(new Size(200, 150), image.Size);
+                Assert.Equal(Color.FromArgb(200, 30, 40).ToArgb(), image.GetPixel(79, 73).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), image.GetPixel(80, 73).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), image.GetPixel(79, 74).ToArgb());
+            }
         }
 
         [Fact]
@@ -86,22 +98,37 @@ namespace ScreenDiscoverer.Tests
         }
 
         [Fact]
-        public void WindowSourceTakesTheFormUnderTheMouseAndEscapeCancels()
+        public void WindowSourceTakesTheWindowOfAnotherProgramUnderTheMouseAndEscapeCancels()
         {
-            using (var window = new Form { StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(200, 150, 300, 200) })
+            // Another program's window: a green borderless form shown by Mono's C# shell.
+            Rectangle bounds = new Rectangle(600, 400, 200, 100);
+            Color green = Color.FromArgb(40, 160, 90);
+            using (Process other = Process.Start(new ProcessStartInfo("csharp", "-r:System.Windows.Forms -r:System.Drawing -e \"System.Windows.Forms.Application.Run(new System.Windows.Forms.Form { "
+                + "FormBorderStyle = System.Windows.Forms.FormBorderStyle.None, StartPosition = System.Windows.Forms.FormStartPosition.Manual, "
+                + "Bounds = new System.Drawing.Rectangle(600, 400, 200, 100), BackColor = System.Drawing.Color.FromArgb(40, 160, 90) });\"") { UseShellExecute = false }))
             {
-                window.Show();
-                Rectangle bounds = window.Bounds;
-                var settings = new SettingsInput { Source = Sources.Window };
-                WhenShown<WindowPicker>(picker => Mouse(picker, "OnMouseUp", bounds.X + 20, bounds.Y + 20));
-                var input = new ImageCapturer2(settings);
-                Assert.True(input.Capture());
-                Assert.Equal(bounds, settings.Rectangle);
-                Assert.Equal(bounds.Size, ((Bitmap)input.Image).Size);
+                try
+                {
+                    for (int i = 0; i < 300 && CaptureHelper.adi(new Rectangle(700, 450, 1, 1)).GetPixel(0, 0).ToArgb() != green.ToArgb(); i++)
+                        System.Threading.Thread.Sleep(50);
+                    var settings = new SettingsInput { Source = Sources.Window };
+                    WhenShown<WindowPicker>(picker => Mouse(picker, "OnMouseUp", bounds.X + 20, bounds.Y + 20));
+                    var input = new ImageCapturer2(settings);
+                    Assert.True(input.Capture());
+                    Assert.Equal(bounds, settings.Rectangle);
+                    var image = (Bitmap)input.Image;
+                    for (int y = 0; y < bounds.Height; y++)
+                        for (int x = 0; x < bounds.Width; x++)
+                            Assert.Equal(green.ToArgb(), image.GetPixel(x, y).ToArgb());
 
-                WhenShown<WindowPicker>(picker => picker.GetType().GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(picker, new object[] { new KeyEventArgs(Keys.Escape) }));
-                Assert.False(new ImageCapturer2(new SettingsInput { Source = Sources.Window }).Capture());
+                    WhenShown<WindowPicker>(picker => picker.GetType().GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(picker, new object[] { new KeyEventArgs(Keys.Escape) }));
+                    Assert.False(new ImageCapturer2(new SettingsInput { Source = Sources.Window }).Capture());
+                }
+                finally
+                {
+                    other.Kill();
+                }
             }
         }
 

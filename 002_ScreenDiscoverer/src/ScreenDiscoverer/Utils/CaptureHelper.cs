@@ -26,14 +26,16 @@ namespace ScreenDiscoverer.Utils
 		}
 
 		/// <summary>
-		/// Copies the given screen area into a new bitmap.
+		/// Copies the given screen area into a new bitmap; where the area runs off the screen, it stays black.
 		/// </summary>
 		public static Bitmap adi(Rectangle area)
 		{
 			Bitmap bitmap = new Bitmap(area.Width, area.Height, PixelFormat.Format32bppRgb);
+			Rectangle onScreen = Rectangle.Intersect(area, SystemInformation.VirtualScreen);
 			using (Graphics g = Graphics.FromImage(bitmap))
 			{
-				g.CopyFromScreen(area.Location, Point.Empty, area.Size);
+				if (!onScreen.IsEmpty)
+					g.CopyFromScreen(onScreen.Location, new Point(onScreen.X - area.X, onScreen.Y - area.Y), onScreen.Size);
 			}
 			return bitmap;
 		}

@@ -14,6 +14,26 @@ namespace ScreenDiscoverer.Utils
 		[DllImport("user32.dll")]
 		public static extern bool LockWindowUpdate(IntPtr hWndLock);
 
+		public delegate bool EnumWindowsProc(IntPtr hWnd, IntPtr lParam);
+
+		[DllImport("user32.dll")]
+		public static extern bool EnumWindows(EnumWindowsProc lpEnumFunc, IntPtr lParam);
+
+		[DllImport("user32.dll")]
+		public static extern bool IsWindowVisible(IntPtr hWnd);
+
+		[DllImport("user32.dll")]
+		public static extern bool GetWindowRect(IntPtr hWnd, out RECT lpRect);
+
+		[StructLayout(LayoutKind.Sequential)]
+		public struct RECT
+		{
+			public int Left;
+			public int Top;
+			public int Right;
+			public int Bottom;
+		}
+
 		[DllImport("user32.dll")]
 		public static extern int SendMessage(IntPtr hWnd, uint msg, uint wParam, uint lParam);
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -144,21 +145,36 @@ namespace ScreenDiscoverer.Utils
 	}
 
 	/// <summary>
-	/// Click a window: the program's own open forms and the whole screen are offered; the
-	/// smallest one under the mouse is outlined.
+	/// Click a window: the visible top-level windows of every program, as they stood when the
+	/// screenshot was taken, and the whole screen are offered; the topmost one under the mouse is
+	/// outlined.
 	/// </summary>
 	public class WindowPicker : RegionSelector
 	{
+		private List<Rectangle> windows = new List<Rectangle>();
+
+		public WindowPicker()
+		{
+			NativeMethods.EnumWindows(delegate(IntPtr window, IntPtr unused)
+			{
+				NativeMethods.RECT rect;
+				if (NativeMethods.IsWindowVisible(window) && NativeMethods.GetWindowRect(window, out rect))
+					windows.Add(Rectangle.FromLTRB(rect.Left, rect.Top, rect.Right, rect.Bottom));
+				return true;
+			}, IntPtr.Zero);
+		}
+
 		protected override void OnMouseMove(MouseEventArgs e)
 		{
 			Rectangle under = ClientRectangle;
-			foreach (Form form in Application.OpenForms)
+			foreach (Rectangle window in windows)
 			{
-				if (form == this || !form.Visible || form.WindowState == FormWindowState.Minimized)
-					continue;
-				Rectangle bounds = RectangleToClient(form.Bounds);
-				if (bounds.Contains(e.Location) && bounds.Width * bounds.Height < under.Width * under.Height)
+				Rectangle bounds = RectangleToClient(window);
+				if (bounds.Contains(e.Location))
+				{
 					under = bounds;
+					break;
+				}
 			}
 			if (under != marked)
 			{

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrataRex;
 using Xunit;
@@ -121,8 +120,7 @@ namespace ScreenDiscoverer.Tests
                 Assert.Equal(Color.Lime, palette.Cells[1, 0].FillColor);
                 Assert.Equal(new Point(2, 0), palette.AnchorCell);
 
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(palette.Cells[1, 0], new object[] { EventArgs.Empty });
+                Raise(palette.Cells[1, 0], "OnClick", EventArgs.Empty);
                 Assert.Equal(Color.Lime, picker.PickedColor);
                 Assert.True(palette.Cells[1, 0].Checked);
 

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using ScreenDiscoverer.Capturer;
 using ScreenDiscoverer.Capturer.Image;
@@ -42,8 +41,7 @@ namespace ScreenDiscoverer.Tests
 
         internal static void Mouse(Control control, string handler, int x, int y)
         {
-            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+            TestForms.Raise(control, handler, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
         }
 
         private static Bitmap Picture()
@@ -121,8 +119,7 @@ namespace ScreenDiscoverer.Tests
                         for (int x = 0; x < bounds.Width; x++)
                             Assert.Equal(green.ToArgb(), image.GetPixel(x, y).ToArgb());
 
-                    WhenShown<WindowPicker>(picker => picker.GetType().GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(picker, new object[] { new KeyEventArgs(Keys.Escape) }));
+                    WhenShown<WindowPicker>(picker => TestForms.Raise(picker, "OnKeyDown", new KeyEventArgs(Keys.Escape)));
                     Assert.False(new ImageCapturer2(new SettingsInput { Source = Sources.Window }).Capture());
                 }
                 finally

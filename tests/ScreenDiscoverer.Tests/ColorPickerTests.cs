@@ -31,8 +31,7 @@ namespace ScreenDiscoverer.Tests
                     if (!f.Visible || f.InvokeRequired)
                         continue;
                     if (f is ScreenPickerDialog)
-                        f.GetType().GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
-                            .Invoke(f, new object[] { new MouseEventArgs(MouseButtons.Left, 1, pickAt.X, pickAt.Y, 0) });
+                        Raise(f, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, pickAt.X, pickAt.Y, 0));
                     else if (f.GetType().Name == "MessageBoxForm")
                     {
                         foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ScreenDiscoverer.Capturer;
 using ScreenDiscoverer.Capturer.Image;
@@ -56,7 +55,7 @@ namespace ScreenDiscoverer.Tests
 
         private void Press(string button)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<BrataRex.BitmapButton>(button), new object[] { EventArgs.Empty });
+            TestForms.Raise(Field<BrataRex.BitmapButton>(button), "OnClick", EventArgs.Empty);
         }
 
         private string[] Groups()

@@ -74,6 +74,10 @@ namespace ScreenDiscoverer {
         
         public MainForm() {
             this.license = System.ComponentModel.LicenseManager.Validate(typeof(MainForm), this);
+            this.Initialize();
+        }
+
+        private void Initialize() {
             this.InitializeComponent();
             this.IsVisibleState = true;
             this.zooomer = new ZooomerForm();
@@ -96,6 +100,10 @@ namespace ScreenDiscoverer {
             // Minimize to tray at startup: the window goes to the tray once it has been shown.
             if (this.IsBusy) {
                 this.Shown += new System.EventHandler(this.OnMinimizeClick);
+            }
+            else {
+                // The tool windows open at the last close come back once the bar is shown.
+                this.Shown += delegate { this.SetWindowsVisible(this, true, true); };
             }
         }
 

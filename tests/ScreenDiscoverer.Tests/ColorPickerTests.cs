@@ -128,9 +128,37 @@ namespace ScreenDiscoverer.Tests
             }
         }
 
+        // The QuasaVia stand-in (libole32.so): selects or deselects its document's shape, as a click in the program would.
+        [System.Runtime.InteropServices.DllImport("ole32.dll")]
+        private static extern void QuasaViaSelectShape(int selected);
+
+        [Fact]
+        public void SendButtonFillsTheSelectedQuasaViaShapeWithThePickedColour()
+        {
+            using (var picker = new ColorPickerForm())
+            using (var quasaVia = StartFakeProcess("coreldrw"))
+            {
+                QuasaViaSelectShape(1);
+                try
+                {
+                    picker.Picker.PickedColor = Color.FromArgb(200, 100, 50);
+                    var messages = WithModals(() => Raise(Field<BitmapButton>(picker, "tbbColorToQuasaVia"), "OnClick", EventArgs.Empty));
+                    quasaVia.Kill();
+                    quasaVia.WaitForExit();
+                    Assert.Empty(messages);
+                    QuasaVia.Color fill = new QuasaVia.ApplicationClass().ActiveShape.Fill.UniformColor;
+                    Assert.Equal(new[] { 200, 100, 50 }, new[] { fill.RGBRed, fill.RGBGreen, fill.RGBBlue });
+                }
+                finally
+                {
+                    QuasaViaSelectShape(0);
+                }
+            }
+        }
+
         [Theory]
         [InlineData(CopyToTargets.AdobeIllustrator, "illustrator", "No documents opened in Adobe Illustrator")]
-        [InlineData(CopyToTargets.QuasaVia, "coreldrw", "Unable to copy color to QuasaVia.")]
+        [InlineData(CopyToTargets.QuasaVia, "coreldrw", "Unable to copy color to QuasaVia. No shapes selected.")]
         [InlineData(CopyToTargets.AdobePhotoshop, null, "Unable to copy color. Target program is not running.")]
         public void SendingEndsInItsMessage(CopyToTargets target, string process, string message)
         {

@@ -98,7 +98,7 @@ namespace QuasaVia
 				{
 					// Read before the loop so the same value can later show whether the list held
 					// only this sink.
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -163,7 +163,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -213,7 +213,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -262,7 +262,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -311,7 +311,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -360,7 +360,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -409,7 +409,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -458,7 +458,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -507,7 +507,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -556,7 +556,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -605,7 +605,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -654,7 +654,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -703,7 +703,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -752,7 +752,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -801,7 +801,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -850,7 +850,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -899,7 +899,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -948,7 +948,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -997,7 +997,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1046,7 +1046,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1095,7 +1095,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1144,7 +1144,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1193,7 +1193,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1242,7 +1242,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1293,7 +1293,7 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					int aCount = this.m_aEventSinkHelpers.Count;
+					int aCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < aCount; i++)
 					{
 						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1319,8 +1319,23 @@ namespace QuasaVia
 		
 		public void  Dispose()
 		{
-			// Only suppresses finalization. Connections made by the add accessors stay until their
-			// handlers are removed.
+			// Detaches every sink still connected and releases the connection point. A later add
+			// runs Init again.
+			lock(this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int aCount = this.m_aEventSinkHelpers.Count;
+					for (int i = 0; i < aCount; i++)
+					{
+						DIGlobalDocumentEvents_SinkHelper aSink = (DIGlobalDocumentEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+						this.m_ConnectionPoint.Unadvise(aSink.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 		#endregion

@@ -91,7 +91,7 @@ namespace QuasaVia {
                 // Example: with three helpers advised, removing one gives eventCount 3 and keeps
                 // the connection. Removing the last gives eventCount 1 and releases it. A handler
                 // that matches no helper is ignored without error.
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -157,7 +157,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_ShapeDeleted(DIDrawDocumentEvents_ShapeDeletedEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -205,7 +205,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_LayerDeleted(DIDrawDocumentEvents_LayerDeletedEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -253,7 +253,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_PageDeleted(DIDrawDocumentEvents_PageDeletedEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -301,7 +301,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_AfterSaveAs(DIDrawDocumentEvents_AfterSaveAsEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -349,7 +349,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_BeforeSaveAs(DIDrawDocumentEvents_BeforeSaveAsEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -397,7 +397,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_AfterPrint(DIDrawDocumentEvents_AfterPrintEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -445,7 +445,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_BeforePrint(DIDrawDocumentEvents_BeforePrintEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -493,7 +493,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_ShapeMoved(DIDrawDocumentEvents_ShapeMovedEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -541,7 +541,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_ShapeCreated(DIDrawDocumentEvents_ShapeCreatedEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -589,7 +589,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_LayerCreated(DIDrawDocumentEvents_LayerCreatedEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -637,7 +637,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_LayerSelected(DIDrawDocumentEvents_LayerSelectedEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -685,7 +685,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_PageCreated(DIDrawDocumentEvents_PageCreatedEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -733,7 +733,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_PageSelected(DIDrawDocumentEvents_PageSelectedEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -781,7 +781,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_BeforeClose(DIDrawDocumentEvents_BeforeCloseEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -829,7 +829,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_AfterSave(DIDrawDocumentEvents_AfterSaveEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {
@@ -877,7 +877,7 @@ namespace QuasaVia {
         /// </summary>
         public void remove_BeforeSave(DIDrawDocumentEvents_BeforeSaveEventHandler handler) {
             lock (this) {
-                int eventCount = this.m_aEventSinkHelpers.Count;
+                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < eventCount)) {
                     do {

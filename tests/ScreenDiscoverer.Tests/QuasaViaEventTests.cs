@@ -43,6 +43,8 @@ namespace ScreenDiscoverer.Tests
             var events = Events(point);
             int calls = 0;
             DIDrawDocumentEvents_BeforeCloseEventHandler handler = () => calls++;
+            // Before any add there is nothing to remove, and nothing happens.
+            events.remove_BeforeClose(handler);
 
             events.add_BeforeClose(handler);
             Assert.Equal(typeof(DIDrawDocumentEvents).GUID, point.Asked);

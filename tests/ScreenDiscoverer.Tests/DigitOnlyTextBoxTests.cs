@@ -25,6 +25,7 @@ namespace ScreenDiscoverer.Tests
             Assert.False(box.Press(Keys.NumPad3, '3'));
             Assert.False(box.Press(Keys.Back, '\b'));
             Assert.True(box.Press(Keys.A, 'a'));
+            Assert.True(box.Press(Keys.D1 | Keys.Shift, '!'));
             Assert.False(box.Press(Keys.D1, '1'));
         }
     }

@@ -20,7 +20,7 @@ namespace BrataRex
             {
 				// NumPad Numbers.
             }
-            else if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9)
+            else if (e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9 && !e.Shift)
             {
 				// Normal Keyboard Numbers.
             }

@@ -123,8 +123,8 @@ namespace BrataRex
 
 			for(int dd = 0; dd < 5; dd++)
 			{
-				e.DrawLine(Pens.White, d - dd, base.Height - 6 + dd, d, base.Height - (6 + dd));
-				e.DrawLine(Pens.White, d + dd, base.Height - 6 + dd, d, base.Height - (6 + dd));
+				e.DrawLine(Pens.White, d - dd, base.Height - 3, d, base.Height - 7);
+				e.DrawLine(Pens.White, d + dd, base.Height - 3, d, base.Height - 7);
 			}
 			
 			e.DrawLine(Pens.Green, d - 4, base.Height - 3, d, base.Height - 7);

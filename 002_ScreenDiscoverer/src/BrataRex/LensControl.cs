@@ -419,8 +419,8 @@ namespace BrataRex
 				{
 					if (value != Math.Floor((double) value)) return;
 				}
-				// Both conditions can never hold together, so every value reaches the assignment.
-				if ((value < 0.5) && (value > FMaxMagnity)) return;
+				// Values below 0.5 or below the current zoom rate are rejected.
+				if ((value < 0.5) || (value < FMagnity)) return;
 				FMaxMagnity = value;
 				MagnityScrollBar.Maximum = FMaxMagnity;
 				// Keeps the scroll bar in step with the inverted mapping for the new maximum.

@@ -105,7 +105,6 @@ namespace BrataRex
 			g.DrawImage(bitmap, 0, 0);
 			bitmap.Dispose();
 			bg.Dispose();
-			g.Dispose();
 
 			//flag the buffer copy as a new one, so the old guideline is not erased
 			Invalidated = true; 

@@ -338,6 +338,10 @@ namespace BrataRex
             }
 
             image = ScreenShot(screenPosition);
+            if (normalImage != null)
+            {
+                normalImage.Dispose();
+            }
             normalImage = ScreenShot2(screenPosition);
 
             Rectangle rectangle = new Rectangle(0, 0, Width, Height);

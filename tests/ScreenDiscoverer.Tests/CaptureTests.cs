@@ -241,6 +241,10 @@ namespace ScreenDiscoverer.Tests
             capturer.ConfirmClose();
             Assert.True(asked);
             capturer.IsVisible = false;
+
+            // A mode with no capturer of its own captures nothing.
+            capturer.Settings.CapturerMode = CapturerModes.Text;
+            Assert.False(capturer.Capture(false));
         }
     }
 }

@@ -96,7 +96,7 @@ namespace ScreenDiscoverer.Capturer
             CapturerBase2 captureInput = CapturerBase2.CreateCapturer(_Settings.CapturerMode, _Settings);
             CapturerOutputBase captureOutput = CapturerOutputBase.CreateOutput(_Settings.CapturerMode, _Settings, _CapturerPreview);
 
-            if(captureInput.Capture())
+            if(captureInput != null && captureInput.Capture())
             {
                // SND_FILENAME | SND_ASYNC
                NativeMethods.PlaySound("camera.wav", UIntPtr.Zero, 0x20001u);

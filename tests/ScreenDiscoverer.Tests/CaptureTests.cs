@@ -180,6 +180,13 @@ namespace ScreenDiscoverer.Tests
             output.Store(Picture());
             Assert.Equal("Error", message);
             Assert.False(output.IsEnabled);
+
+            // A chosen printer's saved settings, driver-private bytes included, are handed on; there is no such printer here.
+            var devMode = new PrinterNative.DEVMODE { dmSize = (short)System.Runtime.InteropServices.Marshal.SizeOf(typeof(PrinterNative.DEVMODE)), dmDriverExtra = 8 };
+            output = new ImageCapturer3(new SettingsOutput { Destination = Destinations.Printer, printUsedefaultPrinter = false,
+                printDeviceName = "Office", printDevMode = devMode, printDevModeEx = new byte[8] }, null);
+            output.CanSave();
+            Assert.False(output.Store(Picture()));
         }
 
         [Fact]

@@ -472,7 +472,7 @@ namespace ScreenDiscoverer.Capturer.Image
 
 			int iResult = PrinterNative.DocumentProperties(IntPtr.Zero, hPrt, deviceName, ptrDevMode, IntPtr.Zero, 2);
 			PrinterNative.ClosePrinter( hPrt );
-			if (iResult >= 2)
+			if (iResult != 1)
 				return IntPtr.Zero;
 
 			return ptrDevMode;
@@ -612,7 +612,7 @@ namespace ScreenDiscoverer.Capturer.Image
 				
 					hPrinterDevMode = Marshal.AllocCoTaskMem(iSize);
 					Marshal.StructureToPtr(settings.printDevMode, hPrinterDevMode,false);
-					IntPtr hMem	= (IntPtr)((int)hPrinterDevMode + settings.printDevMode.dmSize);
+					IntPtr hMem	= new IntPtr(hPrinterDevMode.ToInt64() + settings.printDevMode.dmSize);
 					MemoryNative.RtlMoveMemory(hMem,settings.printDevModeEx,settings.printDevMode.dmDriverExtra);
 				}
 

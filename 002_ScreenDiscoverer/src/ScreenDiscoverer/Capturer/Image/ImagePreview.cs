@@ -64,12 +64,12 @@ namespace ScreenDiscoverer.Capturer.Image
 
 			PaintEventArgs e;
 
-			// Image rectangle centered in the client area and shifted by the offset. The
+			// Image rectangle placed exactly as OnPaint draws it. The
 			// background is painted only in the strips around it, so the image area is not erased
 			// first.
 			Rectangle r = new Rectangle(
-				(ClientSize.Width - localSize.Width) / 2 + ImageOffset.X,
-				(ClientSize.Height - localSize.Height) / 2 + ImageOffset.Y,
+				(ClientSize.Width > localSize.Width ? (ClientSize.Width - localSize.Width) / 2 : 0) - ImageOffset.X,
+				(ClientSize.Height > localSize.Height ? (ClientSize.Height - localSize.Height) / 2 : 0) - ImageOffset.Y,
 				localSize.Width, localSize.Height);
 
 			if(ClientSize.Height > localSize.Height)
@@ -78,7 +78,7 @@ namespace ScreenDiscoverer.Capturer.Image
 				e = new PaintEventArgs(pevent.Graphics, r1);
 				base.OnPaintBackground(e);
 
-				Rectangle r2 = new Rectangle(0, r.Bottom + 1, ClientRectangle.Width, r.Top);
+				Rectangle r2 = new Rectangle(0, r.Bottom + 1, ClientRectangle.Width, ClientRectangle.Height - r.Bottom - 1);
 				e = new PaintEventArgs(pevent.Graphics, r2);
 				base.OnPaintBackground(e);
 			}
@@ -89,7 +89,7 @@ namespace ScreenDiscoverer.Capturer.Image
 				e = new PaintEventArgs(pevent.Graphics, r3);
 				base.OnPaintBackground(e);
 
-				Rectangle r4 = new Rectangle(r.Right + 1, r.Top - 1, r.Left, r.Height + 2);
+				Rectangle r4 = new Rectangle(r.Right + 1, r.Top - 1, ClientRectangle.Width - r.Right - 1, r.Height + 2);
 				e = new PaintEventArgs(pevent.Graphics, r4);
 				base.OnPaintBackground(e);
 			}
@@ -101,7 +101,7 @@ namespace ScreenDiscoverer.Capturer.Image
 		{
 			if(bitmap != null)
 			{
-				// The offset is subtracted here, while the background code adds it.
+				// The offset is subtracted here, as in the background code.
 				int left = -ImageOffset.X;
 				int top = -ImageOffset.Y;
 

@@ -376,10 +376,9 @@ namespace ScreenDiscoverer.Capturer.Image
 
 				Marshal.StructureToPtr(devMode, devModeIn, false);
 
-				int address = (int)devModeIn;
+				long address = devModeIn.ToInt64();
 
-				// Pointer arithmetic is done through a 32-bit int, so the address must fit in 32
-				// bits.
+				// Pointer arithmetic is done through a 64-bit integer, so any address fits.
 				MemoryNative.RtlMoveMemory((IntPtr)(address + devMode.dmSize), devModeExtra, (int)devMode.dmDriverExtra);
 
 				// DM_IN_BUFFER
@@ -393,7 +392,7 @@ namespace ScreenDiscoverer.Capturer.Image
 
 			// DocumentProperties returns IDOK (1) on success and IDCANCEL (2) when the user
 			// cancels the prompt; a cancelled dialog leaves the stored settings untouched.
-			if (result >= 2)
+			if (result != 1)
 			{
 				if (devModeOut != IntPtr.Zero)
 				{
@@ -422,7 +421,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			{
 				devModeExtra = new byte[(int)devMode.dmDriverExtra];
 
-				MemoryNative.RtlMoveMemory(devModeExtra, (IntPtr)((int)devModeOut + devMode.dmSize), (int)devMode.dmDriverExtra);
+				MemoryNative.RtlMoveMemory(devModeExtra, (IntPtr)(devModeOut.ToInt64() + devMode.dmSize), (int)devMode.dmDriverExtra);
 			}
 
 			if (devModeOut != IntPtr.Zero)

@@ -84,6 +84,12 @@ namespace ScreenDiscoverer.Tests
             Tree.SelectedNode = Tree.Nodes[0];
             Press("btnDeleteGroup");
             Assert.Equal("Default", Tree.Nodes[0].Text);
+
+            // A rename left with no new label (Escape) keeps the name.
+            TreeNode capture = Tree.Nodes[1].Nodes[0];
+            capture.BeginEdit();
+            TestForms.Raise(Tree, "OnAfterLabelEdit", new NodeLabelEditEventArgs(capture, null));
+            Assert.Equal("Image 2 (F.Region->File)*", capture.Text);
         }
 
         [Fact]

@@ -1108,7 +1108,10 @@ namespace ScreenDiscoverer.Capturer.Preview
             CapturePreviewItem item = this.previews.FindByNode(e.Node);
             if (item != null)
             {
-                item.Name = e.Label;
+                if (e.Label != null)
+                {
+                    item.Name = e.Label;
+                }
                 // The edit is cancelled after storing the name, so the tree does not take the
                 // typed text as the label; BuildLabel then rebuilds the label from the item.
                 e.CancelEdit = true;

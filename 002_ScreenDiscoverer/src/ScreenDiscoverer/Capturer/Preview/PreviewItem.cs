@@ -453,7 +453,7 @@ namespace ScreenDiscoverer.Capturer.Preview
 		{
 			CapturePreviewItem item = this.FindByNode(node);
 			if(item != null)
-				return item.Output.IsEnabled;
+				return item.Output.IsSaved;
 			return false;
 		}
 		#endregion

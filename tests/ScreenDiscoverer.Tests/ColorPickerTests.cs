@@ -71,6 +71,7 @@ namespace ScreenDiscoverer.Tests
                 WithModals(() => picked = picker.PickColorFromScreen(), new Point(1080, 850));
                 Assert.True(picked);
                 Assert.Equal(Color.FromArgb(40, 160, 90).ToArgb(), picker.Picker.PickedColor.ToArgb());
+                Assert.Equal(PickModes.pmDragging, picker.PickMode);
             }
         }
 

@@ -526,6 +526,14 @@ namespace ScreenDiscoverer.ColorPicker
 			if (m_evVisibilityChanged != null)
 				m_evVisibilityChanged(this, true, false);
 
+			// Live dragging mode is restored once the dialog is closed.
+			if (oldmod == PickModes.pmDragging)
+			{
+				colorPickerMain.Mode = oldmod;
+				if (m_evActiveUpdate != null)
+					m_evActiveUpdate(this, true);
+			}
+
 			return bResult;
 		}
 

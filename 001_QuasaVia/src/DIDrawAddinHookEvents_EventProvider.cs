@@ -67,7 +67,7 @@ namespace QuasaVia
             System.Threading.Monitor.Enter(this);
             try
             {
-                int limit = m_aEventSinkHelpers.Count;
+                int limit = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < limit; i++)
                 {
                     DIDrawAddinHookEvents_SinkHelper Helper =
@@ -129,7 +129,7 @@ namespace QuasaVia
             System.Threading.Monitor.Enter(this);
             try
             {
-                int limit = m_aEventSinkHelpers.Count;
+                int limit = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < limit; i++)
                 {
                     DIDrawAddinHookEvents_SinkHelper Helper =
@@ -181,7 +181,7 @@ namespace QuasaVia
             System.Threading.Monitor.Enter(this);
             try
             {
-                int limit = m_aEventSinkHelpers.Count;
+                int limit = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < limit; i++)
                 {
                     DIDrawAddinHookEvents_SinkHelper Helper =
@@ -233,7 +233,7 @@ namespace QuasaVia
             System.Threading.Monitor.Enter(this);
             try
             {
-                int limit = m_aEventSinkHelpers.Count;
+                int limit = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < limit; i++)
                 {
                     DIDrawAddinHookEvents_SinkHelper Helper =
@@ -268,6 +268,24 @@ namespace QuasaVia
         }
         public void Dispose()
         {
+            // Detaches every sink still connected and releases the connection point. A later add
+            // runs Init again.
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    for (int i = 0; i < m_aEventSinkHelpers.Count; i++)
+                        m_ConnectionPoint.Unadvise(((DIDrawAddinHookEvents_SinkHelper)m_aEventSinkHelpers[i]).m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -107,7 +107,7 @@ namespace ScreenDiscoverer.Tests
             {
                 try
                 {
-                    for (int i = 0; i < 300 && CaptureHelper.adi(new Rectangle(700, 450, 1, 1)).GetPixel(0, 0).ToArgb() != green.ToArgb(); i++)
+                    for (int i = 0; i < 300 && CaptureHelper.CaptureScreenArea(new Rectangle(700, 450, 1, 1)).GetPixel(0, 0).ToArgb() != green.ToArgb(); i++)
                         System.Threading.Thread.Sleep(50);
                     var settings = new SettingsInput { Source = Sources.Window };
                     WhenShown<WindowPicker>(picker => Mouse(picker, "OnMouseUp", bounds.X + 20, bounds.Y + 20));

@@ -234,7 +234,7 @@ namespace ScreenDiscoverer.Tests
                 Point probe = new Point(lens.Right - 10, lens.Top + lens.Height / 2);
                 zoomer.showCrossToggle.Pushed = true;
                 Pump(100);
-                using (Bitmap screen = CaptureHelper.adi(new Rectangle(probe.X, lens.Top, 1, lens.Height)))
+                using (Bitmap screen = CaptureHelper.CaptureScreenArea(new Rectangle(probe.X, lens.Top, 1, lens.Height)))
                 {
                     int red = 0;
                     for (int y = 0; y < screen.Height; y++)

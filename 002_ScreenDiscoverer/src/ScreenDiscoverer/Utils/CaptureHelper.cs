@@ -28,7 +28,7 @@ namespace ScreenDiscoverer.Utils
 		/// <summary>
 		/// Copies the given screen area into a new bitmap; where the area runs off the screen, it stays black.
 		/// </summary>
-		public static Bitmap adi(Rectangle area)
+		public static Bitmap CaptureScreenArea(Rectangle area)
 		{
 			Bitmap bitmap = new Bitmap(area.Width, area.Height, PixelFormat.Format32bppRgb);
 			Rectangle onScreen = Rectangle.Intersect(area, SystemInformation.VirtualScreen);

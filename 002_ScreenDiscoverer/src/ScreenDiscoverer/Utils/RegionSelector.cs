@@ -23,7 +23,7 @@ namespace ScreenDiscoverer.Utils
 		public RegionSelector()
 		{
 			screenBounds = Screen.PrimaryScreen.Bounds;
-			screenImage = CaptureHelper.adi(screenBounds);
+			screenImage = CaptureHelper.CaptureScreenArea(screenBounds);
 			this.FormBorderStyle = FormBorderStyle.None;
 			this.StartPosition = FormStartPosition.Manual;
 			this.Bounds = screenBounds;

@@ -23,7 +23,7 @@ namespace ScreenDiscoverer.Utils
 		public ScreenPickerDialog()
 		{
 			Rectangle bounds = SystemInformation.VirtualScreen;
-			screenImage = CaptureHelper.adi(bounds);
+			screenImage = CaptureHelper.CaptureScreenArea(bounds);
 			this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.DoubleBuffer, true);
 			this.FormBorderStyle = FormBorderStyle.None;
 			this.StartPosition = FormStartPosition.Manual;

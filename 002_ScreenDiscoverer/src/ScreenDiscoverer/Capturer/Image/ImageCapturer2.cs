@@ -124,7 +124,7 @@ namespace ScreenDiscoverer.Capturer.Image
 				}
 				case Sources.FixedRegion:
 				{
-					capturedBitmap = CaptureHelper.adi(inputSettings.Rectangle);
+					capturedBitmap = CaptureHelper.CaptureScreenArea(inputSettings.Rectangle);
 					if (capturedBitmap != null)
 					{
 						result = true;
@@ -138,7 +138,7 @@ namespace ScreenDiscoverer.Capturer.Image
 				}
 				case Sources.Screen:
 				{
-					capturedBitmap = CaptureHelper.adi(System.Windows.Forms.Screen.PrimaryScreen.Bounds);
+					capturedBitmap = CaptureHelper.CaptureScreenArea(System.Windows.Forms.Screen.PrimaryScreen.Bounds);
 					if (capturedBitmap != null)
 					{
 						result = true;

@@ -29,7 +29,7 @@ namespace QuasaVia
             //Get ConnectionPoint
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
 
-            m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             //Create Sinklist
             m_aEventSinkHelpers = new ArrayList();
 
@@ -47,14 +47,14 @@ namespace QuasaVia
                 // the first add after an empty list attaches again.
                 if (m_ConnectionPoint == null)
                     Init();
-                DIDrawAddinHookEvents_SinkHelper Helper = new DIDrawAddinHookEvents_SinkHelper();
+                DIDrawAddinHookEvents_SinkHelper helper = new DIDrawAddinHookEvents_SinkHelper();
                 // Every add advises a separate helper, so adding the same handler twice gives two
                 // sinks and two calls per event.
-                int cookie = 0; m_ConnectionPoint.Advise(Helper, out cookie);
+                int cookie = 0; m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is the only handle Unadvise accepts for this sink.
-                Helper.m_dwCookie = cookie;
-                Helper.m_WhileDrawingDelegate = Handler;
-                m_aEventSinkHelpers.Add(Helper);
+                helper.m_dwCookie = cookie;
+                helper.m_WhileDrawingDelegate = Handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -70,17 +70,17 @@ namespace QuasaVia
                 int limit = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < limit; i++)
                 {
-                    DIDrawAddinHookEvents_SinkHelper Helper =
+                    DIDrawAddinHookEvents_SinkHelper helper =
                         (DIDrawAddinHookEvents_SinkHelper)m_aEventSinkHelpers[i];
                     // Only helpers created for this event have this delegate set, so sinks for the
                     // other events are skipped. Two delegates are equal when they share target and
                     // method, so a freshly built delegate for the same method still matches.
-                    if ((Helper.m_WhileDrawingDelegate != null) && (Helper.m_WhileDrawingDelegate.Equals(Handler)))
+                    if ((helper.m_WhileDrawingDelegate != null) && (helper.m_WhileDrawingDelegate.Equals(Handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
                         // Without Unadvise the source keeps calling the helper after it has left
                         // the list.
-                        m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                         // limit is the count from before RemoveAt, so 1 means the list is now
                         // empty. The connection point is then released and nulled, and the next
@@ -112,11 +112,11 @@ namespace QuasaVia
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                DIDrawAddinHookEvents_SinkHelper Helper = new DIDrawAddinHookEvents_SinkHelper();
-                int cookie = 0; m_ConnectionPoint.Advise(Helper, out cookie);
-                Helper.m_dwCookie = cookie;
-                Helper.m_ShapeCreatedDelegate = Handler;
-                m_aEventSinkHelpers.Add(Helper);
+                DIDrawAddinHookEvents_SinkHelper helper = new DIDrawAddinHookEvents_SinkHelper();
+                int cookie = 0; m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ShapeCreatedDelegate = Handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -132,12 +132,12 @@ namespace QuasaVia
                 int limit = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < limit; i++)
                 {
-                    DIDrawAddinHookEvents_SinkHelper Helper =
+                    DIDrawAddinHookEvents_SinkHelper helper =
                         (DIDrawAddinHookEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if ((Helper.m_ShapeCreatedDelegate != null) && (Helper.m_ShapeCreatedDelegate.Equals(Handler)))
+                    if ((helper.m_ShapeCreatedDelegate != null) && (helper.m_ShapeCreatedDelegate.Equals(Handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
-                        m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                         if (limit <= 1)
                         {
@@ -164,11 +164,11 @@ namespace QuasaVia
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                DIDrawAddinHookEvents_SinkHelper Helper = new DIDrawAddinHookEvents_SinkHelper();
-                int cookie = 0; m_ConnectionPoint.Advise(Helper, out cookie);
-                Helper.m_dwCookie = cookie;
-                Helper.m_NewDelegate = Handler;
-                m_aEventSinkHelpers.Add(Helper);
+                DIDrawAddinHookEvents_SinkHelper helper = new DIDrawAddinHookEvents_SinkHelper();
+                int cookie = 0; m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_NewDelegate = Handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -184,12 +184,12 @@ namespace QuasaVia
                 int limit = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < limit; i++)
                 {
-                    DIDrawAddinHookEvents_SinkHelper Helper =
+                    DIDrawAddinHookEvents_SinkHelper helper =
                         (DIDrawAddinHookEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if ((Helper.m_NewDelegate != null) && (Helper.m_NewDelegate.Equals(Handler)))
+                    if ((helper.m_NewDelegate != null) && (helper.m_NewDelegate.Equals(Handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
-                        m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                         if (limit <= 1)
                         {
@@ -216,11 +216,11 @@ namespace QuasaVia
             {
                 if (m_ConnectionPoint == null)
                     Init();
-                DIDrawAddinHookEvents_SinkHelper Helper = new DIDrawAddinHookEvents_SinkHelper();
-                int cookie = 0; m_ConnectionPoint.Advise(Helper, out cookie);
-                Helper.m_dwCookie = cookie;
-                Helper.m_ExecuteDelegate = Handler;
-                m_aEventSinkHelpers.Add(Helper);
+                DIDrawAddinHookEvents_SinkHelper helper = new DIDrawAddinHookEvents_SinkHelper();
+                int cookie = 0; m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ExecuteDelegate = Handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -236,12 +236,12 @@ namespace QuasaVia
                 int limit = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < limit; i++)
                 {
-                    DIDrawAddinHookEvents_SinkHelper Helper =
+                    DIDrawAddinHookEvents_SinkHelper helper =
                         (DIDrawAddinHookEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    if ((Helper.m_ExecuteDelegate != null) && (Helper.m_ExecuteDelegate.Equals(Handler)))
+                    if ((helper.m_ExecuteDelegate != null) && (helper.m_ExecuteDelegate.Equals(Handler)))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);
-                        m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
                         if (limit <= 1)
                         {

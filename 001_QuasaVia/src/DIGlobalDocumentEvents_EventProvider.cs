@@ -4,8 +4,8 @@ namespace QuasaVia
 	using System.Runtime.InteropServices;
 	
 	/// <summary>
-	///Handles IGlobalDocumentEvents events
-	///@BASE-INTERFACE IGlobalDocumentEvents
+	///Handles DIGlobalDocumentEvents events
+	///@BASE-INTERFACE DIGlobalDocumentEvents
 	///</summary>
 	internal sealed class DIGlobalDocumentEvents_EventProvider: DIGlobalDocumentEvents_Event, IDisposable
 	{
@@ -24,7 +24,7 @@ namespace QuasaVia
 		private System.Collections.ArrayList m_aEventSinkHelpers = null;
 		
 		/// <summary>
-		///Default constructor
+		///Stores the connection point container; connects on first add
 		///</summary>
 		/// <param name = "obj">an ActiveX control or unmanaged COM component</param>
 		public DIGlobalDocumentEvents_EventProvider(object obj)
@@ -40,14 +40,14 @@ namespace QuasaVia
 		///</summary>
 		private void  Init()
 		{
-			UCOMIConnectionPoint tmp = null;
+			UCOMIConnectionPoint connectionPoint = null;
 			// IID of the outgoing event interface whose connection point is requested from the
 			// container.
-			Guid tmpGuid = new System.Guid("f51a0037-8d23-11d2-89e7-0000861ebbd6");
+			Guid iid = new System.Guid("f51a0037-8d23-11d2-89e7-0000861ebbd6");
 			// The cookie-less lookup happens here, not in the constructor. If it throws,
 			// m_ConnectionPoint stays null, and the next add tries Init again.
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-			this.m_ConnectionPoint = tmp;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			
 			// Init runs only while m_ConnectionPoint is null. That happens before the first add,
 			// or after the last sink was removed and the list was set to null as well, so a new
@@ -67,29 +67,29 @@ namespace QuasaVia
 				// event cannot interleave with a remove for another.
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
 					// Each added handler gets its own sink and its own Advise call, so the source
 					// holds one connection per handler. Adding the same delegate twice makes two
 					// sinks with two cookies. If Advise throws, the sink is never stored in the
 					// list.
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
 					// Kept on the sink because Unadvise needs exactly this value to cut this one
 					// connection later.
-					EventSink_Weak.m_dwCookie = tmp;
+					aSink.m_dwCookie = cookie;
 					// Only this delegate field is set on this sink. That is what lets the remove
 					// accessor find the sink by testing this single field.
-					EventSink_Weak.m_CyrofenScriptStopPlayingDelegate = value;
+					aSink.m_CyrofenScriptStopPlayingDelegate = value;
 					// This one list holds the sinks of every event in this class. Its count
 					// therefore covers handlers of all event types, and the remove accessors rely
 					// on that to release the connection point only when no handler of any event is
 					// left.
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -144,19 +144,19 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
 					// Like every add accessor, this makes a separate sink and connection for this
 					// one handler.
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_CyrofenScriptStartPlayingDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_CyrofenScriptStartPlayingDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -196,17 +196,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_CyrofenScriptStopRecordingDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_CyrofenScriptStopRecordingDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -245,17 +245,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_CyrofenScriptStartRecordingDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_CyrofenScriptStartRecordingDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -294,17 +294,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_StartDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_StartDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -343,17 +343,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_QuitDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_QuitDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -392,17 +392,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_OpenDocumentDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_OpenDocumentDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -441,17 +441,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_NewDocumentDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_NewDocumentDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -490,17 +490,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_SelectionChangedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_SelectionChangedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -539,17 +539,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_ShapeDeletedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_ShapeDeletedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -588,17 +588,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_LayerDeletedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_LayerDeletedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -637,17 +637,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_PageDeletedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_PageDeletedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -686,17 +686,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_AfterSaveAsDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_AfterSaveAsDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -735,17 +735,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_BeforeSaveAsDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_BeforeSaveAsDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -784,17 +784,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_AfterPrintDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_AfterPrintDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -833,17 +833,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_BeforePrintDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_BeforePrintDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -882,17 +882,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_ShapeMovedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_ShapeMovedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -931,17 +931,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_ShapeCreatedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_ShapeCreatedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -980,17 +980,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_LayerCreatedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_LayerCreatedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -1029,17 +1029,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_LayerSelectedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_LayerSelectedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -1078,17 +1078,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_PageCreatedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_PageCreatedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -1127,17 +1127,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_PageSelectedDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_PageSelectedDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -1176,17 +1176,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_BeforeCloseDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_BeforeCloseDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -1225,17 +1225,17 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_AfterSaveDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_AfterSaveDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove
@@ -1274,19 +1274,19 @@ namespace QuasaVia
 			{
 				lock(this)
 				{
-					// Confirm the container has been intialized
+					// Connect on first use
 					if (this.m_ConnectionPoint == null)
 						this.Init();
 					
 					// Create a new Event Sink Helper
-					DIGlobalDocumentEvents_SinkHelper EventSink_Weak = new DIGlobalDocumentEvents_SinkHelper();
-					int tmp = 0;
+					DIGlobalDocumentEvents_SinkHelper aSink = new DIGlobalDocumentEvents_SinkHelper();
+					int cookie = 0;
 					// Like every add accessor, this makes a separate sink and connection for this
 					// one handler. Two adds of the same delegate give two cookies.
-					this.m_ConnectionPoint.Advise(EventSink_Weak, out tmp);
-					EventSink_Weak.m_dwCookie = tmp;
-					EventSink_Weak.m_BeforeSaveDelegate = value;
-					this.m_aEventSinkHelpers.Add(EventSink_Weak);
+					this.m_ConnectionPoint.Advise(aSink, out cookie);
+					aSink.m_dwCookie = cookie;
+					aSink.m_BeforeSaveDelegate = value;
+					this.m_aEventSinkHelpers.Add(aSink);
 				}
 			}
 			remove

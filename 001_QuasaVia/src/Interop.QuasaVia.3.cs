@@ -28,7 +28,7 @@ namespace QuasaVia {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.UCOMIConnectionPoint pCP = null;
-            System.Guid MyIID = new System.Guid(new byte[] {
+            System.Guid iid = new System.Guid(new byte[] {
                         4,
                         0,
                         26,
@@ -47,8 +47,8 @@ namespace QuasaVia {
                         214});
             // If the container does not support this interface id, the call throws. The fields
             // then stay null and the add_ call fails.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref MyIID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -88,28 +88,28 @@ namespace QuasaVia {
         /// </summary>
         public void remove_SelectionChanged(DIDrawDocumentEvents_SelectionChangedEventHandler handler) {
             lock (this) {
-                // Example: with three helpers advised, removing one gives eventCount 3 and keeps
-                // the connection. Removing the last gives eventCount 1 and releases it. A handler
+                // Example: with three helpers advised, removing one gives helperCount 3 and keeps
+                // the connection. Removing the last gives helperCount 1 and releases it. A handler
                 // that matches no helper is ignored without error.
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // The list is shared by all event kinds, so helpers made for other events
                         // have a null delegate here and are skipped. Delegate equality matches a
                         // handler with the same target and method, not only the same instance.
                         if (((helper.m_SelectionChangedDelegate != null) 
-                                    && ((bool)(helper.m_SelectionChangedDelegate.Equals(handler))))) {
+                                    && helper.m_SelectionChangedDelegate.Equals(handler))) {
                             // The matching helper leaves the list before Unadvise runs. If
                             // Unadvise throws, the helper is already gone and its cookie is not
                             // tried again.
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            // eventCount was read before RemoveAt, so it counts this helper too. A
+                            // helperCount was read before RemoveAt, so it counts this helper too. A
                             // value above 1 means helpers for some event, of any kind, are still
                             // advised and the shared connection must stay open.
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             // Reached only when the removed helper was the only one in the list.
@@ -123,12 +123,12 @@ namespace QuasaVia {
                             this.m_aEventSinkHelpers = null;
                             // Only the first match is removed, even if the same handler was added
                             // more than once. The loop also must not go on with the stale
-                            // eventCount after a RemoveAt.
+                            // helperCount after a RemoveAt.
                             break;
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -157,16 +157,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_ShapeDeleted(DIDrawDocumentEvents_ShapeDeletedEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_ShapeDeletedDelegate != null) 
-                                    && ((bool)(helper.m_ShapeDeletedDelegate.Equals(handler))))) {
+                                    && helper.m_ShapeDeletedDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -176,7 +176,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -205,16 +205,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_LayerDeleted(DIDrawDocumentEvents_LayerDeletedEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_LayerDeletedDelegate != null) 
-                                    && ((bool)(helper.m_LayerDeletedDelegate.Equals(handler))))) {
+                                    && helper.m_LayerDeletedDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -224,7 +224,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -253,16 +253,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_PageDeleted(DIDrawDocumentEvents_PageDeletedEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_PageDeletedDelegate != null) 
-                                    && ((bool)(helper.m_PageDeletedDelegate.Equals(handler))))) {
+                                    && helper.m_PageDeletedDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -272,7 +272,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -301,16 +301,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_AfterSaveAs(DIDrawDocumentEvents_AfterSaveAsEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_AfterSaveAsDelegate != null) 
-                                    && ((bool)(helper.m_AfterSaveAsDelegate.Equals(handler))))) {
+                                    && helper.m_AfterSaveAsDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -320,7 +320,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -349,16 +349,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_BeforeSaveAs(DIDrawDocumentEvents_BeforeSaveAsEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_BeforeSaveAsDelegate != null) 
-                                    && ((bool)(helper.m_BeforeSaveAsDelegate.Equals(handler))))) {
+                                    && helper.m_BeforeSaveAsDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -368,7 +368,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -397,16 +397,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_AfterPrint(DIDrawDocumentEvents_AfterPrintEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_AfterPrintDelegate != null) 
-                                    && ((bool)(helper.m_AfterPrintDelegate.Equals(handler))))) {
+                                    && helper.m_AfterPrintDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -416,7 +416,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -445,16 +445,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_BeforePrint(DIDrawDocumentEvents_BeforePrintEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_BeforePrintDelegate != null) 
-                                    && ((bool)(helper.m_BeforePrintDelegate.Equals(handler))))) {
+                                    && helper.m_BeforePrintDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -464,7 +464,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -493,16 +493,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_ShapeMoved(DIDrawDocumentEvents_ShapeMovedEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_ShapeMovedDelegate != null) 
-                                    && ((bool)(helper.m_ShapeMovedDelegate.Equals(handler))))) {
+                                    && helper.m_ShapeMovedDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -512,7 +512,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -541,16 +541,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_ShapeCreated(DIDrawDocumentEvents_ShapeCreatedEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_ShapeCreatedDelegate != null) 
-                                    && ((bool)(helper.m_ShapeCreatedDelegate.Equals(handler))))) {
+                                    && helper.m_ShapeCreatedDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -560,7 +560,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -589,16 +589,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_LayerCreated(DIDrawDocumentEvents_LayerCreatedEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_LayerCreatedDelegate != null) 
-                                    && ((bool)(helper.m_LayerCreatedDelegate.Equals(handler))))) {
+                                    && helper.m_LayerCreatedDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -608,7 +608,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -637,16 +637,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_LayerSelected(DIDrawDocumentEvents_LayerSelectedEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_LayerSelectedDelegate != null) 
-                                    && ((bool)(helper.m_LayerSelectedDelegate.Equals(handler))))) {
+                                    && helper.m_LayerSelectedDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -656,7 +656,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -685,16 +685,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_PageCreated(DIDrawDocumentEvents_PageCreatedEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_PageCreatedDelegate != null) 
-                                    && ((bool)(helper.m_PageCreatedDelegate.Equals(handler))))) {
+                                    && helper.m_PageCreatedDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -704,7 +704,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -733,16 +733,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_PageSelected(DIDrawDocumentEvents_PageSelectedEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_PageSelectedDelegate != null) 
-                                    && ((bool)(helper.m_PageSelectedDelegate.Equals(handler))))) {
+                                    && helper.m_PageSelectedDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -752,7 +752,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -781,16 +781,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_BeforeClose(DIDrawDocumentEvents_BeforeCloseEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_BeforeCloseDelegate != null) 
-                                    && ((bool)(helper.m_BeforeCloseDelegate.Equals(handler))))) {
+                                    && helper.m_BeforeCloseDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -800,7 +800,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -829,16 +829,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_AfterSave(DIDrawDocumentEvents_AfterSaveEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_AfterSaveDelegate != null) 
-                                    && ((bool)(helper.m_AfterSaveDelegate.Equals(handler))))) {
+                                    && helper.m_AfterSaveDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -848,7 +848,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -877,16 +877,16 @@ namespace QuasaVia {
         /// </summary>
         public void remove_BeforeSave(DIDrawDocumentEvents_BeforeSaveEventHandler handler) {
             lock (this) {
-                int eventCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int helperCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
-                if ((0 < eventCount)) {
+                if ((0 < helperCount)) {
                     do {
                         DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         if (((helper.m_BeforeSaveDelegate != null) 
-                                    && ((bool)(helper.m_BeforeSaveDelegate.Equals(handler))))) {
+                                    && helper.m_BeforeSaveDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                            if ((eventCount > 1)) {
+                            if ((helperCount > 1)) {
                                 break;
                             }
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -896,7 +896,7 @@ namespace QuasaVia {
                         }
                         index = (index + 1);
                     }
-                    while ((index < eventCount));
+                    while ((index < helperCount));
                 }
             }
         }
@@ -926,15 +926,15 @@ namespace QuasaVia {
         private void ReleaseConnection() {
             lock (this) {
                 if ((this.m_ConnectionPoint != null)) {
-                    int eventCount = this.m_aEventSinkHelpers.Count;
+                    int helperCount = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if ((0 < eventCount)) {
+                    if ((0 < helperCount)) {
                         do {
                             DIDrawDocumentEvents_SinkHelper helper = ((DIDrawDocumentEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             index = (index + 1);
                         }
-                        while ((index < eventCount));
+                        while ((index < helperCount));
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     this.m_ConnectionPoint = null;

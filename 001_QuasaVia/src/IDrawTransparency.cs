@@ -40,7 +40,7 @@ namespace QuasaVia
         [DispId(1610743827)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QuasaVia.FountainFill ApplyFountainTransparency([In, Optional, DefaultParameterValue((int)0)] int Start, [In, Optional, DefaultParameterValue((int)100)] int End, [In, Optional, DefaultParameterValue(cdrFountainFillType.cdrLinearFountainFill)] QuasaVia.cdrFountainFillType Type, [In, Optional, DefaultParameterValue((double)0)] double Angle, [In, Optional, DefaultParameterValue((int)0)] int Steps, [In, Optional, DefaultParameterValue((int)0)] int EdgePad, [In, Optional, DefaultParameterValue((int)50)] int MidPoint);
+        QuasaVia.FountainFill ApplyFountainTransparency([In, Optional, DefaultParameterValue(0)] int Start, [In, Optional, DefaultParameterValue(100)] int End, [In, Optional, DefaultParameterValue(cdrFountainFillType.cdrLinearFountainFill)] QuasaVia.cdrFountainFillType Type, [In, Optional, DefaultParameterValue((double)0)] double Angle, [In, Optional, DefaultParameterValue(0)] int Steps, [In, Optional, DefaultParameterValue(0)] int EdgePad, [In, Optional, DefaultParameterValue(50)] int MidPoint);
 
         /// <summary>
         /// FileName defaults to the string "0" rather than an empty string, and PatternCanvasIndex
@@ -50,7 +50,7 @@ namespace QuasaVia
         [DispId(1610743828)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        QuasaVia.PatternFill ApplyPatternTransparency([In] QuasaVia.cdrPatternFillType Type, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("0")] string FileName, [In, Optional, DefaultParameterValue(1)] int PatternCanvasIndex, [In, Optional, DefaultParameterValue((int)0)] int Front, [In, Optional, DefaultParameterValue((int)100)] int Back, [In, Optional, DefaultParameterValue(false)] bool TransformWithShape);
+        QuasaVia.PatternFill ApplyPatternTransparency([In] QuasaVia.cdrPatternFillType Type, [MarshalAs(UnmanagedType.BStr), In, Optional, DefaultParameterValue("0")] string FileName, [In, Optional, DefaultParameterValue(1)] int PatternCanvasIndex, [In, Optional, DefaultParameterValue(0)] int Front, [In, Optional, DefaultParameterValue(100)] int Back, [In, Optional, DefaultParameterValue(false)] bool TransformWithShape);
 
         /// <summary>
         /// LibraryName also defaults to "0", unlike the empty default of IDrawTextureFill.Select.

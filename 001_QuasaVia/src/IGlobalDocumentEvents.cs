@@ -100,37 +100,37 @@ namespace QuasaVia
         /// </summary>
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        new void NewDocument([MarshalAs(UnmanagedType.Interface), In] QuasaVia.Document Document);
+        void NewDocument([MarshalAs(UnmanagedType.Interface), In] QuasaVia.Document Document);
 
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        new void OpenDocument([MarshalAs(UnmanagedType.Interface), In] QuasaVia.Document Document);
+        void OpenDocument([MarshalAs(UnmanagedType.Interface), In] QuasaVia.Document Document);
 
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        new void Quit();
+        void Quit();
 
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        new void Start();
+        void Start();
 
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        new void CyrofenScriptStartRecording();
+        void CyrofenScriptStartRecording();
 
         /// <summary>
         /// FileName tells where the recorded script was saved.
         /// </summary>
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        new void CyrofenScriptStopRecording([MarshalAs(UnmanagedType.BStr), In] string FileName);
+        void CyrofenScriptStopRecording([MarshalAs(UnmanagedType.BStr), In] string FileName);
 
         [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        new void CyrofenScriptStartPlaying();
+        void CyrofenScriptStartPlaying();
 
         [DispId(8)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        new void CyrofenScriptStopPlaying();
+        void CyrofenScriptStopPlaying();
     }
 }

@@ -52,15 +52,15 @@ namespace QuasaVia
 		// Methods
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743826)]
-		public virtual extern void GetPointPositionAt([In, Optional, DefaultParameterValue((double)0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType, out double X, out double Y);
+		public virtual extern void GetPointPositionAt([In, Optional, DefaultParameterValue(0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType, out double X, out double Y);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743829)]
-		public virtual extern double GetPerpendicularAt([In, Optional, DefaultParameterValue((double)0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
+		public virtual extern double GetPerpendicularAt([In, Optional, DefaultParameterValue(0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743830)]
-		public virtual extern double GetTangentAt([In, Optional, DefaultParameterValue((double)0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
+		public virtual extern double GetTangentAt([In, Optional, DefaultParameterValue(0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
 
 		/// <summary>
 		/// The int return is the count of valid results, so read only that many of Offset1 and
@@ -79,11 +79,11 @@ namespace QuasaVia
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743846)]
-		public virtual extern double GetCurvatureAt([In, Optional, DefaultParameterValue((double)0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
+		public virtual extern double GetCurvatureAt([In, Optional, DefaultParameterValue(0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743847)]
-		public virtual extern double GetCurveSpeedAt([In, Optional, DefaultParameterValue((double)0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
+		public virtual extern double GetCurveSpeedAt([In, Optional, DefaultParameterValue(0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
 
 		/// <summary>
 		/// Maps a distance along the segment to a parameter offset. The bool reports whether the
@@ -114,7 +114,7 @@ namespace QuasaVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743827)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern Node BreakApartAt([In, Optional, DefaultParameterValue((double)0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
+		public virtual extern Node BreakApartAt([In, Optional, DefaultParameterValue(0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
 
 		/// <summary>
 		/// Unlike BreakApartAt, the path stays connected and only gains a node at the offset. Other
@@ -123,7 +123,7 @@ namespace QuasaVia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743828)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern Node AddNodeAt([In, Optional, DefaultParameterValue((double)0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
+		public virtual extern Node AddNodeAt([In, Optional, DefaultParameterValue(0.5)] double Offset, [In, Optional, DefaultParameterValue(cdrSegmentOffsetType.cdrParamSegmentOffset)] cdrSegmentOffsetType OffsetType);
 
 		/// <summary>
 		/// Follows the path order; Previous() walks the other way.

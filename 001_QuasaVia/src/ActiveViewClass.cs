@@ -7,7 +7,7 @@ namespace QuasaVia {
     [System.Runtime.InteropServices.TypeLibType(((short)(2)))] [System.Runtime.InteropServices.ClassInterface(((short)(0)))] [System.Runtime.InteropServices.Guid("19330188-1F48-11D3-B198-00A0C9E8A79C")] [System.Runtime.InteropServices.ComImport()] public class ActiveViewClass : IDrawActiveView, ActiveView {
 
         /// <summary>
-        /// Marked with TypeLibFunc flag 1, which hides it in the type library. It takes a window
+        /// Marked with TypeLibFunc flag 1, which marks it restricted in the type library. It takes a window
         /// reference by ref, which suggests it is set up internally and not called from client
         /// code.
         /// </summary>

@@ -1331,7 +1331,7 @@ namespace QuasaVia {
     }
     
     /// <summary>
-    /// Numbering runs clockwise from top right at 1 round to middle right at 8, with center at 9;
+    /// Numbering runs counterclockwise from top right at 1 round to middle right at 8, with center at 9;
     /// there is no 0.
     /// </summary>
     public enum cdrReferencePoint {

@@ -252,7 +252,7 @@ namespace QuasaVia {
         public virtual extern void SetCenterPosition([System.Runtime.InteropServices.InAttribute()] double PositionX, [System.Runtime.InteropServices.InAttribute()] double PositionY);
 
         /// <summary>
-        /// Both radii and both centre coordinates come back through out parameters in one call, so
+        /// Both centre coordinates come back through out parameters in one call, so
         /// the caller gets one consistent pair.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743825)]

@@ -38,7 +38,7 @@ namespace QuasaVia
         [DispId(4)]
         int FileImport([MarshalAs(UnmanagedType.BStr)] string FileName, int FilterId, bool MaintainLayersAndPages);
         /// <summary>
-        /// Ten positional arguments follow the file name, with no defaults. Every one must be
+        /// Nine positional arguments follow the file name, with no defaults. Every one must be
         /// supplied in this order: filter, pixel size, resolution, image type, antialiasing, then
         /// the two flags.
         /// </summary>

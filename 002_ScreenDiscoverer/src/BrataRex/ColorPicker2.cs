@@ -58,33 +58,30 @@ public partial class ColorPicker2 : Control {
 	/// screen coordinates, rather than the event's client coordinates, so dragging outside the
 	/// control still picks the pixel under the cursor.
 	/// </summary>
-	private void Picker_MouseMove(Object sender, MouseEventArgs li) {
+	private void Picker_MouseMove(Object sender, MouseEventArgs e) {
 		if(!dragging) {
-			base.OnMouseMove(li);
+			base.OnMouseMove(e);
 			return;
 		}
-		Point p = Control.MousePosition;
-		UpdateColorAt(new Point(p.X, p.Y));
+		UpdateColorAt(Control.MousePosition);
 	}
 	/// <summary>
 	/// Drag picking starts only with the left button and only in pmDragging mode. The first sample
 	/// is taken right away, so a click with no movement still picks a colour.
 	/// </summary>
-	private void Picker_MouseDown(Object sender, MouseEventArgs li) {
-		if((li.Button == MouseButtons.Left) && (pickMode == PickModes.pmDragging)) {
+	private void Picker_MouseDown(Object sender, MouseEventArgs e) {
+		if((e.Button == MouseButtons.Left) && (pickMode == PickModes.pmDragging)) {
 			Cursor = Cursors.Cross;
-			Point p = Control.MousePosition;
-			UpdateColorAt(new Point(p.X, p.Y));
+			UpdateColorAt(Control.MousePosition);
 			dragging = true;
 		}
 	}
 	/// <summary>
 	/// Takes one last sample at the release point, then ends the drag and restores the cursor.
 	/// </summary>
-	private void Picker_MouseUp(Object sender, MouseEventArgs li) {
+	private void Picker_MouseUp(Object sender, MouseEventArgs e) {
 		if(dragging) {
-			Point loc = Control.MousePosition;
-			UpdateColorAt(new Point(loc.X, loc.Y));
+			UpdateColorAt(Control.MousePosition);
 			Cursor = Cursors.Default;
 			dragging = false;
 		}
@@ -136,7 +133,7 @@ public partial class ColorPicker2 : Control {
 	/// In pmTimer mode, samples the pixel under the cursor on every tick, whether or not a button
 	/// is pressed.
 	/// </summary>
-	private void Timer_Tick(Object sender, EventArgs li) {
+	private void Timer_Tick(Object sender, EventArgs e) {
 		UpdateColorAt(new Point(Control.MousePosition.X, Control.MousePosition.Y));
 	}
 	/// <summary>
@@ -170,7 +167,7 @@ public partial class ColorPicker2 : Control {
 		// FromHbitmap makes a managed copy, so the GDI bitmap can be deleted below while the
 		// colour is still read from this copy.
 		Bitmap pixel = System.Drawing.Image.FromHbitmap(bitmap); 
-		IntPtr released = UserNativeMethods.ReleaseDC (IntPtr.Zero, screenDc); 
+		UserNativeMethods.ReleaseDC (IntPtr.Zero, screenDc); 
 		GdiNativeMethods.DeleteDC (memDc); 
 		GdiNativeMethods.DeleteObject (bitmap);
 		return pixel.GetPixel(0, 0);

@@ -56,7 +56,7 @@ namespace BrataRex
 		/// </summary>
 		private int ValueToPosition(decimal value)
 		{
-			return (int)((((decimal)(base.Width - 9)) / maximum) * value) + 4;
+			return (int)(((base.Width - 9) / maximum) * value) + 4;
 		}
 
 		/// <summary>
@@ -64,25 +64,25 @@ namespace BrataRex
 		/// pointer would stay on screen. The input is clamped to [0, maximum], and the event fires
 		/// on every call, even when the value is unchanged.
 		/// </summary>
-		private void SetValue(int e)
+		private void SetValue(int value)
 		{
-			Graphics f = base.CreateGraphics();
+			Graphics g = base.CreateGraphics();
 
-			ErasePointer(f);
+			ErasePointer(g);
 
-			if(e < 0)
-				e = 0;
+			if(value < 0)
+				value = 0;
 
-			if(e > maximum)
-				e = (int)maximum;
+			if(value > maximum)
+				value = (int)maximum;
 
-			currentValue = e;
-			DrawPointer(f);
+			currentValue = value;
+			DrawPointer(g);
 
 			if(valueChanged != null)
 				valueChanged(this, (int)currentValue);
 
-			f.Dispose();
+			g.Dispose();
 		}
 		
 		/// <summary>
@@ -90,12 +90,12 @@ namespace BrataRex
 		/// computed from the old maximum. ValueChanged fires only when the current value has to be
 		/// clamped down.
 		/// </summary>
-		private void SetMaximum(int e)
+		private void SetMaximum(int value)
 		{
-			Graphics d = base.CreateGraphics();
+			Graphics g = base.CreateGraphics();
 
-			ErasePointer(d);
-			maximum = (decimal)(e);
+			ErasePointer(g);
+			maximum = value;
 			
 			if(currentValue < 0)
 				currentValue = 0;
@@ -108,90 +108,90 @@ namespace BrataRex
 					valueChanged(this, (int)currentValue);
 			}
 
-			DrawPointer(d);
+			DrawPointer(g);
 
-			d.Dispose();
+			g.Dispose();
 		}
 		
 		/// <summary>
 		/// A white triangle is filled first, then a green outline and base are drawn over it. The
 		/// shape stays within 4 px of x and inside the bottom 7 rows.
 		/// </summary>
-		private void DrawPointer(Graphics e)
+		private void DrawPointer(Graphics g)
 		{
-			int d = ValueToPosition(currentValue);
+			int x = ValueToPosition(currentValue);
 
 			for(int dd = 0; dd < 5; dd++)
 			{
-				e.DrawLine(Pens.White, d - dd, base.Height - 3, d, base.Height - 7);
-				e.DrawLine(Pens.White, d + dd, base.Height - 3, d, base.Height - 7);
+				g.DrawLine(Pens.White, x - dd, base.Height - 3, x, base.Height - 7);
+				g.DrawLine(Pens.White, x + dd, base.Height - 3, x, base.Height - 7);
 			}
 			
-			e.DrawLine(Pens.Green, d - 4, base.Height - 3, d, base.Height - 7);
-			e.DrawLine(Pens.Green, d + 4, base.Height - 3, d, base.Height - 7);
-			e.DrawLine(Pens.Green, d - 4, base.Height - 3, d + 4, base.Height - 3);
+			g.DrawLine(Pens.Green, x - 4, base.Height - 3, x, base.Height - 7);
+			g.DrawLine(Pens.Green, x + 4, base.Height - 3, x, base.Height - 7);
+			g.DrawLine(Pens.Green, x - 4, base.Height - 3, x + 4, base.Height - 3);
 
-			e.DrawLine(Pens.Green, d - 4, base.Height - 2, d + 4, base.Height - 2);
-			e.DrawLine(Pens.Green, d - 4, base.Height - 1, d + 4, base.Height - 1);
+			g.DrawLine(Pens.Green, x - 4, base.Height - 2, x + 4, base.Height - 2);
+			g.DrawLine(Pens.Green, x - 4, base.Height - 1, x + 4, base.Height - 1);
 
-			e.DrawLine(Pens.Green, d - 4, base.Height - 3, d - 4, base.Height);
-			e.DrawLine(Pens.Green, d - 3, base.Height - 3, d - 3, base.Height);
-			e.DrawLine(Pens.Green, d - 2, base.Height - 3, d - 2, base.Height);
+			g.DrawLine(Pens.Green, x - 4, base.Height - 3, x - 4, base.Height);
+			g.DrawLine(Pens.Green, x - 3, base.Height - 3, x - 3, base.Height);
+			g.DrawLine(Pens.Green, x - 2, base.Height - 3, x - 2, base.Height);
 
-			e.DrawLine(Pens.Green, d + 4, base.Height, d + 4, base.Height - 3);
-			e.DrawLine(Pens.Green, d + 3, base.Height, d + 3, base.Height - 3);
-			e.DrawLine(Pens.Green, d + 2, base.Height, d + 2, base.Height - 3);
+			g.DrawLine(Pens.Green, x + 4, base.Height, x + 4, base.Height - 3);
+			g.DrawLine(Pens.Green, x + 3, base.Height, x + 3, base.Height - 3);
+			g.DrawLine(Pens.Green, x + 2, base.Height, x + 2, base.Height - 3);
 		}
 		
 		/// <summary>
 		/// This clears an 11 px wide strip over the bottom 7 rows, which covers everything
 		/// DrawPointer paints.
 		/// </summary>
-		private void ErasePointer(Graphics e)
+		private void ErasePointer(Graphics g)
 		{
-			int d = ValueToPosition(currentValue);
+			int x = ValueToPosition(currentValue);
 
-			Pen g = new Pen(this.BackColor);
+			Pen pen = new Pen(this.BackColor);
 
 			for(int dd = 1; dd < 8; dd++)
-				e.DrawLine(g, d - 5, base.Height - dd, d + 5, base.Height - dd);
+				g.DrawLine(pen, x - 5, base.Height - dd, x + 5, base.Height - dd);
 
-			g.Dispose();
+			pen.Dispose();
 		}
 		
-		private void DrawBar(Graphics e)
+		private void DrawBar(Graphics g)
 		{
 			Point 
-				g = new Point(3, 0),
-				d = new Point(base.Width - 4, 0);
+				start = new Point(3, 0),
+				end = new Point(base.Width - 4, 0);
 			
-			LinearGradientBrush f = new LinearGradientBrush(g, d, barStartColor, barEndColor);
+			LinearGradientBrush brush = new LinearGradientBrush(start, end, barStartColor, barEndColor);
 
 			if(gradientBlend != null)
-				f.InterpolationColors = gradientBlend;
+				brush.InterpolationColors = gradientBlend;
 
 			// The bottom 8 rows are left free for the pointer.
-			e.FillRectangle(f, 4, 0, base.Width - 8, base.Height - 8);
+			g.FillRectangle(brush, 4, 0, base.Width - 8, base.Height - 8);
 			
 			switch(border)
 			{
 				case BorderStyle.Fixed3D:
 				{
-					e.DrawLine(Pens.White, 3, 0, base.Width - 4, 0);
-					e.DrawLine(Pens.White, 3, 0, 3, base.Height - 8);
-					e.DrawLine(Pens.Black, base.Width - 4, 0, base.Width - 4, base.Height - 8);
-					e.DrawLine(Pens.Black, 3, base.Height - 8, base.Width, base.Height - 8);
+					g.DrawLine(Pens.White, 3, 0, base.Width - 4, 0);
+					g.DrawLine(Pens.White, 3, 0, 3, base.Height - 8);
+					g.DrawLine(Pens.Black, base.Width - 4, 0, base.Width - 4, base.Height - 8);
+					g.DrawLine(Pens.Black, 3, base.Height - 8, base.Width, base.Height - 8);
 
 					break;
 				}
 				case BorderStyle.FixedSingle:
 				{
-					e.DrawRectangle(Pens.Black, 3, 0, base.Width - 7, base.Height - 8);
+					g.DrawRectangle(Pens.Black, 3, 0, base.Width - 7, base.Height - 8);
 					break;
 				}
 			}
 
-			f.Dispose();
+			brush.Dispose();
 		}
 		#endregion
 
@@ -201,8 +201,8 @@ namespace BrataRex
 			// Mouse move and mouse up only change the value after a press inside this control.
 			dragging = true;
 
-			Point d = base.PointToClient(MousePosition);
-			SetValue(PositionToValue(d.X));
+			Point pt = base.PointToClient(MousePosition);
+			SetValue(PositionToValue(pt.X));
 
 			base.OnMouseDown (e);
 		}
@@ -211,8 +211,8 @@ namespace BrataRex
 		{
 			if(dragging == true)
 			{
-				Point d = base.PointToClient(MousePosition);
-				SetValue(PositionToValue(d.X));
+				Point pt = base.PointToClient(MousePosition);
+				SetValue(PositionToValue(pt.X));
 			}
 
 			base.OnMouseMove (e);
@@ -222,8 +222,8 @@ namespace BrataRex
 		{
 			if(dragging == true)
 			{
-				Point d = base.PointToClient(MousePosition);
-				SetValue(PositionToValue(d.X));
+				Point pt = base.PointToClient(MousePosition);
+				SetValue(PositionToValue(pt.X));
 			}
 
 			dragging = false;
@@ -252,12 +252,12 @@ namespace BrataRex
 		/// These colour and blend setters repaint the bar immediately through CreateGraphics
 		/// instead of invalidating the control.
 		/// </summary>
-		public Color BarStartColor {get {return barStartColor;} set { Graphics z = CreateGraphics(); barStartColor = value; DrawBar(z); z.Dispose(); }}
-		public Color BarEndColor {get {return barEndColor;} set { Graphics z = CreateGraphics(); barEndColor = value; DrawBar(z); z.Dispose(); }}
+		public Color BarStartColor {get {return barStartColor;} set { Graphics g = CreateGraphics(); barStartColor = value; DrawBar(g); g.Dispose(); }}
+		public Color BarEndColor {get {return barEndColor;} set { Graphics g = CreateGraphics(); barEndColor = value; DrawBar(g); g.Dispose(); }}
 		public int Value {get {return (int)currentValue;} set {SetValue(value);}}
 		public int Maximum {get {return (int)maximum;} set {SetMaximum(value);}}
 		public BorderStyle Border {get {return border;} set {border = value; Invalidate(); Update();}}
-		public ColorBlend GradientBlend {get {return gradientBlend;} set { Graphics z = CreateGraphics(); gradientBlend = value; DrawBar(z); z.Dispose(); }}
+		public ColorBlend GradientBlend {get {return gradientBlend;} set { Graphics g = CreateGraphics(); gradientBlend = value; DrawBar(g); g.Dispose(); }}
 		#endregion
 	}
 }

@@ -60,15 +60,15 @@ namespace BrataRex
 		/// Percent mode uses integer division, which truncates. For example, 128 of 255 gives 12800
 		/// / 255 = 50%.
 		/// </summary>
-		private string FormatValue(int e)
+		private string FormatValue(int value)
 		{
 			switch(valueDisplayMode)
 			{
 				case LayoutMode.Automatic:
-					return e.ToString();
+					return value.ToString();
 				
 				case LayoutMode.Percent:
-					return ((e * 100) / slider.Maximum) + "%";
+					return ((value * 100) / slider.Maximum) + "%";
 			}
 
 			return "";
@@ -80,9 +80,7 @@ namespace BrataRex
 		/// </summary>
 		private int ParseValue(string text)
 		{	
-			string d = text.TrimStart();
-
-			text = d.TrimEnd();
+			text = text.TrimStart().TrimEnd();
 
 			if(text[text.Length - 1] == '%')
 				text = text.Substring(0, text.Length - 1);
@@ -94,25 +92,25 @@ namespace BrataRex
 		/// The text is cleared before it is reassigned, and Update repaints the box at once rather
 		/// than waiting for the message loop.
 		/// </summary>
-		private void SetValue(int e)
+		private void SetValue(int value)
 		{
-			slider.Value = e;
+			slider.Value = value;
 			textBox.Text = "";
-			textBox.Text = FormatValue(e);
+			textBox.Text = FormatValue(value);
 			textBox.Update();
 
 			if(valueChanged != null)
-				valueChanged(this, e);
+				valueChanged(this, value);
 		}
 
-		private void OnSliderValueChanged(object sender, int e)
+		private void OnSliderValueChanged(object sender, int value)
 		{
 			textBox.Text = "";
-			textBox.Text = FormatValue(e);
+			textBox.Text = FormatValue(value);
 			textBox.Update();
 
 			if(valueChanged != null)
-				valueChanged(this, e);
+				valueChanged(this, value);
 		}
 
 		/// <summary>
@@ -125,13 +123,13 @@ namespace BrataRex
 			{
 				try
 				{
-					int e = ParseValue(textBox.Text);
+					int value = ParseValue(textBox.Text);
 
 					switch(valueDisplayMode)
 					{
 						case LayoutMode.Automatic:
-							if(e >= 0 && e <= slider.Maximum)
-								slider.Value = e;
+							if(value >= 0 && value <= slider.Maximum)
+								slider.Value = value;
 							else
 								MessageBox.Show("Value mast be between 0 and " + slider.Maximum.ToString() + ".");
 						break;
@@ -139,8 +137,8 @@ namespace BrataRex
 						// Percent input is rounded up. For example, 50% of 255 is 127.5, which
 						// becomes 128.
 						case LayoutMode.Percent:
-							if(e >= 0 && e <= 100)
-								slider.Value = (int)Math.Ceiling((slider.Maximum * e) / 100d);
+							if(value >= 0 && value <= 100)
+								slider.Value = (int)Math.Ceiling((slider.Maximum * value) / 100d);
 							else
 								MessageBox.Show("Value mast be between 0% and 100%.");
 						break;

@@ -16,46 +16,44 @@ internal class PickerButton : Button {
 	/// <summary>
 	/// Losing focus while Space is held would otherwise leave the button drawn as pushed.
 	/// </summary>
-	protected override void OnLostFocus(EventArgs li) {
+	protected override void OnLostFocus(EventArgs e) {
 		currentState = releasedState;
 		Invalidate();
-		base.OnLostFocus(li);
+		base.OnLostFocus(e);
 	}
-	protected override void OnKeyDown(KeyEventArgs li) {
-		if(li.KeyData == Keys.Space) {
+	protected override void OnKeyDown(KeyEventArgs e) {
+		if(e.KeyData == Keys.Space) {
 			currentState = ButtonState.Pushed;
 			Invalidate();
 		}
-		base.OnKeyDown(li);
+		base.OnKeyDown(e);
 	}
 	/// <summary>
 	/// Any key release, not only Space, returns the button to its released look.
 	/// </summary>
-	protected override void OnKeyUp(KeyEventArgs li) {
+	protected override void OnKeyUp(KeyEventArgs e) {
 		currentState = releasedState;
 		Invalidate();
-		base.OnKeyUp(li);
+		base.OnKeyUp(e);
 	}
-	protected override void OnMouseDown(MouseEventArgs li) {
-		if(li.Button == MouseButtons.Left) {
+	protected override void OnMouseDown(MouseEventArgs e) {
+		if(e.Button == MouseButtons.Left) {
 			currentState = ButtonState.Pushed;
 			Invalidate();
 		}
-		base.OnMouseDown(li);
+		base.OnMouseDown(e);
 	}
-	protected override void OnMouseUp(MouseEventArgs li) {
-		if(li.Button == MouseButtons.Left) {
+	protected override void OnMouseUp(MouseEventArgs e) {
+		if(e.Button == MouseButtons.Left) {
 			currentState = releasedState;
 			Invalidate();
 		}
-		base.OnMouseUp(li);
+		base.OnMouseUp(e);
 	}
-	protected override void OnPaint(PaintEventArgs li) {
-		Graphics joe = li.Graphics;
-		int ax1 = 0;
-		int ay1 = 0;
+	protected override void OnPaint(PaintEventArgs e) {
+		Graphics g = e.Graphics;
 		int offs;
-		ControlPaint.DrawButton(joe, ax1, ay1,
+		ControlPaint.DrawButton(g, 0, 0,
 			 Width, Height, currentState);
 
 		if(pictureBitmap != null) {
@@ -63,11 +61,11 @@ internal class PickerButton : Button {
 			int x = (Width - pictureBitmap.Width) / 2;
 			int y = (Height - pictureBitmap.Height) / 2;
 			// The picture is centred and moved 1 px down and right.
-			li.Graphics.DrawImage(pictureBitmap, x + offs, y + offs);
+			e.Graphics.DrawImage(pictureBitmap, x + offs, y + offs);
 		}
 		if(Focused) {
 			// Focus indicator, a rectangle 1 px inside the edges.
-			li.Graphics.DrawRectangle(new Pen(Color.DarkGray), 1, 1, Width - 3, Height - 3);
+			e.Graphics.DrawRectangle(new Pen(Color.DarkGray), 1, 1, Width - 3, Height - 3);
 		}
 	}
 	public ButtonState ReleasedState {

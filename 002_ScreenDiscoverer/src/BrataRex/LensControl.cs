@@ -31,8 +31,8 @@ namespace BrataRex
 		private UnitTypes FUnitTypes = UnitTypes.utInches;
 		private RulerPositionTypes FRulerPositionType = RulerPositionTypes.ptRelative;
 		private System.Windows.Forms.Border3DStyle FBorderStyle = System.Windows.Forms.Border3DStyle.Raised;
-		private Point prevmousepos = new Point(0,0);
-		private Size origsize;
+		private Point viewOffset = new Point(0,0);
+		private Size cellSize;
 		private bool ChangingZoom = false;
 		public LensControl()
 		{
@@ -68,7 +68,7 @@ namespace BrataRex
 			ZoomerControl1.Click += new EventHandler(ZoomerControl1click);
 			ZoomerControl1.MouseEnter += new EventHandler(ZoomerControl1Mouseenter);
 			ZoomerControl1.MouseLeave += new EventHandler(ZoomerControl1leave);
-			GrabTimer.Tick += new EventHandler(ZoomerControl1mousedrag);
+			GrabTimer.Tick += new EventHandler(GrabTimerTick);
 			UpdateZoomingRate(FMagnity);
 			ShowRulers = FShowRuler;
 			ShowRateSpin = FShowStatus;
@@ -77,7 +77,6 @@ namespace BrataRex
 		private void UpdateMousePosition(double x,double y)
 		{
 			
-			double b;
 			// FDpiX and FDpiY are pixels per unit, set only by the RulerUnitType setter; until it
 			// runs both are 0 and the divisions give infinity or NaN. In pixel mode both are 1, so
 			// the int casts just truncate to whole pixels.
@@ -86,8 +85,7 @@ namespace BrataRex
 				
 			// Truncates to two decimals rather than rounding: at 96 dpi, 150 px in inches is
 			// 1.5625 and shows as 1.56.
-			b = ((int)(x*100))/100.0;
-			MousePosXEdit.Text = b.ToString();
+			MousePosXEdit.Text = ((int)(x*100)/100.0).ToString();
 			MousePosYEdit.Text = ((int)(y*100)/100.0).ToString();
 			MousePosXEdit.Invalidate();
 			MousePosYEdit.Invalidate();
@@ -120,7 +118,7 @@ namespace BrataRex
 			// Inverse of the mapping in UpdateZoomingRate: position 6 with max 8 gives rate 2. The
 			// top position gives 0, which stands for 0.5.
 			double m = FMaxMagnity - e.NewValue;
-			if (m==0) m = (double) 1/(double) 2;
+			if (m==0) m = 0.5;
 			DefaultZoomRate = m;
 			ChangingZoom = false;
 		}
@@ -137,8 +135,7 @@ namespace BrataRex
 					// this test.
 					if (((NewVal != 0.5) && (NewVal != Math.Floor(NewVal))) || (NewVal < 0) || (NewVal > FMaxMagnity))
 					{
-						String m = "Zoom factor mast be between 1 and "+FMaxMagnity.ToString()+", or 0.5";
-						MessageBox.Show(m);
+						MessageBox.Show("Zoom factor mast be between 1 and "+FMaxMagnity.ToString()+", or 0.5");
 					}
 					else DefaultZoomRate = NewVal;
 				}
@@ -161,21 +158,21 @@ namespace BrataRex
 			{
 				// The frame is drawn one pixel outside the cell on each side. Drawing it a second
 				// time with the same rectangle erases it, so the old rectangle must be redrawn
-				// before prevmousepos and origsize change.
-				System.Drawing.Point zp = new Point(prevmousepos.X - 1, prevmousepos.Y - 1);
-				System.Drawing.Size zs = new Size(origsize.Width + 2, origsize.Height + 2);
+				// before viewOffset and cellSize change.
+				System.Drawing.Point zp = new Point(viewOffset.X - 1, viewOffset.Y - 1);
+				System.Drawing.Size zs = new Size(cellSize.Width + 2, cellSize.Height + 2);
 				ControlPaint.DrawReversibleFrame(new Rectangle(zp, zs), Color.Transparent, FrameStyle.Dashed);
 				ZoomerControl1.ScrollOffset = new Point(Control.MousePosition.X, Control.MousePosition.Y);
-				prevmousepos = ZoomerControl1.CurrentOffset;
-				origsize = ZoomerControl1.CellSize;
-				zp = new Point(prevmousepos.X - 1, prevmousepos.Y - 1);
-				zs = new Size(origsize.Width + 2, origsize.Height + 2);
-				// Draws the frame at the new place. Mouse-up erases it with the same prevmousepos
-				// and origsize, so nothing else may change them while a drag is in progress.
+				viewOffset = ZoomerControl1.CurrentOffset;
+				cellSize = ZoomerControl1.CellSize;
+				zp = new Point(viewOffset.X - 1, viewOffset.Y - 1);
+				zs = new Size(cellSize.Width + 2, cellSize.Height + 2);
+				// Draws the frame at the new place. Mouse-up erases it with the same viewOffset
+				// and cellSize, so nothing else may change them while a drag is in progress.
 				ControlPaint.DrawReversibleFrame(new Rectangle(zp, zs), Color.Transparent, FrameStyle.Dashed);
 				UpdateMousePosition(Control.MousePosition.X, Control.MousePosition.Y);
-				RulerX.Offset = prevmousepos.X;
-				RulerY.Offset = prevmousepos.Y;
+				RulerX.Offset = viewOffset.X;
+				RulerY.Offset = viewOffset.Y;
 				ZoomerControl1.Invalidate();
 				ZoomerControl1.Update();
 			}
@@ -192,8 +189,8 @@ namespace BrataRex
 				// relative to the zoomer's own view.
 				if (FRulerPositionType == RulerPositionTypes.ptRelative)
 				{
-					x = x + prevmousepos.X;
-					y = y + prevmousepos.Y;
+					x = x + viewOffset.X;
+					y = y + viewOffset.Y;
 				}
 				UpdateMousePosition(x, y);
 			}
@@ -212,13 +209,13 @@ namespace BrataRex
 				// Sets the view before reading CurrentOffset and CellSize, so the frame and rulers
 				// use the new place.
 				ZoomerControl1.ViewOffset = new Point(Control.MousePosition.X, Control.MousePosition.Y);
-				prevmousepos = ZoomerControl1.CurrentOffset;
-				origsize = ZoomerControl1.CellSize;
-				UpdateMousePosition(prevmousepos.X, prevmousepos.Y);
-				RulerX.Offset = prevmousepos.X;
-				RulerY.Offset = prevmousepos.Y;
-				Point zp = new Point(prevmousepos.X - 1, prevmousepos.Y - 1);
-				Size zs = new Size(origsize.Width + 2, origsize.Height + 2);
+				viewOffset = ZoomerControl1.CurrentOffset;
+				cellSize = ZoomerControl1.CellSize;
+				UpdateMousePosition(viewOffset.X, viewOffset.Y);
+				RulerX.Offset = viewOffset.X;
+				RulerY.Offset = viewOffset.Y;
+				Point zp = new Point(viewOffset.X - 1, viewOffset.Y - 1);
+				Size zs = new Size(cellSize.Width + 2, cellSize.Height + 2);
 				// This frame is left drawn until mouse-move redraws it or mouse-up erases it;
 				// IsZoomed marks that it is on screen.
 				ControlPaint.DrawReversibleFrame(new Rectangle(zp, zs), Color.Transparent, FrameStyle.Dashed);
@@ -231,17 +228,17 @@ namespace BrataRex
 		{
 			if (ZoomerControl1.IsZoomed)
 			{
-				System.Drawing.Point zp = new System.Drawing.Point(prevmousepos.X - 1, prevmousepos.Y - 1);
-				System.Drawing.Size zs = new Size(origsize.Width + 2, origsize.Height + 2);
+				System.Drawing.Point zp = new System.Drawing.Point(viewOffset.X - 1, viewOffset.Y - 1);
+				System.Drawing.Size zs = new Size(cellSize.Width + 2, cellSize.Height + 2);
 				// Erases the frame left by mouse-down or the last mouse-move, using the same
 				// rectangle.
 				ControlPaint.DrawReversibleFrame(new Rectangle(zp, zs), Color.Transparent, FrameStyle.Dashed);
 				ZoomerControl1.ViewOffset = new Point(Control.MousePosition.X, Control.MousePosition.Y);
-				prevmousepos = ZoomerControl1.CurrentOffset;
-				origsize = ZoomerControl1.CellSize;
-				UpdateMousePosition(prevmousepos.X,prevmousepos.Y);
-				RulerX.Offset = prevmousepos.X;
-				RulerY.Offset = prevmousepos.Y;
+				viewOffset = ZoomerControl1.CurrentOffset;
+				cellSize = ZoomerControl1.CellSize;
+				UpdateMousePosition(viewOffset.X,viewOffset.Y);
+				RulerX.Offset = viewOffset.X;
+				RulerY.Offset = viewOffset.Y;
 				ZoomerControl1.IsZoomed = false;
 				return;
 			}
@@ -306,8 +303,8 @@ namespace BrataRex
 			Status_Panel.Location = new Point(LocalMargin, Height - LocalMargin - 24);
 			Status_Panel.Size = new Size(Width - LocalMargin * 2, 24);
 			// A resize may change the zoomer's cell, so the cached offset and size are read again.
-			prevmousepos = ZoomerControl1.CurrentOffset;
-			origsize = ZoomerControl1.CellSize;
+			viewOffset = ZoomerControl1.CurrentOffset;
+			cellSize = ZoomerControl1.CellSize;
 		}
 		//перерисовка при смене размера - просто вызывает Repaint()
 		protected override void OnSizeChanged(EventArgs e)
@@ -326,24 +323,23 @@ namespace BrataRex
 		{
 			// Draws through a new Graphics for the whole control, not pe.Graphics, and disposes it
 			// here.
-			Graphics Canvas = CreateGraphics();
-			Graphics g =  Canvas;
+			Graphics g = CreateGraphics();
 			System.Drawing.SolidBrush MyBrush = new SolidBrush(BackColor);
 			g.FillRectangle(MyBrush, new Rectangle(0, 0, Width, Height));
-			ControlPaint.DrawBorder3D(Canvas, new Rectangle(0, 0, Width, Height), FBorderStyle);			
-			Canvas.Dispose();
+			ControlPaint.DrawBorder3D(g, new Rectangle(0, 0, Width, Height), FBorderStyle);			
+			g.Dispose();
  
 			base.OnPaint(pe);
 		}
  
-		private void ZoomerControl1mousedrag(object sender, EventArgs e)
+		private void GrabTimerTick(object sender, EventArgs e)
 		{
 			ZoomerControl1.ViewOffset = new Point(Control.MousePosition.X, Control.MousePosition.Y);
-			prevmousepos = ZoomerControl1.CurrentOffset;
-			origsize = ZoomerControl1.CellSize;
+			viewOffset = ZoomerControl1.CurrentOffset;
+			cellSize = ZoomerControl1.CellSize;
 			UpdateMousePosition(Control.MousePosition.X,Control.MousePosition.Y);
-			RulerX.Offset = prevmousepos.X;
-			RulerY.Offset = prevmousepos.Y;
+			RulerX.Offset = viewOffset.X;
+			RulerY.Offset = viewOffset.Y;
 		}
 		[Description("Edit border style")]
 		[Category("Lens")]
@@ -373,10 +369,10 @@ namespace BrataRex
 			{
 				ZoomerControl1.SourceImage = value;
 				UpdateZoomingRate (ZoomerControl1.ZoomLevel);
-				prevmousepos = ZoomerControl1.CurrentOffset;
-				origsize = ZoomerControl1.CellSize;
-				RulerX.Offset = prevmousepos.X;
-				RulerY.Offset = prevmousepos.Y;
+				viewOffset = ZoomerControl1.CurrentOffset;
+				cellSize = ZoomerControl1.CellSize;
+				RulerX.Offset = viewOffset.X;
+				RulerY.Offset = viewOffset.Y;
 			}
 		
 		}
@@ -397,10 +393,10 @@ namespace BrataRex
 				RulerY.Length = ZoomerControl1.ZoomLevel;
 				RulerX.Length = ZoomerControl1.ZoomLevel;
 				UpdateZoomingRate(ZoomerControl1.ZoomLevel);
-				prevmousepos = ZoomerControl1.CurrentOffset;
-				origsize = ZoomerControl1.CellSize;
-				RulerX.Offset = prevmousepos.X;
-				RulerY.Offset = prevmousepos.Y;
+				viewOffset = ZoomerControl1.CurrentOffset;
+				cellSize = ZoomerControl1.CellSize;
+				RulerX.Offset = viewOffset.X;
+				RulerY.Offset = viewOffset.Y;
 			}
 		}
 		[Category("Lens")]
@@ -592,8 +588,8 @@ namespace BrataRex
 				RulerY.PositionType = value;
 				// Rulers are re-seeded with the current offset so their labels match the new
 				// position type.
-				RulerX.Offset = prevmousepos.X;
-				RulerY.Offset = prevmousepos.Y;
+				RulerX.Offset = viewOffset.X;
+				RulerY.Offset = viewOffset.Y;
 			}
 		}
 		[Description("mouse position mark on ruler")]
@@ -878,7 +874,7 @@ namespace BrataRex
 			{
 				// Returns the cell size cached at the last offset update, not a live value from
 				// the zoomer.
-				return new Size (origsize.Width, origsize.Height);
+				return new Size (cellSize.Width, cellSize.Height);
 			}
 		}
 		#region Public methods
@@ -915,13 +911,13 @@ namespace BrataRex
 		public Point SetZoomerCenter(Point center)
 		{
 			ZoomerControl1.ViewOffset = new Point(center.X, center.Y);
-			prevmousepos = ZoomerControl1.CurrentOffset;
-			origsize = ZoomerControl1.CellSize;
+			viewOffset = ZoomerControl1.CurrentOffset;
+			cellSize = ZoomerControl1.CellSize;
 			// Shows the requested center, while the rulers use the offset the zoomer settled on.
 			// The returned point is the zoomer's ViewOffset, which may differ from the request.
 			UpdateMousePosition(center.X, center.Y);
-			RulerX.Offset = prevmousepos.X;
-			RulerY.Offset = prevmousepos.Y;
+			RulerX.Offset = viewOffset.X;
+			RulerY.Offset = viewOffset.Y;
 			return new Point(ZoomerControl1.ViewOffset.X, ZoomerControl1.ViewOffset.Y);
 		}
         #endregion

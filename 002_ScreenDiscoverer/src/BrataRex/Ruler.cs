@@ -7,7 +7,7 @@ namespace BrataRex
 	internal class Ruler : System.Windows.Forms.Control
 	{
 		#region Fields
-		private double DPI;
+		private double magnification;
 
 		private System.ComponentModel.Container components = null;
 
@@ -35,7 +35,7 @@ namespace BrataRex
 		//show the guideline that follows the mouse
 		public bool ShowCursor = true;
 
-		private bool Invalidated = false;
+		private bool freshlyPainted = false;
 
 		// determines the type of numbers to display
 		private RulerPositionTypes _PositionType = RulerPositionTypes.ptRelative;
@@ -46,9 +46,9 @@ namespace BrataRex
 		{
 			InitializeComponent();
 			
-			// DPI starts as the control's width in pixels; Length replaces it as the
+			// magnification starts as the control's width in pixels; Length replaces it as the
 			// pixels-per-unit factor.
-			DPI = Width;
+			magnification = Width;
 		}
 		#endregion
 
@@ -79,7 +79,7 @@ namespace BrataRex
 			Bitmap bitmap = new Bitmap(this.Width, this.Height);
 			Graphics bg = Graphics.FromImage(bitmap);
 			// Pixels per unit after DPI scaling; this picks the tick spacing in DrawTicks.
-			double zoom = DPI * ScaleFactor;
+			double zoom = magnification * ScaleFactor;
 
 			switch(Style)
 			{
@@ -107,7 +107,7 @@ namespace BrataRex
 			bg.Dispose();
 
 			//flag the buffer copy as a new one, so the old guideline is not erased
-			Invalidated = true; 
+			freshlyPainted = true; 
 
 			base.OnPaint (e);
 		}
@@ -146,7 +146,7 @@ namespace BrataRex
 			if (zoom >= 640 && DoFineTicks) { Step = 0.1; Kind = SplashPhase.Tenths; }
 
 			// Spacing is truncated to whole units for the label test, so a Step of 0.5 or 0.1
-			// still labels only every whole unit while SpaceTicks places the finer ticks.
+			// still labels only every whole unit while GetTickLength places the finer ticks.
 			int Spacing = (int)Step;
 			if (Spacing < 1)
 				Spacing = 1;
@@ -162,10 +162,10 @@ namespace BrataRex
 					// skipped below.
 					for (int i = (int)(-Step * zoom); i < Width; i++) 
 					{
-						// Start is multiplied by DPI, so Offset is measured in units, not pixels.
-						// Example: Start 3 at DPI 10 shifts the scale by 30 pixels.
-						int position = (int)(i + Start * DPI);
-						int xl = SpaceTicks(position, zoom, Step, Kind);
+						// Start is multiplied by magnification, so Offset is measured in units, not pixels.
+						// Example: Start 3 at magnification 10 shifts the scale by 30 pixels.
+						int position = (int)(i + Start * magnification);
+						int tickLength = GetTickLength(position, zoom, Step, Kind);
 
 						//draw the number where a new one starts
 						if ((int)(position % (zoom * Spacing)) == 0)
@@ -175,21 +175,21 @@ namespace BrataRex
 
 							// A big tick at a labelled number is stretched to nearly the full
 							// height so it runs past the label.
-							if (xl == _Ticks_Big)
-								xl = Height - 2;
+							if (tickLength == _Ticks_Big)
+								tickLength = Height - 2;
 						}
 
 						//draw the tick up from the bottom
-						if (xl > 0 && i > 0)
-							g.DrawLine(tickPen, i, Height - 2, i, Height - xl - 1);
+						if (tickLength > 0 && i > 0)
+							g.DrawLine(tickPen, i, Height - 2, i, Height - tickLength - 1);
 					}
 					break;
 				case ItemKind.Vertical:
 					int lineHeight = LabelFont.Height;
 					for (int i = (int)(-Step * zoom); i < Height; i++) 
 					{
-						int position = (int)(i + Start * DPI);
-						int xl = SpaceTicks(position, zoom, Step, Kind);
+						int position = (int)(i + Start * magnification);
+						int tickLength = GetTickLength(position, zoom, Step, Kind);
 
 						//draw the number where a new one starts, one digit below the other
 						if ((int)(position % (zoom * Spacing)) == 0)
@@ -198,22 +198,22 @@ namespace BrataRex
 							// Digits are stacked vertically, each placed three pixels closer than
 							// a full font line so the column stays compact.
 							for (int j = 0; j < s.Length; j++)
-								g.DrawString(s.Substring(j, 1), LabelFont, textBrush, 0f, (float)((lineHeight - 3) * j + i));
+								g.DrawString(s.Substring(j, 1), LabelFont, textBrush, 0f, (lineHeight - 3) * j + i);
 
-							if (xl == _Ticks_Big)
-								xl = Width - 2;
+							if (tickLength == _Ticks_Big)
+								tickLength = Width - 2;
 						}
 
 						//draw the tick across from the right
-						if (xl > 0 && i > 0)
-							g.DrawLine(tickPen, Width - 2, i, Width - xl - 1, i);
+						if (tickLength > 0 && i > 0)
+							g.DrawLine(tickPen, Width - 2, i, Width - tickLength - 1, i);
 					}
 					break;
 			}
 		}
 
 		//determines the length of the tick at the given position
-		private int SpaceTicks(int index, double zoom, double step, SplashPhase kind) 
+		private int GetTickLength(int index, double zoom, double step, SplashPhase kind) 
 		{
 			double previous = (index - 1) / zoom;
 			double current = index / zoom;
@@ -263,7 +263,7 @@ namespace BrataRex
 				{
 					case ItemKind.Horizontal:
 						//erase the previous guideline
-						if(!Invalidated)
+						if(!freshlyPainted)
 							GraphicsHelper.DrawReversibleLine(g, dashedPen, LastPosition, 1, LastPosition, Height - 1);
 						//draw the guideline
 						LastPosition = p.X;
@@ -271,7 +271,7 @@ namespace BrataRex
 						break;
 					case ItemKind.Vertical:
 						//erase the previous guideline
-						if(!Invalidated)
+						if(!freshlyPainted)
 							GraphicsHelper.DrawReversibleLine(g, dashedPen, 0, LastPosition, Width, LastPosition);
 						//draw the guideline
 						LastPosition = p.Y;
@@ -279,7 +279,7 @@ namespace BrataRex
 						break;
 				}
 
-				Invalidated = false;
+				freshlyPainted = false;
 			}
 		}
 		#endregion
@@ -306,10 +306,10 @@ namespace BrataRex
 		
 		public double Length
 		{
-			get { return DPI; }
+			get { return magnification; }
 			set 
 			{
-				DPI = value;
+				magnification = value;
 				Invalidate();
 				Update();	
 			}

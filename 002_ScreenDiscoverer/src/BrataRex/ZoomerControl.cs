@@ -19,7 +19,7 @@ namespace BrataRex
         private Point	desktopPosition			= new Point();
         private Point	screenPosition			= new Point();
         private Size	windowSize				= new Size();
-        private bool	followsMouse			= false;
+        private bool	overlayEnabled			= false;
         private bool	gridActive				= false;
         private Color	gridColor;
         private System.Drawing.Bitmap baseImage;
@@ -64,11 +64,11 @@ namespace BrataRex
         {
             if (IsZoomed)
             {
-                OptimizedPaint();
+                CaptureAndPaint();
             }
             else
             {
-                UnoptimizedPaint();
+                PaintCached();
             }
             RedrawRequested = true;
             base.OnPaint(e);
@@ -77,14 +77,14 @@ namespace BrataRex
         /// <summary>
         /// Captures the area at the given point, stretched by the zoom factor.
         /// </summary>
-        /// <param name="e">The top left corner of the captured area.</param>
-        private Bitmap ScreenShot(Point e)
+        /// <param name="topLeft">The top left corner of the captured area.</param>
+        private Bitmap ScreenShot(Point topLeft)
         {
             IntPtr desktopHandle = IntPtr.Zero;
             IntPtr compatibleHandle = IntPtr.Zero;
             IntPtr screenShotInMemory = IntPtr.Zero;
             IntPtr screenShotOld = IntPtr.Zero;
-            IntPtr screenShotOriginalHDC = IntPtr.Zero;
+            IntPtr sourceBitmapHandle = IntPtr.Zero;
             IntPtr desktopOld = IntPtr.Zero;
             Graphics gDraw = null;
 
@@ -103,8 +103,8 @@ namespace BrataRex
             {
                 gDraw = Graphics.FromImage(baseImage);
                 desktopHandle = gDraw.GetHdc();
-                screenShotOriginalHDC = baseImage.GetHbitmap();
-                desktopOld = GdiNativeMethods.SelectObject(desktopHandle, screenShotOriginalHDC);
+                sourceBitmapHandle = baseImage.GetHbitmap();
+                desktopOld = GdiNativeMethods.SelectObject(desktopHandle, sourceBitmapHandle);
             }
             else
             {
@@ -125,27 +125,27 @@ namespace BrataRex
                     captureRectangle.Width,
                     captureRectangle.Height,
                     desktopHandle,
-                    e.X,
-                    e.Y,
-                    (int)((double)captureRectangle.Width / zoomFactor),
-                    (int)((double)captureRectangle.Height / zoomFactor),
+                    topLeft.X,
+                    topLeft.Y,
+                    (int)(captureRectangle.Width / zoomFactor),
+                    (int)(captureRectangle.Height / zoomFactor),
                     SRCCOPY);
             }
             else
             {
-                GdiNativeMethods.BitBlt(compatibleHandle, 0, 0, windowSize.Width, windowSize.Height, desktopHandle, e.X, e.Y, SRCCOPY);
+                GdiNativeMethods.BitBlt(compatibleHandle, 0, 0, windowSize.Width, windowSize.Height, desktopHandle, topLeft.X, topLeft.Y, SRCCOPY);
             }
 
             // Tints the part of the capture that shows this control itself; only done for a
             // desktop capture, and only after at least one paint has set RedrawRequested.
-            if (followsMouse && Visible && RedrawRequested && baseImage == null)
+            if (overlayEnabled && Visible && RedrawRequested && baseImage == null)
             {
                 Rectangle screenRectangle = RectangleToScreen(DisplayRectangle);
                 Rectangle sourceRectangle = new Rectangle(
-                    e.X,
-                    e.Y,
-                    (int)((double)captureRectangle.Width / zoomFactor),
-                    (int)((double)captureRectangle.Height / zoomFactor));
+                    topLeft.X,
+                    topLeft.Y,
+                    (int)(captureRectangle.Width / zoomFactor),
+                    (int)(captureRectangle.Height / zoomFactor));
 
                 if (screenRectangle.IntersectsWith(sourceRectangle))
                 {
@@ -180,8 +180,8 @@ namespace BrataRex
             }
             else
             {
-                screenShotOriginalHDC = GdiNativeMethods.SelectObject(desktopHandle, desktopOld);
-                GdiNativeMethods.DeleteObject(screenShotOriginalHDC);
+                sourceBitmapHandle = GdiNativeMethods.SelectObject(desktopHandle, desktopOld);
+                GdiNativeMethods.DeleteObject(sourceBitmapHandle);
                 gDraw.ReleaseHdc(desktopHandle);
                 gDraw.Dispose();
             }
@@ -196,7 +196,7 @@ namespace BrataRex
         /// Same capture as ScreenShot but at factor 1 and windowSize, giving the unzoomed
         /// thumbnail.
         /// </summary>
-        private Bitmap ScreenShot2(Point e)
+        private Bitmap ScreenShot2(Point topLeft)
         {
             IntPtr desktopHandle = IntPtr.Zero;
             IntPtr compatibleHandle = IntPtr.Zero;
@@ -225,12 +225,12 @@ namespace BrataRex
             screenShotInMemory = GdiNativeMethods.CreateCompatibleBitmap(desktopHandle, captureRect.Width, captureRect.Height);
             screenShotOld = GdiNativeMethods.SelectObject(compatibleHandle, screenShotInMemory);
 
-            GdiNativeMethods.BitBlt(compatibleHandle, 0, 0, windowSize.Width, windowSize.Height, desktopHandle, e.X, e.Y, SRCCOPY);
+            GdiNativeMethods.BitBlt(compatibleHandle, 0, 0, windowSize.Width, windowSize.Height, desktopHandle, topLeft.X, topLeft.Y, SRCCOPY);
 
-            if (followsMouse && Visible && RedrawRequested && baseImage == null)
+            if (overlayEnabled && Visible && RedrawRequested && baseImage == null)
             {
                 Rectangle screenRect = RectangleToScreen(DisplayRectangle);
-                Rectangle sourceRect = new Rectangle(e.X, e.Y, captureRect.Width, captureRect.Height);
+                Rectangle sourceRect = new Rectangle(topLeft.X, topLeft.Y, captureRect.Width, captureRect.Height);
 
                 if (screenRect.IntersectsWith(sourceRect))
                 {
@@ -295,7 +295,7 @@ namespace BrataRex
         /// <summary>
         /// Repaints from the cached image; a capture is taken only when none exists yet.
         /// </summary>
-        private void UnoptimizedPaint()
+        private void PaintCached()
         {
             Graphics graphics = CreateGraphics();
 
@@ -328,7 +328,7 @@ namespace BrataRex
         /// <summary>
         /// Always captures again at screenPosition, disposing the previous zoomed image first.
         /// </summary>
-        private void OptimizedPaint()
+        private void CaptureAndPaint()
         {
             Graphics graphics = CreateGraphics();
 
@@ -373,9 +373,9 @@ namespace BrataRex
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged (e);
-            // CreateImage runs before the repaint so the capture uses the new size.
-            CreateImage();
-            OptimizedPaint();
+            // UpdateCaptureArea runs before the repaint so the capture uses the new size.
+            UpdateCaptureArea();
+            CaptureAndPaint();
         }
 
         #endregion
@@ -389,8 +389,8 @@ namespace BrataRex
             set
             {
                 baseImage = value;
-                CreateImage();
-                OptimizedPaint();
+                UpdateCaptureArea();
+                CaptureAndPaint();
             }
 
             get
@@ -408,8 +408,8 @@ namespace BrataRex
             set
             {
                 desktopPosition = value;
-                CreateImage();
-                OptimizedPaint();
+                UpdateCaptureArea();
+                CaptureAndPaint();
             }
             get
             {
@@ -423,7 +423,7 @@ namespace BrataRex
             set
             {
                 desktopPosition = value;
-                CreateImage();
+                UpdateCaptureArea();
             }
             get
             {
@@ -459,18 +459,18 @@ namespace BrataRex
                 }
 
                 zoomFactor = value;
-                CreateImage();
-                OptimizedPaint();
+                UpdateCaptureArea();
+                CaptureAndPaint();
             }
         }
 
         public bool OverlayEnabled
         {
-            get { return followsMouse; }
+            get { return overlayEnabled; }
             set
             {
-                followsMouse = value;
-                OptimizedPaint();
+                overlayEnabled = value;
+                CaptureAndPaint();
             }
         }
 
@@ -481,7 +481,7 @@ namespace BrataRex
             {
                 gridColor = value;
                 // Uses the cached image, so changing the grid colour does not capture again.
-                UnoptimizedPaint();
+                PaintCached();
             }
         }
 
@@ -491,7 +491,7 @@ namespace BrataRex
             set
             {
                 ZoomTint = value;
-                OptimizedPaint();
+                CaptureAndPaint();
             }
         }
 
@@ -501,7 +501,7 @@ namespace BrataRex
             set
             {
                 gridActive = value;
-                UnoptimizedPaint();
+                PaintCached();
             }
         }
 
@@ -522,7 +522,7 @@ namespace BrataRex
         /// Sets the captured area: windowSize source pixels cover the control at the zoom factor,
         /// and screenPosition is its top left corner, so that desktopPosition lies in its middle.
         /// </summary>
-        private void CreateImage()
+        private void UpdateCaptureArea()
         {
             windowSize = new Size((int)Math.Ceiling(Width / zoomFactor), (int)Math.Ceiling(Height / zoomFactor));
             screenPosition = new Point(desktopPosition.X - windowSize.Width / 2, desktopPosition.Y - windowSize.Height / 2);

@@ -13,16 +13,16 @@ using System.Resources;
 internal class ColorInfoPanel : Control {
 	private System.ComponentModel.Container components = null;
     private System.Windows.Forms.Label labelC;
-    private System.Windows.Forms.Label labelCm;
+    private System.Windows.Forms.Label valueC;
     private System.Windows.Forms.Label labelM;
-    private System.Windows.Forms.Label labelMy;
+    private System.Windows.Forms.Label valueM;
     private System.Windows.Forms.Label labelY;
-    private System.Windows.Forms.Label labelYk;
+    private System.Windows.Forms.Label valueY;
     private System.Windows.Forms.Label labelK;
-    private System.Windows.Forms.Label labelKb;
+    private System.Windows.Forms.Label valueK;
     private PickerButton buttonCopy;
 
-    private Color foreColor = Color.Black;
+    private Color selectedColor = Color.Black;
     private bool IsShowCopyButton = true;
     
     private double _c = 0.0;
@@ -33,13 +33,13 @@ internal class ColorInfoPanel : Control {
     public ColorInfoPanel() {
 		InitializeComponent();
 		this.Controls.Add(this.labelC);
-		this.Controls.Add(this.labelCm);
+		this.Controls.Add(this.valueC);
 		this.Controls.Add(this.labelM);
-		this.Controls.Add(this.labelMy);
+		this.Controls.Add(this.valueM);
 		this.Controls.Add(this.labelY);
-		this.Controls.Add(this.labelYk);
+		this.Controls.Add(this.valueY);
 		this.Controls.Add(this.labelK);
-		this.Controls.Add(this.labelKb);
+		this.Controls.Add(this.valueK);
 		this.Controls.Add(this.buttonCopy);
 		// The labels and button are added only after InitializeComponent creates them and places
 		// each one from the Right edge of the one before it.
@@ -51,12 +51,12 @@ internal class ColorInfoPanel : Control {
 			new System.Resources.ResourceManager(typeof(ColorPicker2));
         this.labelC = new System.Windows.Forms.Label();
         this.labelM = new System.Windows.Forms.Label();
-        this.labelCm = new System.Windows.Forms.Label();
-        this.labelMy = new System.Windows.Forms.Label();
+        this.valueC = new System.Windows.Forms.Label();
+        this.valueM = new System.Windows.Forms.Label();
         this.labelY = new System.Windows.Forms.Label();
-        this.labelYk = new System.Windows.Forms.Label();
+        this.valueY = new System.Windows.Forms.Label();
         this.labelK = new System.Windows.Forms.Label();
-        this.labelKb = new System.Windows.Forms.Label();
+        this.valueK = new System.Windows.Forms.Label();
         this.buttonCopy = new PickerButton();
         // 
         // labelC
@@ -66,70 +66,70 @@ internal class ColorInfoPanel : Control {
         this.labelC.Size = new System.Drawing.Size(14, 16);
         this.labelC.Text = "C:";
         // 
-        // labelCm
+        // valueC
         // 
-        this.labelCm.BackColor = System.Drawing.Color.White;
-        this.labelCm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-        this.labelCm.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
-        this.labelCm.ForeColor = System.Drawing.Color.Indigo;
-        this.labelCm.Location = new System.Drawing.Point(this.labelC.Right, 0);
-        this.labelCm.Size = new System.Drawing.Size(24, 16);
-        this.labelCm.Text = "0";
+        this.valueC.BackColor = System.Drawing.Color.White;
+        this.valueC.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.valueC.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
+        this.valueC.ForeColor = System.Drawing.Color.Indigo;
+        this.valueC.Location = new System.Drawing.Point(this.labelC.Right, 0);
+        this.valueC.Size = new System.Drawing.Size(24, 16);
+        this.valueC.Text = "0";
         // 
         // labelM
         // 
         this.labelM.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
-        this.labelM.Location = new System.Drawing.Point(this.labelCm.Right + 2, 1);
+        this.labelM.Location = new System.Drawing.Point(this.valueC.Right + 2, 1);
         this.labelM.Size = new System.Drawing.Size(14, 16);
         this.labelM.Text = "M:";
         // 
-        // labelMy
+        // valueM
         // 
-        this.labelMy.BackColor = System.Drawing.Color.White;
-        this.labelMy.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-        this.labelMy.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
-        this.labelMy.ForeColor = System.Drawing.Color.Indigo;
-        this.labelMy.Location = new System.Drawing.Point(this.labelM.Right, 0);
-        this.labelMy.Size = new System.Drawing.Size(24, 16);
-        this.labelMy.Text = "0";
+        this.valueM.BackColor = System.Drawing.Color.White;
+        this.valueM.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.valueM.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
+        this.valueM.ForeColor = System.Drawing.Color.Indigo;
+        this.valueM.Location = new System.Drawing.Point(this.labelM.Right, 0);
+        this.valueM.Size = new System.Drawing.Size(24, 16);
+        this.valueM.Text = "0";
         // 
         // labelY
         // 
         this.labelY.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
-        this.labelY.Location = new System.Drawing.Point(this.labelMy.Right + 2, 1);
+        this.labelY.Location = new System.Drawing.Point(this.valueM.Right + 2, 1);
         this.labelY.Size = new System.Drawing.Size(14, 16);
         this.labelY.Text = "Y:";
         // 
-        // labelYk
+        // valueY
         // 
-        this.labelYk.BackColor = System.Drawing.Color.White;
-        this.labelYk.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-        this.labelYk.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
-        this.labelYk.ForeColor = System.Drawing.Color.Indigo;
-        this.labelYk.Location = new System.Drawing.Point(this.labelY.Right, 0);
-        this.labelYk.Size = new System.Drawing.Size(24, 16);
-        this.labelYk.Text = "0";
+        this.valueY.BackColor = System.Drawing.Color.White;
+        this.valueY.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.valueY.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
+        this.valueY.ForeColor = System.Drawing.Color.Indigo;
+        this.valueY.Location = new System.Drawing.Point(this.labelY.Right, 0);
+        this.valueY.Size = new System.Drawing.Size(24, 16);
+        this.valueY.Text = "0";
         // 
         // labelK
         // 
         this.labelK.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
-        this.labelK.Location = new System.Drawing.Point(this.labelYk.Right + 2, 1);
+        this.labelK.Location = new System.Drawing.Point(this.valueY.Right + 2, 1);
         this.labelK.Size = new System.Drawing.Size(14, 16);
         this.labelK.Text = "K:";
         // 
-        // labelKb
+        // valueK
         // 
-        this.labelKb.BackColor = System.Drawing.Color.White;
-        this.labelKb.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-        this.labelKb.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
-        this.labelKb.ForeColor = System.Drawing.Color.Indigo;
-        this.labelKb.Location = new System.Drawing.Point(this.labelK.Right, 0);
-        this.labelKb.Size = new System.Drawing.Size(24, 16);
-        this.labelKb.Text = "0";
+        this.valueK.BackColor = System.Drawing.Color.White;
+        this.valueK.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.valueK.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
+        this.valueK.ForeColor = System.Drawing.Color.Indigo;
+        this.valueK.Location = new System.Drawing.Point(this.labelK.Right, 0);
+        this.valueK.Size = new System.Drawing.Size(24, 16);
+        this.valueK.Text = "0";
         // 
         // buttonCopy
         // 
-        this.buttonCopy.Location = new System.Drawing.Point(this.labelKb.Right + 4, 0);
+        this.buttonCopy.Location = new System.Drawing.Point(this.valueK.Right + 4, 0);
         this.buttonCopy.Size = new System.Drawing.Size(18, 16);
         this.buttonCopy.PictureBitmap = (System.Drawing.Bitmap)resources.GetObject("CopyBitmap.bmp");
         // 
@@ -188,45 +188,45 @@ internal class ColorInfoPanel : Control {
 	}
 
 	public Color ValueForeColor {
-		get {return this.labelCm.ForeColor;}
+		get {return this.valueC.ForeColor;}
 		set {
-            this.labelCm.ForeColor = value;
-            this.labelMy.ForeColor = value;
-            this.labelYk.ForeColor = value;
-            this.labelKb.ForeColor = value;
+            this.valueC.ForeColor = value;
+            this.valueM.ForeColor = value;
+            this.valueY.ForeColor = value;
+            this.valueK.ForeColor = value;
 		}
 	}
 
 	public Color ValueBackColor {
-		get {return this.labelCm.BackColor;}
+		get {return this.valueC.BackColor;}
 		set {
-            this.labelCm.BackColor = value;
-            this.labelMy.BackColor = value;
-            this.labelYk.BackColor = value;
-            this.labelKb.BackColor = value;
+            this.valueC.BackColor = value;
+            this.valueM.BackColor = value;
+            this.valueY.BackColor = value;
+            this.valueK.BackColor = value;
 		}
 	}
 
 	public Font ValueFont {
-		get {return this.labelCm.Font;}
+		get {return this.valueC.Font;}
 		set {
-            this.labelCm.Font = value;
-            this.labelMy.Font = value;
-            this.labelYk.Font = value;
-            this.labelKb.Font = value;
+            this.valueC.Font = value;
+            this.valueM.Font = value;
+            this.valueY.Font = value;
+            this.valueK.Font = value;
 		}
 	}
 
 	public Color SelectedColor {
-		get {return foreColor;}
+		get {return selectedColor;}
 		set {
-			foreColor = value;
+			selectedColor = value;
 			
 			// Inverts each 0–255 channel to a 0–1 fraction. Example: R=255, G=128, B=0 gives C=0,
 			// M≈0.498, Y=1.
-			_c = 1 - (double)foreColor.R / 255;
-			_m = 1 - (double)foreColor.G / 255;
-			_y = 1 - (double)foreColor.B / 255;
+			_c = 1 - (double)selectedColor.R / 255;
+			_m = 1 - (double)selectedColor.G / 255;
+			_y = 1 - (double)selectedColor.B / 255;
 
 			// Black is the smallest of the three inverses, so at least one of C, M, Y always ends
 			// at 0. In the example K=0; for pure black (0,0,0) K=1 and C, M, Y all become 0.
@@ -244,10 +244,10 @@ internal class ColorInfoPanel : Control {
 			_y *= 100;
             _k *= 100;
 
-            labelCm.Text = Math.Round(_c).ToString();
-            labelMy.Text = Math.Round(_m).ToString();
-            labelYk.Text = Math.Round(_y).ToString();
-            labelKb.Text = Math.Round(_k).ToString();
+            valueC.Text = Math.Round(_c).ToString();
+            valueM.Text = Math.Round(_m).ToString();
+            valueY.Text = Math.Round(_y).ToString();
+            valueK.Text = Math.Round(_k).ToString();
 		}
 	}
 
@@ -273,18 +273,18 @@ internal class ColorInfoPanel : Control {
 			if (IsShowCopyButton) 
                 Width = buttonCopy.Right;
             else 
-			    Width = labelKb.Right;
+			    Width = valueK.Right;
 			Invalidate();
 		}
 	}
 
 	public BorderStyle LabelBorderStyle {
-		get {return this.labelCm.BorderStyle;}
+		get {return this.valueC.BorderStyle;}
 		set {
-            this.labelCm.BorderStyle = value;
-            this.labelMy.BorderStyle = value;
-            this.labelYk.BorderStyle = value;
-            this.labelKb.BorderStyle = value;
+            this.valueC.BorderStyle = value;
+            this.valueM.BorderStyle = value;
+            this.valueY.BorderStyle = value;
+            this.valueK.BorderStyle = value;
             // The button is drawn flat when the value labels have a single-line border, so its
             // look matches theirs.
             if (value == BorderStyle.FixedSingle)

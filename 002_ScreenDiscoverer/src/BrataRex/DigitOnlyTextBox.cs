@@ -7,14 +7,14 @@ namespace BrataRex
     public class DigitOnlyTextBox : TextBox
     {
         // Member Variables.
-        private bool _numericMode = false;
+        private bool _suppressKeyPress = false;
 
         public DigitOnlyTextBox() { }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
             // Reset on every key so the flag only reflects the latest key.
-            _numericMode = false;
+            _suppressKeyPress = false;
 
             if (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9)
             {
@@ -26,7 +26,7 @@ namespace BrataRex
             }
             else if (e.KeyCode != Keys.Back)
             {
-                _numericMode = true;
+                _suppressKeyPress = true;
             }
 
             base.OnKeyDown(e);
@@ -38,7 +38,7 @@ namespace BrataRex
             // non-digit keys.
             base.OnKeyPress(e);
 
-            if (_numericMode)
+            if (_suppressKeyPress)
             {
                 // Marking the key press handled keeps the character out of the text.
                 e.Handled = true;

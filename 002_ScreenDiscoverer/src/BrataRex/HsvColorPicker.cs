@@ -22,7 +22,7 @@ namespace BrataRex
         private System.Windows.Forms.Label valueStrS = new System.Windows.Forms.Label();
         private System.Windows.Forms.Label valueStrH = new System.Windows.Forms.Label();
         #endregion UIMembers		
-        private Color lbColor = Color.Black;
+        private Color selectedColor = Color.Black;
         private bool m_bShowButton = true;
 
         // these are double values that are percentages where s, v are between 0-100 and h is between 0-360.
@@ -242,11 +242,11 @@ namespace BrataRex
         {
             get
             {
-                return lbColor;
+                return selectedColor;
             }
             set
             {
-                lbColor = value;
+                selectedColor = value;
                 m_h = 0.0;
                 // Channels are scaled to 0-100 first, so max, min and delta are percentages and
                 // m_v comes out directly as 0-100. For example R=255, G=128, B=0 gives r=100,

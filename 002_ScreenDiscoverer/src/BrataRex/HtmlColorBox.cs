@@ -18,7 +18,7 @@ namespace BrataRex
         private PickerButton btnCopy = new PickerButton();
         private System.Windows.Forms.Label valueStrHTML = new System.Windows.Forms.Label();
         #endregion UIMembers
-        private Color lbColor = Color.Black;
+        private Color selectedColor = Color.Black;
         private bool m_bShowButton = true;
 
         public HtmlColorBox()
@@ -77,8 +77,7 @@ namespace BrataRex
         {
             // "{0:x}" gives a single digit for values below 16, so the string is padded to two.
             // For example, 10 becomes "A" and then "0A", keeping the code six characters long.
-            string s = string.Format("{0:x}", c).ToUpper().PadLeft(2, '0');
-            return s;
+            return string.Format("{0:x}", c).ToUpper().PadLeft(2, '0');
         }
 
         // Clean up any resources being used.
@@ -94,7 +93,7 @@ namespace BrataRex
 
         public void CopyHtmlToClipboard()
         {
-            // What is copied is the displayed text, not a value recomputed from lbColor.
+            // What is copied is the displayed text, not a value recomputed from selectedColor.
             Clipboard.SetDataObject(HtmlText);
         }
 
@@ -179,15 +178,14 @@ namespace BrataRex
         {
             get
             {
-                return lbColor;
+                return selectedColor;
             }
             set
             {
-                lbColor = value;
+                selectedColor = value;
                 // Only R, G and B are encoded, and alpha is dropped. For example, (255, 128, 0)
                 // becomes "FF8000" with no leading '#'.
-                string s = FormatHex(value.R) + FormatHex(value.G) + FormatHex(value.B);
-                valueStrHTML.Text = s;
+                valueStrHTML.Text = FormatHex(value.R) + FormatHex(value.G) + FormatHex(value.B);
             }
         }
 

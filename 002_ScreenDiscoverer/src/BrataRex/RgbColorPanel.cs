@@ -9,24 +9,24 @@ namespace BrataRex {
 	internal class RgbColorPanel: System.Windows.Forms.Control {
 		private System.ComponentModel.Container components = null;
 		private System.Windows.Forms.Label LabelR;
-		private System.Windows.Forms.Label TextBoxR;
+		private System.Windows.Forms.Label ValueR;
 		private System.Windows.Forms.Label LabelG;
-		private System.Windows.Forms.Label TextBoxG;
+		private System.Windows.Forms.Label ValueG;
 		private System.Windows.Forms.Label LabelB;
-		private System.Windows.Forms.Label TextBoxB;
+		private System.Windows.Forms.Label ValueB;
 		private PickerButton ButtonCopy;
 		private System.Drawing.Color color;
 		private bool showButton;
 
 		public RgbColorPanel() {
-			LabelR = new System.Windows.Forms.Label(); TextBoxR = new System.Windows.Forms.Label();
-			LabelG = new System.Windows.Forms.Label(); TextBoxG = new System.Windows.Forms.Label();
-			LabelB = new System.Windows.Forms.Label(); TextBoxB = new System.Windows.Forms.Label();
+			LabelR = new System.Windows.Forms.Label(); ValueR = new System.Windows.Forms.Label();
+			LabelG = new System.Windows.Forms.Label(); ValueG = new System.Windows.Forms.Label();
+			LabelB = new System.Windows.Forms.Label(); ValueB = new System.Windows.Forms.Label();
 			ButtonCopy = new PickerButton();
 			InitializeComponent();
-			Controls.Add(LabelR); Controls.Add(TextBoxR);
-			Controls.Add(LabelG); Controls.Add(TextBoxG);
-			Controls.Add(LabelB); Controls.Add(TextBoxB);
+			Controls.Add(LabelR); Controls.Add(ValueR);
+			Controls.Add(LabelG); Controls.Add(ValueG);
+			Controls.Add(LabelB); Controls.Add(ValueB);
 			Controls.Add(ButtonCopy);
 			ButtonCopy.Click += new EventHandler(OnButtonCopyClick);
 		}
@@ -42,51 +42,51 @@ namespace BrataRex {
 			7.0F, System.Drawing.FontStyle.Regular,
 			System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
 
-			TextBoxR.Location = new System.Drawing.Point(LabelR.Right, 0);
-			TextBoxR.Size = new System.Drawing.Size(24, 16);
-			TextBoxR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			TextBoxR.BackColor = Color.White;
-			TextBoxR.ForeColor = Color.Indigo;
-			TextBoxR.Text = "0";
-			TextBoxR.Font = new System.Drawing.Font("Microsoft Sans Serif",
+			ValueR.Location = new System.Drawing.Point(LabelR.Right, 0);
+			ValueR.Size = new System.Drawing.Size(24, 16);
+			ValueR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			ValueR.BackColor = Color.White;
+			ValueR.ForeColor = Color.Indigo;
+			ValueR.Text = "0";
+			ValueR.Font = new System.Drawing.Font("Microsoft Sans Serif",
 			7.5F, System.Drawing.FontStyle.Regular,
 			System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
 
-			LabelG.Location = new System.Drawing.Point(TextBoxR.Right + 2, 1);
+			LabelG.Location = new System.Drawing.Point(ValueR.Right + 2, 1);
 			LabelG.Size = new System.Drawing.Size(14, 16);
 			LabelG.Text = "G:";
 			LabelG.Font = new System.Drawing.Font("Microsoft Sans Serif",
 			7.0F, System.Drawing.FontStyle.Regular,
 			System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
 
-			TextBoxG.Location = new System.Drawing.Point(LabelG.Right, 0);
-			TextBoxG.Size = new System.Drawing.Size(24, 16);
-			TextBoxG.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			TextBoxG.BackColor = Color.White;
-			TextBoxG.ForeColor = Color.Indigo;
-			TextBoxG.Text = "0";
-			TextBoxG.Font = new System.Drawing.Font("Microsoft Sans Serif",
+			ValueG.Location = new System.Drawing.Point(LabelG.Right, 0);
+			ValueG.Size = new System.Drawing.Size(24, 16);
+			ValueG.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			ValueG.BackColor = Color.White;
+			ValueG.ForeColor = Color.Indigo;
+			ValueG.Text = "0";
+			ValueG.Font = new System.Drawing.Font("Microsoft Sans Serif",
 			7.5F, System.Drawing.FontStyle.Regular,
 			System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
 
-			LabelB.Location = new System.Drawing.Point(TextBoxG.Right + 2, 1);
+			LabelB.Location = new System.Drawing.Point(ValueG.Right + 2, 1);
 			LabelB.Size = new System.Drawing.Size(14, 16);
 			LabelB.Text = "B:";
 			LabelB.Font = new System.Drawing.Font("Microsoft Sans Serif",
 			7.0F, System.Drawing.FontStyle.Regular,
 			System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
 
-			TextBoxB.Location = new System.Drawing.Point(LabelB.Right, 0);
-			TextBoxB.Size = new System.Drawing.Size(24, 16);
-			TextBoxB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			TextBoxB.BackColor = Color.White;
-			TextBoxB.ForeColor = Color.Indigo;
-			TextBoxB.Text = "0";
-			TextBoxB.Font = new System.Drawing.Font("Microsoft Sans Serif",
+			ValueB.Location = new System.Drawing.Point(LabelB.Right, 0);
+			ValueB.Size = new System.Drawing.Size(24, 16);
+			ValueB.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			ValueB.BackColor = Color.White;
+			ValueB.ForeColor = Color.Indigo;
+			ValueB.Text = "0";
+			ValueB.Font = new System.Drawing.Font("Microsoft Sans Serif",
 			7.5F, System.Drawing.FontStyle.Regular,
 			System.Drawing.GraphicsUnit.Point, ((System.Byte)(204)));
 
-			ButtonCopy.Location = new System.Drawing.Point(TextBoxB.Right + 4, 0);
+			ButtonCopy.Location = new System.Drawing.Point(ValueB.Right + 4, 0);
 			ButtonCopy.Size = new System.Drawing.Size(18, 16);
 			ButtonCopy.PictureBitmap = ((System.Drawing.Bitmap)(resources.GetObject("CopyBitmap.bmp")));
 
@@ -109,9 +109,9 @@ namespace BrataRex {
 		public string ClipboardText {
 			get {
 				string[] parts = new string[5];
-				parts[0] = TextBoxR.Text; parts[1] = ",";
-				parts[2] = TextBoxG.Text; parts[3] = ",";
-				parts[4] = TextBoxB.Text; return string.Concat(parts);
+				parts[0] = ValueR.Text; parts[1] = ",";
+				parts[2] = ValueG.Text; parts[3] = ",";
+				parts[4] = ValueB.Text; return string.Concat(parts);
 			}
 		}
 
@@ -131,26 +131,26 @@ namespace BrataRex {
 		}
 
 		public Color ValueForeColor {
-			get {return TextBoxR.ForeColor;}
-			set {TextBoxR.ForeColor = TextBoxG.ForeColor = TextBoxB.ForeColor = value;}
+			get {return ValueR.ForeColor;}
+			set {ValueR.ForeColor = ValueG.ForeColor = ValueB.ForeColor = value;}
 		}
 
 		public Color ValueBackColor {
-			get {return TextBoxR.BackColor;}
-			set {TextBoxR.BackColor = TextBoxG.BackColor = TextBoxB.BackColor = value;}
+			get {return ValueR.BackColor;}
+			set {ValueR.BackColor = ValueG.BackColor = ValueB.BackColor = value;}
 		}
 
 		public Font ValueFont {
-			get {return TextBoxR.Font;}
-			set {TextBoxR.Font = TextBoxG.Font = TextBoxB.Font = value;}
+			get {return ValueR.Font;}
+			set {ValueR.Font = ValueG.Font = ValueB.Font = value;}
 		}
 
 		public Color SelectedColor {
 			get {return color;}
 			set {color = value;
-				TextBoxR.Text = color.R.ToString();
-				TextBoxG.Text = color.G.ToString();
-				TextBoxB.Text = color.B.ToString();
+				ValueR.Text = color.R.ToString();
+				ValueG.Text = color.G.ToString();
+				ValueB.Text = color.B.ToString();
 			}
 		}
 
@@ -161,14 +161,14 @@ namespace BrataRex {
 		public bool CopyButtonVisible {
                get {return showButton;}
 			set {showButton = value;
-				if(showButton) {Width = ButtonCopy.Right;} else {Width = TextBoxB.Right;}
+				if(showButton) {Width = ButtonCopy.Right;} else {Width = ValueB.Right;}
 				ButtonCopy.Visible = value; Invalidate();}
 		}
 
 		public BorderStyle ValueBorderStyle {
-			get {return TextBoxR.BorderStyle;}
-			set {TextBoxR.BorderStyle = value; TextBoxG.BorderStyle = value;
-                    TextBoxB.BorderStyle = value;
+			get {return ValueR.BorderStyle;}
+			set {ValueR.BorderStyle = value; ValueG.BorderStyle = value;
+                    ValueB.BorderStyle = value;
 				switch(value) {
 					case BorderStyle.FixedSingle:
 						ButtonCopy.ReleasedState = ButtonState.Flat; break;

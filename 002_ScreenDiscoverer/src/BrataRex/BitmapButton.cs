@@ -582,17 +582,14 @@ namespace BrataRex
 				
 				// disabled equals value exactly when the enabled state is changing, so this test
 				// skips setting the same value again.
-				bool oldValue = disabled ;
-				bool newValue = value;
 				// The state changes when the disabled flag equals the new enabled value
-				if(oldValue == newValue)
+				if(disabled == value)
 				{
 					disabled		=	!value;
 					// TabStop is true only when a tab stop was requested and the button is
 					// enabled, so disabling removes the button from the tab order and enabling
 					// restores the requested value.
-					bool bTemp		=	this.tabStopRequested & !this.disabled;
-					this.TabStop	=	bTemp;
+					this.TabStop	=	this.tabStopRequested & !this.disabled;
 					this.ChangeSize();
 					this.Invalidate();
 				}

@@ -39,7 +39,7 @@ namespace BrataRex
             if (m_Parent != null)
             {
                 oButton.MouseMove += new System.Windows.Forms.MouseEventHandler(m_Parent.Button_MouseMove);
-                m_Parent.Controls.Add((Control)oButton);
+                m_Parent.Controls.Add(oButton);
                 if (m_Parent != null)
                 {
                     oButton.MouseDown += new System.Windows.Forms.MouseEventHandler(m_Parent.Button_MouseDown);
@@ -61,7 +61,7 @@ namespace BrataRex
             if (m_Parent != null)
             {
                 oButton.MouseMove += new System.Windows.Forms.MouseEventHandler(m_Parent.Button_MouseMove);
-                m_Parent.Controls.Add((Control)oButton);
+                m_Parent.Controls.Add(oButton);
                 if (m_Parent != null)
                 {
                     oButton.MouseDown += new System.Windows.Forms.MouseEventHandler(m_Parent.Button_MouseDown);

@@ -92,16 +92,14 @@ namespace BrataRex
             // show up on the next repaint.
             LayoutButtons();
 
-            PaintEventArgs mevent = e;
             Graphics graphics;
             {
-                graphics = mevent.Graphics;
+                graphics = e.Graphics;
                 if (captionImage != null)
                 {
-                    Graphics m = graphics;
                     // Leaves 2 pixels at the top and bottom so the image stays inside the two
                     // 1-pixel border rectangles drawn next.
-                    WinAPIHelperMethods.DrawBitmap(m, captionImage, 0, 2, Width, Height - 4);
+                    WinAPIHelperMethods.DrawBitmap(graphics, captionImage, 0, 2, Width, Height - 4);
                 }
                 graphics.DrawRectangle(new Pen(Color.FromArgb(32, 35, 52)), 0, 0, Width - 1, Height - 1);
                 graphics.DrawRectangle(new Pen(Color.FromArgb(200, 205, 212)), 1, 1, Width - 3, Height - 3);

@@ -12,9 +12,7 @@ namespace BrataRex
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            Graphics graphics = e.Graphics;
-
-            SizeF sizeF = graphics.MeasureString(
+            SizeF sizeF = e.Graphics.MeasureString(
                 Text, Font, Width, StringFormat.GenericDefault );
 
             // Text is drawn at the top left, and the line starts 5 pixels past its measured width.

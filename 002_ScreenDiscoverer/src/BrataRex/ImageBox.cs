@@ -49,8 +49,8 @@ namespace BrataRex
             // With an OriginalSize of zero width or height this divides by zero in floating point,
             // so the scale becomes infinity or NaN and the int casts below give undefined pixel
             // values.
-            double scaleX = (double)(base.Size.Width - padding * 2) / (double)originalSize.Width;
-            double scaleY = (double)(base.Size.Height - padding * 2) / (double)originalSize.Height;
+            double scaleX = (base.Size.Width - padding * 2) / (double)originalSize.Width;
+            double scaleY = (base.Size.Height - padding * 2) / (double)originalSize.Height;
             // The smaller factor is used so the whole page fits both ways and keeps its aspect
             // ratio. For a 210x297 page in a 300x300 control with padding 0, scaleX is about 1.43,
             // scaleY is about 1.01, and the plate becomes 212x300.
@@ -84,9 +84,8 @@ namespace BrataRex
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics graphics = e.Graphics;
-            Brush brush = Brushes.White;
 
-            graphics.FillRectangle(brush, plateRect.X, plateRect.Y, plateRect.Width, plateRect.Height);
+            graphics.FillRectangle(Brushes.White, plateRect.X, plateRect.Y, plateRect.Width, plateRect.Height);
             e.Graphics.DrawRectangle(Pens.Black, plateRect.X, plateRect.Y, plateRect.Width, plateRect.Height);
 
             Pen oPen = new Pen(Color.Black);
@@ -122,14 +121,14 @@ namespace BrataRex
             {
                 // Fits the width first and scales the height by the same ratio. For a margin area
                 // 50 wide, 100x100 becomes 50x50.
-                oBitmapRect.Height = (int)((double)oBitmapRect.Height * ((double)oRectDest.Width / (double)oBitmapRect.Width));
+                oBitmapRect.Height = (int)(oBitmapRect.Height * (oRectDest.Width / (double)oBitmapRect.Width));
                 oBitmapRect.Width = oRectDest.Width;
             }
             // A second pass for height, because the area may still be too short after the width
             // fit.
             if (oBitmapRect.Height > oRectDest.Height)
             {
-                oBitmapRect.Width = (int)((double)oBitmapRect.Width * ((double)oRectDest.Height / (double)oBitmapRect.Height));
+                oBitmapRect.Width = (int)(oBitmapRect.Width * (oRectDest.Height / (double)oBitmapRect.Height));
                 oBitmapRect.Height = oRectDest.Height;
             }
             if (image != null)

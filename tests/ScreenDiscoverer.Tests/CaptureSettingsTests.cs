@@ -76,7 +76,7 @@ namespace ScreenDiscoverer.Tests
             var output = new ImageCapturer3(new SettingsOutput { Destination = Destinations.File, saveFileNameMode = FileNameModes.Auto,
                 saveSaveFolder = folder, savePrefix = prefix, saveIndexDigits = digits, saveFormat = ImageFormats.Png }, null);
             Assert.True(output.CanSave());
-            Assert.Equal(Path.Combine(folder, expected), output.FileExtension.Replace('\\', '/'));
+            Assert.Equal(Path.Combine(folder, expected), output.FileName.Replace('\\', '/'));
         }
 
         [Fact]

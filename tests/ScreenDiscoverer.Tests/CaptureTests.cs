@@ -179,7 +179,7 @@ namespace ScreenDiscoverer.Tests
             output.CanSave();
             output.Store(Picture());
             Assert.Equal("Error", message);
-            Assert.False(output.IsEnabled);
+            Assert.False(output.CanPrint);
 
             // A chosen printer's saved settings, driver-private bytes included, are handed on; there is no such printer here.
             var devMode = new PrinterNative.DEVMODE { dmSize = (short)System.Runtime.InteropServices.Marshal.SizeOf(typeof(PrinterNative.DEVMODE)), dmDriverExtra = 8 };

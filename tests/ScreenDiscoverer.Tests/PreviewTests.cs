@@ -117,12 +117,12 @@ namespace ScreenDiscoverer.Tests
         public void AnAutomaticFileNameSkipsANameThePreviewAlreadyHolds()
         {
             ImageCapturer3 first = Capture(Sources.FixedRegion, Destinations.File);
-            Assert.True(form.HasCaptureWithName(first.FileExtension));
+            Assert.True(form.HasCaptureWithName(first.FileName));
             Assert.False(form.HasCaptureWithName(Path.Combine(folder, "other.png")));
 
             ImageCapturer3 second = Capture(Sources.FixedRegion, Destinations.File);
-            Assert.EndsWith("shot0001.png", first.FileExtension);
-            Assert.EndsWith("shot0002.png", second.FileExtension);
+            Assert.EndsWith("shot0001.png", first.FileName);
+            Assert.EndsWith("shot0002.png", second.FileName);
         }
 
         [Fact]

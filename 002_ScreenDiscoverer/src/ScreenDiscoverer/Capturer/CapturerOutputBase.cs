@@ -18,27 +18,27 @@ namespace ScreenDiscoverer.Capturer
 			}
 		}
 
-		public abstract bool IsReady 
+		public abstract bool CanCopy 
 		{ 
 			get; 
 		}	
 
-		public abstract bool IsBusy 
+		public abstract bool CanSaveAs 
 		{ 
 			get; 
 		}	
 
-		public abstract bool IsEnabled
+		public abstract bool CanPrint
 		{ 
 			get; 
 		}	
 
-		public abstract bool IsTemporary 
+		public abstract bool CanMail 
 		{ 
 			get; 
 		}	
 
-		public abstract string FileExtension 
+		public abstract string FileName 
 		{ 
 			get; 
 		}	
@@ -70,13 +70,13 @@ namespace ScreenDiscoverer.Capturer
 
 		public abstract bool Store(object data);
 
-		public abstract bool StoreAsync(object data);
+		public abstract bool CopyToClipboard(object data);
 
-		public abstract bool Export(object data);
+		public abstract bool SaveAs(object data);
 
-		public abstract bool ExportAsync(object data);
+		public abstract bool Print(object data);
 
-		public abstract bool Validate(object data);
+		public abstract bool SendMail(object data);
 
 		/// <summary>
 		/// Only Image mode has an output; other modes return null, and settings.Image must be

@@ -46,7 +46,7 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// <summary>
 		/// False while storing; then the save dialog is skipped for generated file names
 		/// </summary>
-		private bool doReallyApplyMe = true;
+		private bool forceSaveDialog = true;
 
 		/// <summary>
 		/// Folder separator of the system ("\\" on Windows)
@@ -114,31 +114,31 @@ namespace ScreenDiscoverer.Capturer.Image
 		public override bool Store(object image)
 		{
 			bool result = false;
-			// While this flag is false, Export reuses the prepared file name instead of always
+			// While this flag is false, SaveAs reuses the prepared file name instead of always
 			// asking, and asks before overwriting an existing file. It is set back to true
-			// afterwards so that a direct call to Export shows the dialog.
-			doReallyApplyMe = false;
+			// afterwards so that a direct call to SaveAs shows the dialog.
+			forceSaveDialog = false;
 
 			switch (workSettings.Destination)
 			{
-				case Destinations.Clipboard: result = StoreAsync(image); break;
-				case Destinations.File: result = Export(image); break;
-				case Destinations.Mail: result = Validate(image); break;
-				case Destinations.Printer: result = ExportAsync(image); break;
+				case Destinations.Clipboard: result = CopyToClipboard(image); break;
+				case Destinations.File: result = SaveAs(image); break;
+				case Destinations.Mail: result = SendMail(image); break;
+				case Destinations.Printer: result = Print(image); break;
 			}
 
-			doReallyApplyMe = true;
+			forceSaveDialog = true;
 			// Each destination method also sets Saved on success, so setting it here repeats that.
 			if (result)
 				Saved = true;
 			return result;
 		}
 		/// <summary>
-		/// Copying file to clipboard // workSettings - not used for 
+		/// Copies the image to the clipboard // workSettings - not used for 
 		/// </summary>
 		/// <param name="image">image as object</param>
 		/// <returns>true if success</returns>
-		public override bool StoreAsync(object image)
+		public override bool CopyToClipboard(object image)
 		{
 			System.Drawing.Bitmap bitmapImage = (System.Drawing.Bitmap)image;
 			try
@@ -164,7 +164,7 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// <returns>refreshing result</returns>
 		private string refreshSettingsSaveFileName()
 		{
-			// Ask mode returns an empty name, which later forces the save dialog in Export.
+			// Ask mode returns an empty name, which later forces the save dialog in SaveAs.
 			switch(settings.saveFileNameMode)
 			{
 				case FileNameModes.Auto: return refreshSaveFileName_AutoMode();
@@ -179,7 +179,7 @@ namespace ScreenDiscoverer.Capturer.Image
 		private string refreshSaveFileName_AutoMode()
 		{
 			
-			int digits = 0;
+			int number = 0;
 			string tempFileName = "";
 			bool doNotOverwrite = false;
 
@@ -188,9 +188,9 @@ namespace ScreenDiscoverer.Capturer.Image
 			// candidate is folder\shot001.png, then shot002.png, and so on.
 			do
 			{
-				digits++;
+				number++;
 
-				string tempNumString = digits.ToString().PadLeft((int)workSettings.saveIndexDigits, '0');
+				string tempNumString = number.ToString().PadLeft((int)workSettings.saveIndexDigits, '0');
 				// A separator is added only when the folder does not already end with one.
 				tempFileName = workSettings.saveSaveFolder + 
 					( (workSettings.saveSaveFolder.Substring(workSettings.saveSaveFolder.Length-1, 1) != SEP) ? SEP:"" ) +
@@ -261,8 +261,8 @@ namespace ScreenDiscoverer.Capturer.Image
 			
 			bool saveFileSuccessResult = HelperNative.GetSaveFileNameEx(
 				pOwner,
-				new HelperNative.PreviewCallbackHook_Procedure(OpenSaveFileDialog_OwnerDrawHookFunction),
-				new HelperNative.OpenDialogHook_Procedure(GetOpenFileNameEx_HookProc),
+				new HelperNative.PreviewCallbackHook_Procedure(FormatHasOptions),
+				new HelperNative.OpenDialogHook_Procedure(ShowFormatOptions),
 				exts,
 				null,
 				sb_File,
@@ -288,11 +288,11 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// </summary>
 		/// <param name="filter_index">preview filter index</param>
 		/// <returns>1 if custom hook procedure should be called</returns>
-		private uint OpenSaveFileDialog_OwnerDrawHookFunction(int filter_index)
+		private uint FormatHasOptions(int filter_index)
 		{
 			// Returning 1 enables the extra settings hook only for formats that have encoder
 			// options.
-			if (filter_index == 3 || filter_index == 5) // if JPEG OR Tiff Selected // not used for PNG, GIF, BMP
+			if (filter_index == (int)ImageFormats.Jpeg || filter_index == (int)ImageFormats.Tiff) // if JPEG OR Tiff Selected // not used for PNG, GIF, BMP
 			{
 				return 1u;
 			}
@@ -307,13 +307,11 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// </summary>
 		/// <param name="filter_index">filter index to react on</param>
 		/// <returns>always 0</returns>
-		private uint GetOpenFileNameEx_HookProc(int filter_index)
+		private uint ShowFormatOptions(int filter_index)
 		{
-			const int JPEG = 3;
-			const int TIFF = 5;
 			switch (filter_index)
 			{
-				case JPEG: // JPEG qualuty
+				case (int)ImageFormats.Jpeg: // JPEG qualuty
 				{
 					// Cancelling the form leaves the staged quality unchanged.
 					JpegSettingsForm jpg = new JpegSettingsForm(usedSaveJPEGQuality);
@@ -324,7 +322,7 @@ namespace ScreenDiscoverer.Capturer.Image
 					jpg.Dispose();
 					break;
 				} // JPEG qualuty
-				case TIFF:
+				case (int)ImageFormats.Tiff:
 				{
 					TiffSettingsForm tif = new TiffSettingsForm(usedSaveTIFFCompression);
 					if (tif.ShowDialog() == DialogResult.OK) // Compression selected
@@ -343,12 +341,12 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// </summary>
 		/// <param name="image">bitmap image to save</param>
 		/// <returns>true if success</returns>
-		public override bool Export(object image)
+		public override bool SaveAs(object image)
 		{
 			System.Drawing.Bitmap bitmapImage = (System.Drawing.Bitmap)image;
 
 			//Proceed settings
-			if((usedSaveFileName == "")||(doReallyApplyMe)||(settings.saveFileNameMode == FileNameModes.Ask))
+			if((usedSaveFileName == "")||(forceSaveDialog)||(settings.saveFileNameMode == FileNameModes.Ask))
 			{
 				if(!showSaveDialog())
 				{
@@ -375,7 +373,7 @@ namespace ScreenDiscoverer.Capturer.Image
 				{
 					// Only generated names inside Store get this prompt; names picked in the
 					// dialog are left to the dialog itself.
-					if( workSettings.saveFileNameMode != FileNameModes.Ask && doReallyApplyMe==false )
+					if( workSettings.saveFileNameMode != FileNameModes.Ask && forceSaveDialog==false )
 					{
 						if ( File.Exists( usedSaveFileName ) )
 						{
@@ -457,9 +455,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			IntPtr hPrt			= IntPtr.Zero;
 			IntPtr ptrDevMode	= IntPtr.Zero;
 
-			string printerName = deviceName;
-
-			PrinterNative.OpenPrinter( printerName, out hPrt,IntPtr.Zero);
+			PrinterNative.OpenPrinter( deviceName, out hPrt,IntPtr.Zero);
 
 			if(hPrt == IntPtr.Zero)
 				return IntPtr.Zero;
@@ -482,7 +478,7 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// </summary>
 		/// <param name="image">image as object</param>
 		/// <returns>true if success</returns>
-		public override bool Validate(object image)
+		public override bool SendMail(object image)
 		{
 			
 			System.Drawing.Bitmap bitmapImage = (System.Drawing.Bitmap)image;
@@ -576,7 +572,7 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// </summary>
 		/// <param name="image">image as object</param>
 		/// <returns>true if success</returns>
-		public override bool ExportAsync(object image)
+		public override bool Print(object image)
 		{
 			System.Drawing.Bitmap bitmapImage = (System.Drawing.Bitmap)image;
 			IntPtr hPrinterDevMode = IntPtr.Zero;
@@ -585,10 +581,9 @@ namespace ScreenDiscoverer.Capturer.Image
 			try
 			{
 				
-				SettingsOutput s = settings;
 				// An empty device name falls back to the default printer even when a specific
 				// printer is configured.
-				if(s.printUsedefaultPrinter || settings.printDeviceName == "")
+				if(settings.printUsedefaultPrinter || settings.printDeviceName == "")
 				{
 					System.Drawing.Printing.PrintDocument pd = new System.Drawing.Printing.PrintDocument();
 					printerName = pd.PrinterSettings.PrinterName;
@@ -695,7 +690,7 @@ namespace ScreenDiscoverer.Capturer.Image
 
 		#region Properties
 
-		public override bool IsReady
+		public override bool CanCopy
 		{
 			get
 			{
@@ -703,7 +698,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			}
 		}
 
-		public override bool IsBusy
+		public override bool CanSaveAs
 		{
 			get
 			{
@@ -714,7 +709,7 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// <summary>
 		/// True if a printer is available for printing
 		/// </summary>
-		public override bool IsEnabled
+		public override bool CanPrint
 		{
 			get
 			{
@@ -733,7 +728,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			}
 		}
 
-		public override bool IsTemporary
+		public override bool CanMail
 		{
 			get
 			{
@@ -744,11 +739,11 @@ namespace ScreenDiscoverer.Capturer.Image
 		/// <summary>
 		/// Used file name
 		/// </summary>
-		public override string FileExtension
+		public override string FileName
 		{
 			get
 			{
-				// Returns the full file name in use, not only its extension.
+				// Returns the full file name in use.
 				return usedSaveFileName;
 			}
 		}

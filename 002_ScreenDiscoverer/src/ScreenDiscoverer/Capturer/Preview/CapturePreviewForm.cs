@@ -175,10 +175,8 @@ namespace ScreenDiscoverer.Capturer.Preview
         {
             // Only the right button opens the context menu.
             if (e.Button != System.Windows.Forms.MouseButtons.Right) return;
-            int x;
             System.Drawing.Point location; System.Windows.Forms.TreeNode node; System.Drawing.Rectangle bounds;
-            x = e.X;
-            location = new System.Drawing.Point(x, e.Y);
+            location = new System.Drawing.Point(e.X, e.Y);
             // The return value of PointToClient is discarded, so the location used below stays as
             // the event's own coordinates.
             this.treeCaptures.PointToClient(location);
@@ -245,10 +243,10 @@ namespace ScreenDiscoverer.Capturer.Preview
         }
         private void UpdateContextMenu()
         {
-            this.menuContextReadyAction.Enabled = this.IsNodeReady(this.treeCaptures.SelectedNode);
-            this.menuContextBusyAction.Enabled = this.IsNodeBusy(this.treeCaptures.SelectedNode);
-            this.menuContextEnabledAction.Enabled = this.IsNodeEnabled(this.treeCaptures.SelectedNode);
-            this.menuContextTemporaryAction.Enabled = this.IsNodeTemporary(this.treeCaptures.SelectedNode);
+            this.menuContextReadyAction.Enabled = this.CanCopyNode(this.treeCaptures.SelectedNode);
+            this.menuContextBusyAction.Enabled = this.CanSaveAsNode(this.treeCaptures.SelectedNode);
+            this.menuContextEnabledAction.Enabled = this.CanPrintNode(this.treeCaptures.SelectedNode);
+            this.menuContextTemporaryAction.Enabled = this.CanMailNode(this.treeCaptures.SelectedNode);
             this.menuContextGroupBySource.Enabled = true;
             this.menuContextGroupByOutput.Enabled = true;
             this.menuContextNewGroup.Enabled = true;
@@ -273,10 +271,10 @@ namespace ScreenDiscoverer.Capturer.Preview
 
         private void UpdateMainMenu()
         {
-            this.menuReadyAction.Enabled = IsNodeReady(this.treeCaptures.SelectedNode);
-            this.menuBusyAction.Enabled = IsNodeBusy(this.treeCaptures.SelectedNode);
-            this.menuEnabledAction.Enabled = IsNodeEnabled(this.treeCaptures.SelectedNode);
-            this.menuTemporaryAction.Enabled = IsNodeTemporary(this.treeCaptures.SelectedNode);
+            this.menuReadyAction.Enabled = CanCopyNode(this.treeCaptures.SelectedNode);
+            this.menuBusyAction.Enabled = CanSaveAsNode(this.treeCaptures.SelectedNode);
+            this.menuEnabledAction.Enabled = CanPrintNode(this.treeCaptures.SelectedNode);
+            this.menuTemporaryAction.Enabled = CanMailNode(this.treeCaptures.SelectedNode);
             {
                 this.menuGroupBySource.Enabled = true;
                 this.menuGroupByOutput.Enabled = true;
@@ -307,7 +305,7 @@ namespace ScreenDiscoverer.Capturer.Preview
         #region File Related
         private void MenuDiscard_Click(object sender, System.EventArgs e)
         {
-            this.previews.DiscardNode(this.treeCaptures.SelectedNode);
+            this.previews.CopyNode(this.treeCaptures.SelectedNode);
         }
 
         private void MenuRestore_Click(object sender, System.EventArgs e)
@@ -318,12 +316,12 @@ namespace ScreenDiscoverer.Capturer.Preview
                 // A group applies the action to each child; a single capture applies it to itself.
                 foreach (TreeNode child in this.treeCaptures.SelectedNode.Nodes)
                 {
-                    this.previews.RestoreNode(child);
+                    this.previews.SaveAsNode(child);
                 }
             }
             else
             {
-                this.previews.RestoreNode(this.treeCaptures.SelectedNode);
+                this.previews.SaveAsNode(this.treeCaptures.SelectedNode);
             }
         }
 
@@ -333,12 +331,12 @@ namespace ScreenDiscoverer.Capturer.Preview
             {
                 foreach (TreeNode child in this.treeCaptures.SelectedNode.Nodes)
                 {
-                    this.previews.DeleteNode(child);
+                    this.previews.PrintNode(child);
                 }// fine for
             }// fine if
             else
             {
-                this.previews.DeleteNode(this.treeCaptures.SelectedNode);
+                this.previews.PrintNode(this.treeCaptures.SelectedNode);
             }
         }
         private void MenuClear_Click(object sender, System.EventArgs e)
@@ -347,13 +345,13 @@ namespace ScreenDiscoverer.Capturer.Preview
             {
                 foreach (TreeNode child in this.treeCaptures.SelectedNode.Nodes)
                 {
-                    this.previews.ClearNode(child);
+                    this.previews.MailNode(child);
                 }
 
             }
             else
             {
-                this.previews.ClearNode(this.treeCaptures.SelectedNode);
+                this.previews.MailNode(this.treeCaptures.SelectedNode);
             }
 
         }
@@ -398,10 +396,7 @@ namespace ScreenDiscoverer.Capturer.Preview
             // already in progress.
             if (!this.AreAllSaved() && ! this.closingAll)
             {
-                string message = "Some captures are not stored! Continue?";
-                string caption = "Warning";
-                MessageBoxButtons mb = MessageBoxButtons.YesNo;
-                DialogResult dr = System.Windows.Forms.MessageBox.Show(message, caption, mb, MessageBoxIcon.Warning);
+                DialogResult dr = System.Windows.Forms.MessageBox.Show("Some captures are not stored! Continue?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (dr == DialogResult.No) return;
 
             }
@@ -478,8 +473,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                 // warning is shown for this group.
                 if (!IsNodeSaved(node) && !closingAll)
                 {
-                    string message = "Some captures are not stored! Continue?";
-                    DialogResult dr = System.Windows.Forms.MessageBox.Show(message, "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                    DialogResult dr = System.Windows.Forms.MessageBox.Show("Some captures are not stored! Continue?", "Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 
                     if (dr != DialogResult.Yes)
                     {
@@ -544,8 +538,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                 // 3 children the loop runs 3 times and each time takes whatever is at index 0.
                 for (int i = 0; i < count; i++)
                 {
-                    TreeNodeCollection children = node.Nodes;
-                    TreeNode child = children[0];
+                    TreeNode child = node.Nodes[0];
                     CapturePreviewItem item = this.previews.FindByNode(child);
                     TreeNode group = this.FindOrCreateGroup(item.Input.SourceName);
                     child.Remove();
@@ -595,7 +588,6 @@ namespace ScreenDiscoverer.Capturer.Preview
         /// </summary>
         private TreeNode FindOrCreateGroup(string groupName)
         {
-            bool bAlreadyExists = false;
             // visitiamo I TreeNode ESISTENTI
             foreach (TreeNode tn in this.treeCaptures.Nodes)
             {   // analizziamo solo le istanze "GROUP"
@@ -604,8 +596,7 @@ namespace ScreenDiscoverer.Capturer.Preview
 
                 // The Tag is cast to string, so every non-null Tag on a root node is expected to
                 // be a string.
-                bAlreadyExists = (((string)tn.Tag) == groupName);
-                if (bAlreadyExists)
+                if (((string)tn.Tag) == groupName)
                 {
                     return tn;
                 }// fine if
@@ -622,7 +613,7 @@ namespace ScreenDiscoverer.Capturer.Preview
         /// an item whose Output is ready. An empty group, a child with no item, or a child with no
         /// Output makes it false. For a single capture, the same check applies to its own Output.
         /// </summary>
-        private bool IsNodeReady(TreeNode node)
+        private bool CanCopyNode(TreeNode node)
         {
             bool result = true;
             if (node.Parent == null)
@@ -638,7 +629,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                     {
                         if (item.Output != null)
                         {
-                            if (!item.Output.IsReady)
+                            if (!item.Output.CanCopy)
                             {
                                 result = false;
                             }// fine if
@@ -661,7 +652,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                 {
                     if (item.Output != null)
                     {
-                        if (!item.Output.IsReady)
+                        if (!item.Output.CanCopy)
                         {
                             result = false;
                         }// fine if
@@ -680,10 +671,10 @@ namespace ScreenDiscoverer.Capturer.Preview
         }
 
         /// <summary>
-        /// The rule is the same as IsNodeReady but tests IsBusy: a group is busy only when it is
+        /// The rule is the same as CanCopyNode but tests CanSaveAs: a group is busy only when it is
         /// not empty and every child's Output is busy.
         /// </summary>
-        private bool IsNodeBusy(TreeNode node)
+        private bool CanSaveAsNode(TreeNode node)
         {
             bool result = true;
             if (node.Parent == null)
@@ -692,16 +683,15 @@ namespace ScreenDiscoverer.Capturer.Preview
                 {
                     result = false;
                 }// fine if
-                System.Windows.Forms.TreeNodeCollection children = node.Nodes;
 
-                    foreach (TreeNode child in children)
+                    foreach (TreeNode child in node.Nodes)
                     {
                         CapturePreviewItem item = previews.FindByNode(child);
                         if (item != null)
                         {
                             if (item.Output != null)
                             {
-                                if (!item.Output.IsBusy)
+                                if (!item.Output.CanSaveAs)
                                 {
                                     result = false;
                                 }// fine if
@@ -724,7 +714,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                 {
                     if (item.Output != null)
                     {
-                        if (!item.Output.IsBusy)
+                        if (!item.Output.CanSaveAs)
                         {
                             result = false;
                         }// fine if
@@ -742,10 +732,10 @@ namespace ScreenDiscoverer.Capturer.Preview
             return result;
         }
         /// <summary>
-        /// The rule is the same as IsNodeReady but tests IsEnabled. Inside the group loop, a child
+        /// The rule is the same as CanCopyNode but tests CanPrint. Inside the group loop, a child
         /// falls through to the false assignment unless it has an item with an enabled Output.
         /// </summary>
-        private bool IsNodeEnabled(TreeNode node)
+        private bool CanPrintNode(TreeNode node)
         {
             bool result = true;
             if (node.Parent == null)
@@ -762,8 +752,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                         {
                             if (item.Output != null)
                             {
-                                CapturerOutputBase output = item.Output;
-                                if (output.IsEnabled)
+                                if (item.Output.CanPrint)
                                 {
                                     continue;
                                 }// fine if
@@ -781,7 +770,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                 {
                     if (item.Output != null)
                     {
-                        if (!item.Output.IsEnabled)
+                        if (!item.Output.CanPrint)
                         {
                             result = false;
                         }// fine if
@@ -800,10 +789,10 @@ namespace ScreenDiscoverer.Capturer.Preview
         }
 
         /// <summary>
-        /// The rule is the same as IsNodeReady but tests IsTemporary on every child's Output, or on
+        /// The rule is the same as CanCopyNode but tests CanMail on every child's Output, or on
         /// this capture's own Output.
         /// </summary>
-        private bool IsNodeTemporary(TreeNode node)
+        private bool CanMailNode(TreeNode node)
         {
             bool result = true;
             if (node.Parent == null)
@@ -819,7 +808,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                     {
                         if (item.Output != null)
                         {
-                            if (!item.Output.IsTemporary)
+                            if (!item.Output.CanMail)
                             {
                                 result = false;
                             }// fine if
@@ -842,7 +831,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                 {
                     if (item.Output != null)
                     {
-                        if (!item.Output.IsTemporary)
+                        if (!item.Output.CanMail)
                         {
                             result = false;
                         }// fine if
@@ -937,8 +926,7 @@ namespace ScreenDiscoverer.Capturer.Preview
                 PreviewForm previewForm = new PreviewForm(preview);
                 previewForm.Closed += new EventHandler(this.OnPreviewFormClosed);
                 previewForm.Closing += new System.ComponentModel.CancelEventHandler(this.OnPreviewFormClosing);
-                EventHandler activatedHandler = new EventHandler(this.OnPreviewFormActivated);
-                previewForm.Activated += activatedHandler;
+                previewForm.Activated += new EventHandler(this.OnPreviewFormActivated);
                 // The item is registered before the form is shown, so Activated and Closed
                 // handlers can find it through FindByForm.
                 this.previews.Add(new CapturePreviewItem(previewForm, node, capturer, output, nameIndex));
@@ -968,9 +956,9 @@ namespace ScreenDiscoverer.Capturer.Preview
         {
             foreach (CapturePreviewItem item in this.previews)
             {
-                // Names are matched against the output's FileExtension, and every item is assumed
+                // Names are matched against the output's FileName, and every item is assumed
                 // to have a non-null Output.
-                if (item.Output.FileExtension == name)
+                if (item.Output.FileName == name)
                 {
                     return true;
                 }// fine if
@@ -1006,10 +994,10 @@ namespace ScreenDiscoverer.Capturer.Preview
                     this.UpdateStoreButton(item.Output.Destination);
                 }// fine if
             }// fine if
-            this.btnReadyAction.ButtonEnabled = IsNodeReady(node);
-            this.btnBusyAction.ButtonEnabled = IsNodeBusy(node);
-            this.btnEnabledAction.ButtonEnabled = IsNodeEnabled(node);
-            this.btnTemporaryAction.ButtonEnabled = IsNodeTemporary(node);
+            this.btnReadyAction.ButtonEnabled = CanCopyNode(node);
+            this.btnBusyAction.ButtonEnabled = CanSaveAsNode(node);
+            this.btnEnabledAction.ButtonEnabled = CanPrintNode(node);
+            this.btnTemporaryAction.ButtonEnabled = CanMailNode(node);
             this.btnNewGroup.ButtonEnabled = true;
             this.btnDeleteGroup.ButtonEnabled = true;
             this.btnGroupByOutput.ButtonEnabled = true;
@@ -1022,7 +1010,7 @@ namespace ScreenDiscoverer.Capturer.Preview
             }
             else
             {
-                // For a group, the first action button is always off, whatever IsNodeReady
+                // For a group, the first action button is always off, whatever CanCopyNode
                 // returned.
                 this.btnReadyAction.ButtonEnabled = false;
                 this.btnGroupByOutput.ButtonEnabled = (node.Nodes.Count != 0);
@@ -1189,7 +1177,7 @@ namespace ScreenDiscoverer.Capturer.Preview
 
         private void ContextDiscard_Click(object sender, System.EventArgs e)
         {
-            this.previews.DiscardNode(this.treeCaptures.SelectedNode);
+            this.previews.CopyNode(this.treeCaptures.SelectedNode);
         }
 
         private void ContextRestore_Click(object sender, System.EventArgs e)
@@ -1198,12 +1186,12 @@ namespace ScreenDiscoverer.Capturer.Preview
             {
                 foreach (TreeNode child in this.treeCaptures.SelectedNode.Nodes)
                 {
-                    this.previews.RestoreNode(child);
+                    this.previews.SaveAsNode(child);
                 }
             }
             else
             {
-                this.previews.RestoreNode(this.treeCaptures.SelectedNode);
+                this.previews.SaveAsNode(this.treeCaptures.SelectedNode);
             }
         }
 
@@ -1213,12 +1201,12 @@ namespace ScreenDiscoverer.Capturer.Preview
             {
                 foreach (TreeNode child in this.treeCaptures.SelectedNode.Nodes)
                 {
-                    this.previews.DeleteNode(child);
+                    this.previews.PrintNode(child);
                 }// fine for
             }// fine if
             else
             {
-                this.previews.DeleteNode(this.treeCaptures.SelectedNode);
+                this.previews.PrintNode(this.treeCaptures.SelectedNode);
             }
         }
 
@@ -1228,13 +1216,13 @@ namespace ScreenDiscoverer.Capturer.Preview
             {
                 foreach (TreeNode child in this.treeCaptures.SelectedNode.Nodes)
                 {
-                    this.previews.ClearNode(child);
+                    this.previews.MailNode(child);
                 }
 
             }
             else
             {
-                this.previews.ClearNode(this.treeCaptures.SelectedNode);
+                this.previews.MailNode(this.treeCaptures.SelectedNode);
             }
         }
 

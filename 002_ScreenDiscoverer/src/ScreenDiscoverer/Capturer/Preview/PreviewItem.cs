@@ -360,13 +360,13 @@ namespace ScreenDiscoverer.Capturer.Preview
 		}
 		#endregion
 
-      #region -> [const] bool DiscardNode(TreeNode Node)
-      public bool DiscardNode(TreeNode node)
+      #region -> [const] bool CopyNode(TreeNode Node)
+      public bool CopyNode(TreeNode node)
       {
          CapturePreviewItem item = this.FindByNode(node);
          if(item != null)
          {
-            if(item.Output.StoreAsync(item.Input.Image))
+            if(item.Output.CopyToClipboard(item.Input.Image))
             {
                item.BuildLabel();
                return true;
@@ -376,14 +376,13 @@ namespace ScreenDiscoverer.Capturer.Preview
       }
       #endregion
 
-      #region -> [const] bool RestoreNode(TreeNode Node)
-      public bool RestoreNode(TreeNode node)
+      #region -> [const] bool SaveAsNode(TreeNode Node)
+      public bool SaveAsNode(TreeNode node)
       {
          CapturePreviewItem item = this.FindByNode(node);
          if(item != null)
          {
-				CapturerOutputBase capt = item.Output;
-            if(capt.Export(item.Input.Image))
+            if(item.Output.SaveAs(item.Input.Image))
             {
                item.BuildLabel();
                return true;
@@ -393,14 +392,13 @@ namespace ScreenDiscoverer.Capturer.Preview
       }
       #endregion
 
-      #region -> [const] bool DeleteNode(TreeNode Node)
-      public bool DeleteNode(TreeNode node)
+      #region -> [const] bool PrintNode(TreeNode Node)
+      public bool PrintNode(TreeNode node)
       {
          CapturePreviewItem item = this.FindByNode(node);
          if(item != null)
          {
-				CapturerOutputBase capt = item.Output;
-            if(capt.ExportAsync(item.Input.Image))
+            if(item.Output.Print(item.Input.Image))
             {
                item.BuildLabel();
                return true;
@@ -410,14 +408,13 @@ namespace ScreenDiscoverer.Capturer.Preview
       }
       #endregion
 
-      #region -> [const] bool ClearNode(TreeNode Node)
-      public bool ClearNode(TreeNode node)
+      #region -> [const] bool MailNode(TreeNode Node)
+      public bool MailNode(TreeNode node)
       {
          CapturePreviewItem item = this.FindByNode(node);
          if(item != null)
          {
-				CapturerOutputBase capt = item.Output;
-            if(capt.Validate(item.Input.Image))
+            if(item.Output.SendMail(item.Input.Image))
             {
                item.BuildLabel();
                return true;
@@ -427,23 +424,23 @@ namespace ScreenDiscoverer.Capturer.Preview
       }
       #endregion
 
-		#region -> [const] bool IsStorable(TreeNode Node)
-		public bool IsStorable(TreeNode node)
+		#region -> [const] bool CanCopy(TreeNode Node)
+		public bool CanCopy(TreeNode node)
 		{
 			CapturePreviewItem item = this.FindByNode(node);
 			// A node with no item reports false from this and the other state queries below.
 			if(item != null)
-				return item.Output.IsReady;
+				return item.Output.CanCopy;
 			return false;
 		}
 		#endregion
 
-		#region -> [const] bool IsCaptured(TreeNode Node)
-		public bool IsCaptured(TreeNode node)
+		#region -> [const] bool CanSaveAs(TreeNode Node)
+		public bool CanSaveAs(TreeNode node)
 		{
 			CapturePreviewItem item = this.FindByNode(node);
 			if(item != null)
-				return item.Output.IsBusy;
+				return item.Output.CanSaveAs;
 			return false;
 		}
 		#endregion
@@ -458,12 +455,12 @@ namespace ScreenDiscoverer.Capturer.Preview
 		}
 		#endregion
 
-		#region -> [const] bool IsPreviewed(TreeNode Node)
-		public bool IsPreviewed(TreeNode node)
+		#region -> [const] bool CanMail(TreeNode Node)
+		public bool CanMail(TreeNode node)
 		{
 			CapturePreviewItem item = this.FindByNode(node);
 			if(item != null)
-				return item.Output.IsTemporary;
+				return item.Output.CanMail;
 			return false;
 		}
 		#endregion
@@ -498,7 +495,7 @@ namespace ScreenDiscoverer.Capturer.Preview
 
 			// A node dropped onto its own descendant is not moved, since that would detach the
 			// subtree from the tree; it is still selected below.
-			if(!IsDescendat(_DragNode, _DropNode))
+			if(!IsDescendant(_DragNode, _DropNode))
 			{
 				_DragNode.Remove();
 				// Dropping on a root makes the dragged node its last child; otherwise it is
@@ -582,8 +579,8 @@ namespace ScreenDiscoverer.Capturer.Preview
 		#endregion
 
       #region Other methods
-      #region -> [const] bool IsDescendat(TreeNode Node, TreeNode Desc)
-		private bool IsDescendat(TreeNode node, TreeNode desc)
+      #region -> [const] bool IsDescendant(TreeNode Node, TreeNode Desc)
+		private bool IsDescendant(TreeNode node, TreeNode desc)
 		{
 			// Walks up the parents of desc; true only when node is a proper ancestor of it.
 			if(desc.Parent == null)
@@ -593,7 +590,7 @@ namespace ScreenDiscoverer.Capturer.Preview
 			if( _Parent.Equals(node) )						
 				return true;
 
-			return IsDescendat(node, desc.Parent);
+			return IsDescendant(node, desc.Parent);
 		}
       #endregion
       #endregion

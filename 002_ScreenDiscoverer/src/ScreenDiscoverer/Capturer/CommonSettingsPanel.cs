@@ -29,7 +29,7 @@ namespace ScreenDiscoverer.Capturer
         /// <summary>
         /// This field stores the value of IsActive.
         /// </summary>
-        private bool confirmReset = false;
+        private bool isActive = false;
 
         #endregion
         #region Constructor
@@ -82,14 +82,14 @@ namespace ScreenDiscoverer.Capturer
             // in modeSettingsPanels, so its edits persist.
             if ( currentSettingsPanel != null )
             {
-                Controls.Remove((Control)currentSettingsPanel);
+                Controls.Remove(currentSettingsPanel);
             }
 
             currentSettingsPanel = modeSettingsPanels[index];
 
             if ( currentSettingsPanel != null )
             {
-                Controls.Add((Control)currentSettingsPanel);
+                Controls.Add(currentSettingsPanel);
             }
         }
         /// <summary>
@@ -105,7 +105,7 @@ namespace ScreenDiscoverer.Capturer
         /// <summary>
         /// Обработка события скрытия/отображения окна
         /// </summary>
-        private void ManageWindows(object e, bool bShow)
+        private void ManageWindows(object sender, bool bShow)
         {
             OnHideAllWindows(this, bShow);
         }
@@ -136,8 +136,7 @@ namespace ScreenDiscoverer.Capturer
                 // assumes settingsPanelsModes and modeSettingsPanels have the same length.
                 while ( i < settingsPanelsModes.Length )
                 {
-                    CapturerBase panel = modeSettingsPanels[i];
-                    panel.ApplySettings();
+                    modeSettingsPanels[i].ApplySettings();
                     i++;
                 }
             }
@@ -166,7 +165,7 @@ namespace ScreenDiscoverer.Capturer
             {
                 // Activity is stored here and passed down to every mode panel, including the
                 // hidden ones.
-                confirmReset = value;
+                isActive = value;
 
                 int i = 0;
                 while ( i < modeSettingsPanels.Length )
@@ -177,7 +176,7 @@ namespace ScreenDiscoverer.Capturer
             }
             get
             {
-                return confirmReset;
+                return isActive;
             }
         }
         /// <summary>

@@ -14,7 +14,7 @@ namespace ScreenDiscoverer.Capturer
         /// <summary>
         /// Заголовок панели настроек
         /// </summary>		
-        global::BrataRex.GradientLabel panel1;
+        global::BrataRex.GradientLabel titleLabel;
 		/// <summary>
         /// Кнопка закрытия формы без сохранения
         /// </summary>
@@ -88,9 +88,8 @@ namespace ScreenDiscoverer.Capturer
         /// </summary>
         private void InitializeElements()
         {
-            System.Type resType = typeof(SettingsForm);
-            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(resType);
-            this.panel1 = new global::BrataRex.GradientLabel();
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(SettingsForm));
+            this.titleLabel = new global::BrataRex.GradientLabel();
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnOK = new System.Windows.Forms.Button();
             this.titleBar = new global::BrataRex.CaptionBar();
@@ -123,17 +122,17 @@ namespace ScreenDiscoverer.Capturer
             this.titleBar.TabIndex = 3;
             this.titleBar.Text = "label1";
             // 
-            // panel1
+            // titleLabel
             // 
-            this.panel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.panel1.GradientEnd = System.Drawing.Color.DimGray;
-            this.panel1.GradientStart = System.Drawing.Color.Gainsboro;
-            this.panel1.Location = new System.Drawing.Point(8, 32);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(504, 24);
-            this.panel1.TabIndex = 2;
-            this.panel1.TabStop = false;
-            this.panel1.Text = "Capturer settings";
+            this.titleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.titleLabel.GradientEnd = System.Drawing.Color.DimGray;
+            this.titleLabel.GradientStart = System.Drawing.Color.Gainsboro;
+            this.titleLabel.Location = new System.Drawing.Point(8, 32);
+            this.titleLabel.Name = "panel1";
+            this.titleLabel.Size = new System.Drawing.Size(504, 24);
+            this.titleLabel.TabIndex = 2;
+            this.titleLabel.TabStop = false;
+            this.titleLabel.Text = "Capturer settings";
 
             // 
             // btnCancel
@@ -198,7 +197,7 @@ namespace ScreenDiscoverer.Capturer
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(520, 374);
             this.Controls.Add(this.titleBar);
-            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.titleLabel);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.btnCancel);
             // With no system border the form draws its own frame in FormSettings_Paint and uses
@@ -260,7 +259,7 @@ namespace ScreenDiscoverer.Capturer
         /// <summary>
         /// Обработка события скрытия/отображения окна
         /// </summary>
-        private void ManageWindows(object e, bool bShow)
+        private void ManageWindows(object sender, bool bShow)
         {
             // Subscribers are told before Visible changes, with bHidePreview always true, so a
             // preview window can be hidden together with this form.
@@ -293,9 +292,8 @@ namespace ScreenDiscoverer.Capturer
             // pixel. Width - 1 keeps the outer rectangle inside the client area.
             e.Graphics.DrawRectangle(new Pen(Color.FromArgb(32, 35, 52)), 0, 0, Width - 1, Height - 1);
 
-            Graphics g = e.Graphics;
-            Color borderOuterColor = Color.FromArgb(200, 205, 212);
-            g.DrawRectangle(new Pen(borderOuterColor), 1, 1, Width - 3, Height - 3);
+            Color borderInnerColor = Color.FromArgb(200, 205, 212);
+            e.Graphics.DrawRectangle(new Pen(borderInnerColor), 1, 1, Width - 3, Height - 3);
         }
         #endregion
 	};

@@ -35,12 +35,12 @@ namespace ScreenDiscoverer.Capturer.Image
 			return true;
 		}
 		/// <summary>
-		/// Set abilities from current settings (like disabling printing when there is/are not printer installed in system)
+		/// Copies these settings (Input and Output) into the given object
 		/// </summary>
-		/// <param name="settings">current settings</param>
+		/// <param name="settings">object that receives the copy</param>
 		public void Configure(ImageSettings settings)
 		{
-			// Each part adjusts itself from the matching part of the given settings.
+			// Each part copies itself into the matching part of the given settings.
 			Input.Configure(settings.Input);
 			Output.Configure(settings.Output);
 		}

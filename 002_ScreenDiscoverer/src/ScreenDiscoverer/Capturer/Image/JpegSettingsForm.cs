@@ -72,7 +72,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			this.compressionInput.Name="csCompression";
 			this.compressionInput.Size=new System.Drawing.Size(256,16);
 			this.compressionInput.ValueTabIndex=1;
-			toolTip.SetToolTip((System.Windows.Forms.Control)this.compressionInput,"Scroll to required compression quality (proportional to size)");
+			toolTip.SetToolTip(this.compressionInput,"Scroll to required compression quality (proportional to size)");
 			this.compressionInput.Value=75;
 			this.compressionInput.Maximum=100;
 			this.compressionInput.ValueDisplayMode=LayoutMode.Automatic;
@@ -89,7 +89,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			this.okButton.Name="btnOK";
 			this.okButton.TabIndex=2;
 			this.okButton.Text="OK";
-			toolTip.SetToolTip((System.Windows.Forms.Control)this.okButton,"Close and Accept settings");
+			toolTip.SetToolTip(this.okButton,"Close and Accept settings");
 			this.okButton.Click+=new System.EventHandler(this.OkButton_Click);
 			this.cancelButton.DialogResult=System.Windows.Forms.DialogResult.Cancel;
 			this.cancelButton.FlatStyle=System.Windows.Forms.FlatStyle.Popup;
@@ -98,7 +98,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			this.cancelButton.Size=new System.Drawing.Size(72,24);
 			this.cancelButton.TabIndex=3;
 			this.cancelButton.Text="Cancel";
-			toolTip.SetToolTip((System.Windows.Forms.Control)this.cancelButton,"Close and Cancel settings");
+			toolTip.SetToolTip(this.cancelButton,"Close and Cancel settings");
 			this.titleBar.CaptionImage=(Bitmap)resources.GetObject("TitleBar.BitmapBackGround");
 			this.titleBar.LeftButtons.Add(this.imageButton);
 			this.titleBar.RightButtons.Add(this.closeButton);
@@ -143,7 +143,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			this.closeButton.Size=new System.Drawing.Size(20,18);
 			this.closeButton.TabIndex=0;
 			this.closeButton.TabStopRequested=false;
-			toolTip.SetToolTip((System.Windows.Forms.Control)this.closeButton,"Close and Cancel settings");
+			toolTip.SetToolTip(this.closeButton,"Close and Cancel settings");
 			this.closeButton.Click+=new System.EventHandler(this.CloseButton_Click);
 			this.helpProvider.HelpNamespace="help.chm";
 			this.AcceptButton=this.okButton;
@@ -180,11 +180,10 @@ namespace ScreenDiscoverer.Capturer.Image
 			Graphics graphics=e.Graphics;
 			Pen pen=new Pen(Color.FromArgb(32,35,52));
 			graphics.DrawRectangle(pen,0,0,this.Width - 1,this.Height - 1);
-			Graphics bgraphics=e.Graphics;
 			Pen bpen=new Pen(Color.FromArgb(200,205,212));
 			// Inner light line one pixel inside the dark outer border, standing in for the frame
 			// lost with FormBorderStyle.None.
-			bgraphics.DrawRectangle(bpen,1,1,this.Width - 3,this.Height - 3);
+			graphics.DrawRectangle(bpen,1,1,this.Width - 3,this.Height - 3);
 		}
 		private void CloseButton_Click(object sender,EventArgs e)
 		{

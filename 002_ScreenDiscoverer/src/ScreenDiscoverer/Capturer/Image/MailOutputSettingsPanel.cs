@@ -210,7 +210,7 @@ namespace ScreenDiscoverer.Capturer.Image
 
 		private void SetDefaults()
 		{
-			jpegQuality		 = (decimal)75;
+			jpegQuality		 = 75;
 			tiffCompression = EncoderValue.CompressionLZW;
 
 			listBoxMailFormat.SelectedIndex = 0;
@@ -221,7 +221,7 @@ namespace ScreenDiscoverer.Capturer.Image
 		{
 			// A save format of zero is treated as "nothing stored yet", and the defaults set by
 			// SetDefaults stay in place.
-			if (outputSettings.saveFormat != 0)
+			if (outputSettings.saveFormat != ImageFormats.None)
 			{
 				addressTextBox.Text = outputSettings.mailTo;
 				subjectTextBox.Text = outputSettings.mailSubject;

@@ -99,7 +99,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			this.btnPageSettings.TabIndex = 1;
 			this.btnPageSettings.Text = "Page layout";
 			this.toolTip.SetToolTip(this.btnPageSettings, "Configure page layout");
-			this.btnPageSettings.Click += new System.EventHandler(this.actionButtonClick);
+			this.btnPageSettings.Click += new System.EventHandler(this.pageSettingsClick);
 			// 
 			// btnSettings
 			// 
@@ -195,14 +195,12 @@ namespace ScreenDiscoverer.Capturer.Image
 			tbDefaultPrinterName.Text = new System.Drawing.Printing.PrintDocument().DefaultPageSettings.PrinterSettings.PrinterName;
 			cbPrinterName.Items.Clear();
 
-			foreach (string installedPrinters in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
+			foreach (string printerName in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
 			{
-				cbPrinterName.Items.Add(installedPrinters);
+				cbPrinterName.Items.Add(printerName);
 			}
 
-			int noOfPrinters = cbPrinterName.Items.Count;
-
-			if (noOfPrinters > 0)
+			if (cbPrinterName.Items.Count > 0)
 			{
 				// The first printer is selected so that the combo box is never empty while
 				// printers exist.
@@ -284,10 +282,8 @@ namespace ScreenDiscoverer.Capturer.Image
 			// device settings.
 			if (GetSelectedPrinterName() != "")
 			{
-				string previousPrinterName = loadedPrinterName;
-
 				//load is not trigggered when changing printer
-				if (previousPrinterName != GetSelectedPrinterName())
+				if (loadedPrinterName != GetSelectedPrinterName())
 				{
 					LoadPrinterSettings(GetSelectedPrinterName(), false);
 				}
@@ -379,7 +375,7 @@ namespace ScreenDiscoverer.Capturer.Image
 				long address = devModeIn.ToInt64();
 
 				// Pointer arithmetic is done through a 64-bit integer, so any address fits.
-				MemoryNative.RtlMoveMemory((IntPtr)(address + devMode.dmSize), devModeExtra, (int)devMode.dmDriverExtra);
+				MemoryNative.RtlMoveMemory((IntPtr)(address + devMode.dmSize), devModeExtra, devMode.dmDriverExtra);
 
 				// DM_IN_BUFFER
 				mode += 8;
@@ -419,9 +415,9 @@ namespace ScreenDiscoverer.Capturer.Image
 			// earlier contents.
 			if (devMode.dmDriverExtra > 0)
 			{
-				devModeExtra = new byte[(int)devMode.dmDriverExtra];
+				devModeExtra = new byte[devMode.dmDriverExtra];
 
-				MemoryNative.RtlMoveMemory(devModeExtra, (IntPtr)(devModeOut.ToInt64() + devMode.dmSize), (int)devMode.dmDriverExtra);
+				MemoryNative.RtlMoveMemory(devModeExtra, (IntPtr)(devModeOut.ToInt64() + devMode.dmSize), devMode.dmDriverExtra);
 			}
 
 			if (devModeOut != IntPtr.Zero)
@@ -464,7 +460,7 @@ namespace ScreenDiscoverer.Capturer.Image
 			LoadPrinterSettings(GetSelectedPrinterName(), true);
 		}
 
-		private void actionButtonClick(object sender, System.EventArgs e)
+		private void pageSettingsClick(object sender, System.EventArgs e)
 		{
 			PageLayoutDialog dialog = new PageLayoutDialog();
 
@@ -483,11 +479,11 @@ namespace ScreenDiscoverer.Capturer.Image
 				// 2970 becomes 2970 by 2100.
 				if (devMode.dmOrientation != 1 && devMode.dmPaperWidth < devMode.dmPaperLength)
 				{
-					dialog.OriginalSize = new System.Drawing.Size((int)devMode.dmPaperLength, (int)devMode.dmPaperWidth);
+					dialog.OriginalSize = new System.Drawing.Size(devMode.dmPaperLength, devMode.dmPaperWidth);
 				}
 				else
 				{
-					dialog.OriginalSize = new System.Drawing.Size((int)devMode.dmPaperWidth, (int)devMode.dmPaperLength);
+					dialog.OriginalSize = new System.Drawing.Size(devMode.dmPaperWidth, devMode.dmPaperLength);
 				}
 			}
 

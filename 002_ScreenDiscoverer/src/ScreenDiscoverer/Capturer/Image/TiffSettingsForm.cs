@@ -140,9 +140,9 @@ namespace ScreenDiscoverer.Capturer.Image
 			this.TitleBar.CaptionImage = ((System.Drawing.Bitmap)(resources.GetObject("TitleBar.BitmapBackGround")));
 			this.TitleBar.LeftButtons.Add(this.tbbImage);
 			this.TitleBar.RightButtons.Add(this.tbbClose);
-			this.TitleBar.AccentColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(200)), ((System.Byte)(211)));
+			this.TitleBar.AccentColor = System.Drawing.Color.FromArgb(192, 200, 211);
 			this.TitleBar.BorderWidth = 256;
-			this.TitleBar.ShadowColor = System.Drawing.Color.FromArgb(((System.Byte)(153)), ((System.Byte)(163)), ((System.Byte)(183)));
+			this.TitleBar.ShadowColor = System.Drawing.Color.FromArgb(153, 163, 183);
 			this.TitleBar.BorderColor = System.Drawing.Color.Gray;
 			this.TitleBar.FillColor = System.Drawing.Color.White;
 			this.TitleBar.Controls.Add(this.tbbImage);
@@ -250,7 +250,6 @@ namespace ScreenDiscoverer.Capturer.Image
 			System.Drawing.Pen pen = new Pen(System.Drawing.Color.FromArgb(32, 35, 52));
 			g.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
 			pen = new Pen(System.Drawing.Color.FromArgb(200, 205, 212));
-			g = e.Graphics;
 			g.DrawRectangle(pen, 1, 1, Width - 3, Height - 3);
 		}
 

@@ -41,9 +41,9 @@ namespace ScreenDiscoverer.Capturer.Preview
             this.Controls.Add(this.vsb);
             this.Controls.Add(this.preview_control);
             this.Name = "PreviewForm";
-            this.SizeChanged += new System.EventHandler(this.PreviewControlSizeChanged);
+            this.SizeChanged += new System.EventHandler(this.OnFormSizeChanged);
             this.ResumeLayout(false);
-            this.PreviewControlSizeChanged(this, System.EventArgs.Empty);
+            this.OnFormSizeChanged(this, System.EventArgs.Empty);
         }
 
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
@@ -62,7 +62,7 @@ namespace ScreenDiscoverer.Capturer.Preview
             this.RecalcBarRange();
         }
 
-        private void PreviewControlSizeChanged(object sender, System.EventArgs e)
+        private void OnFormSizeChanged(object sender, System.EventArgs e)
         {
             // Set while the bars are rebuilt so that HVScroll, reached as values are clamped,
             // skips its own repaint; this method repaints once at the end.

@@ -125,13 +125,13 @@ namespace ScreenDiscoverer.Tests
                 Assert.True(CaptureAt(zoomer, new Point(400, 400)));
                 Size frameSize = zoomer.PreviewControl.ImageSize;
 
-                zoomer.ResetGrabber();
+                zoomer.CopyZoomerFrame();
                 Image frame = ClipboardImage();
                 Assert.Equal(frameSize, frame.Size);
                 Assert.Equal(Color.Red.ToArgb(), ((Bitmap)frame).GetPixel(0, frameSize.Height / 2).ToArgb());
                 Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)frame).GetPixel(frameSize.Width - 1, frameSize.Height / 2).ToArgb());
 
-                zoomer.StopGrabbing();
+                zoomer.CopyZoomerImage();
                 Image zoomed = ClipboardImage();
                 Assert.NotSame(frame, zoomed);
                 // Whole source pixels, twice the frame at zoom 2, widened up to the next multiple of the zoom.

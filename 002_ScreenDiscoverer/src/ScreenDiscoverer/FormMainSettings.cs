@@ -36,7 +36,7 @@ namespace ScreenDiscoverer
 
 			form.RunAtStartup = this.RunAtWindowsStartup;
 
-			form.IsBusy = this.MinimizeToTrayAtStartup;
+			form.MinimizeToTrayAtStartup = this.MinimizeToTrayAtStartup;
 
 			form.Location = this.Location;
 
@@ -60,7 +60,7 @@ namespace ScreenDiscoverer
 			this.ColorPicker = form.pickerButton.Pushed;
 			this.TopMost = form.fixButton.Pushed;
 			this.RunAtWindowsStartup = form.RunAtStartup;
-			this.MinimizeToTrayAtStartup = form.IsBusy;
+			this.MinimizeToTrayAtStartup = form.MinimizeToTrayAtStartup;
 			this.Location = form.Location;
 			this.Size = form.Size;
 			this.Visible = form.IsVisibleState;

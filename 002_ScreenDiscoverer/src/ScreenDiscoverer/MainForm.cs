@@ -28,7 +28,7 @@ namespace ScreenDiscoverer {
         
         private bool runAtStartup;
         
-        private bool isBusy;
+        private bool minimizeToTrayAtStartup;
         
         public Settings AppSettings;
         
@@ -98,7 +98,7 @@ namespace ScreenDiscoverer {
             }
             this.AppSettings.Capturer.ApplyTo(this.capturer);
             // Minimize to tray at startup: the window goes to the tray once it has been shown.
-            if (this.IsBusy) {
+            if (this.MinimizeToTrayAtStartup) {
                 this.Shown += new System.EventHandler(this.OnMinimizeClick);
             }
             else {
@@ -415,7 +415,6 @@ namespace ScreenDiscoverer {
 
         protected override void WndProc(ref System.Windows.Forms.Message m) {
             int keyCode;
-            int divisor;
             int modifiers;
             int lParam;
             // 0x312 is WM_HOTKEY. Its LParam packs the modifier flags in the low 16 bits and the
@@ -424,9 +423,8 @@ namespace ScreenDiscoverer {
             // the same combination both fire.
             if ((m.Msg == 0x312)) {
                 lParam = ((int)(m.LParam));
-                divisor = 0x10000;
-                keyCode = (lParam / divisor);
-                modifiers = (((int)(m.LParam)) % 65536);
+                keyCode = (lParam / 0x10000);
+                modifiers = (lParam % 0x10000);
                 if (this.AppSettings.HotKeys.CaptureSettings.SameAs(modifiers, keyCode)) {
                     this.capturer.ShowSettingsDialog(base.TopMost);
                 }
@@ -437,10 +435,10 @@ namespace ScreenDiscoverer {
                     this.pickerButton.Pushed = true;
                 }
                 if (this.AppSettings.HotKeys.CopyLensZoomed.SameAs(modifiers, keyCode)) {
-                    this.zooomer.StopGrabbing();
+                    this.zooomer.CopyZoomerImage();
                 }
                 if (this.AppSettings.HotKeys.CopyLens.SameAs(modifiers, keyCode)) {
-                    this.zooomer.ResetGrabber();
+                    this.zooomer.CopyZoomerFrame();
                 }
                 if (this.AppSettings.HotKeys.OnOffColorPicker.SameAs(modifiers, keyCode)) {
                     this.pickerButton.ChangeState();
@@ -579,9 +577,9 @@ namespace ScreenDiscoverer {
         }
         
         /// <summary>
-        /// TopMost is set to true and then to the pinned state. Each window is raised above the
-        /// others once and then keeps its user-chosen z-order. Calling the second assignment alone
-        /// would not raise a window whose TopMost is already false.
+        /// TopMost is set to true and then to the fix (always-on-top) button's state. Each window is
+        /// raised above the others once and then keeps its user-chosen z-order. Calling the second
+        /// assignment alone would not raise a window whose TopMost is already false.
         /// </summary>
         private void OnTrayIconClick(object sender, System.EventArgs e) {
             base.Visible = this.IsVisibleState;
@@ -593,8 +591,8 @@ namespace ScreenDiscoverer {
             this.zooomer.Visible = this.zooomer.PreviewVisible;
             this.zooomer.TopMost = true;
             this.zooomer.TopMost = this.zooomer.TopMostCheck.Pushed;
-            // The capturer is shown unconditionally here, unlike the zooomer and picker, which
-            // restore from their remembered preview and pinned flags.
+            // Like the zooomer and picker, the capturer is shown only if its remembered flag is
+            // set: the IsVisible setter shows the preview only when PreviewVisible is set.
             this.capturer.IsVisible = true;
             this.trayIcon.Visible = false;
         }
@@ -624,8 +622,7 @@ namespace ScreenDiscoverer {
         /// </summary>
         private bool ShowSettings(int page) {
             this.hotKeyHandler.Unregister();
-            Settings settings = this.AppSettings;
-            settings.FormColorPicker = new ScreenDiscoverer.ColorPicker.FormColorPickerSettings(this.colorPicker);
+            this.AppSettings.FormColorPicker = new ScreenDiscoverer.ColorPicker.FormColorPickerSettings(this.colorPicker);
             this.AppSettings.FormLens = new ScreenDiscoverer.Zooomer.FormZooomerSettings(this.zooomer);
             this.AppSettings.FormMain = new FormMainSettings(this);
             SettingsForm settingsForm = new SettingsForm(base.TopMost, this.AppSettings, page);
@@ -641,9 +638,7 @@ namespace ScreenDiscoverer {
             this.AppSettings.FormLens.ApplyTo(this.zooomer);
             this.AppSettings.FormColorPicker.ApplyTo(this.colorPicker);
             this.AppSettings.Capturer.ApplyTo(this.capturer);
-            ScreenDiscoverer.Utils.HotKeysDefinitions hotKeys = this.AppSettings.HotKeys;
-            System.IntPtr handle = base.Handle;
-            this.hotKeyHandler = new ScreenDiscoverer.Utils.HotKeyHandler(hotKeys, handle);
+            this.hotKeyHandler = new ScreenDiscoverer.Utils.HotKeyHandler(this.AppSettings.HotKeys, base.Handle);
             this.UpdatePreviewToolTip();
             return (result == (System.Windows.Forms.DialogResult.OK));
         }
@@ -657,16 +652,12 @@ namespace ScreenDiscoverer {
         /// reflects the current window state. FileMode.Create truncates any existing file.
         /// </summary>
         private void SaveSettings(string path) {
-            Settings settings = this.AppSettings;
-            ScreenDiscoverer.ColorPicker.ColorPickerForm picker = this.colorPicker;
-            ScreenDiscoverer.ColorPicker.FormColorPickerSettings pickerSettings = new ScreenDiscoverer.ColorPicker.FormColorPickerSettings(picker);
-            settings.FormColorPicker = pickerSettings;
+            this.AppSettings.FormColorPicker = new ScreenDiscoverer.ColorPicker.FormColorPickerSettings(this.colorPicker);
             this.AppSettings.FormLens = new ScreenDiscoverer.Zooomer.FormZooomerSettings(this.zooomer);
             this.AppSettings.FormMain = new FormMainSettings(this);
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Settings));
             System.Xml.Serialization.XmlSerializerNamespaces namespaces = new System.Xml.Serialization.XmlSerializerNamespaces();
-            // This prefix and namespace are written into the root element. LoadSettings expects
-            // files written this way.
+            // This prefix and namespace are written into the root element.
             namespaces.Add("Settings", "ScreenDiscoverer");
             System.IO.Stream stream = new System.IO.FileStream(path, System.IO.FileMode.Create);
             System.Xml.XmlWriter writer = new System.Xml.XmlTextWriter(stream, new System.Text.UTF8Encoding());
@@ -687,16 +678,13 @@ namespace ScreenDiscoverer {
                 System.Xml.XmlReader reader = System.Xml.XmlReader.Create(stream, readerSettings);
                 this.AppSettings = ((Settings)(serializer.Deserialize(reader)));
                 stream.Close();
-                ScreenDiscoverer.ColorPicker.FormColorPickerSettings pickerSettings = this.AppSettings.FormColorPicker;
-                ScreenDiscoverer.ColorPicker.ColorPickerForm picker = this.colorPicker;
                 // The order is picker, zooomer, then main form, and hotkeys are registered after
                 // that. Registration needs the window handle, which base.Handle creates if it does
                 // not yet exist.
-                pickerSettings.ApplyTo(picker);
+                this.AppSettings.FormColorPicker.ApplyTo(this.colorPicker);
                 this.AppSettings.FormLens.ApplyTo(this.zooomer);
                 this.AppSettings.FormMain.ApplySettings(this);
-                System.IntPtr handle = base.Handle;
-                this.hotKeyHandler = new ScreenDiscoverer.Utils.HotKeyHandler(this.AppSettings.HotKeys, handle);
+                this.hotKeyHandler = new ScreenDiscoverer.Utils.HotKeyHandler(this.AppSettings.HotKeys, base.Handle);
                 this.UpdatePreviewToolTip();
             }
             else {
@@ -711,8 +699,7 @@ namespace ScreenDiscoverer {
         }
         
         private void OnHelpClick(object sender, System.EventArgs e) {
-            System.Windows.Forms.HelpEventArgs helpArgs = new System.Windows.Forms.HelpEventArgs(new System.Drawing.Point(0, 0));
-            base.OnHelpRequested(helpArgs);
+            base.OnHelpRequested(new System.Windows.Forms.HelpEventArgs(new System.Drawing.Point(0, 0)));
         }
         
         public bool IsVisibleState {
@@ -724,12 +711,12 @@ namespace ScreenDiscoverer {
             }
         }
         
-        public bool IsBusy {
+        public bool MinimizeToTrayAtStartup {
             get {
-                return this.isBusy;
+                return this.minimizeToTrayAtStartup;
             }
             set {
-                this.isBusy = value;
+                this.minimizeToTrayAtStartup = value;
             }
         }
         

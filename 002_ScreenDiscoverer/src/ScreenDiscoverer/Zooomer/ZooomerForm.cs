@@ -37,12 +37,12 @@ namespace ScreenDiscoverer.Zooomer
         private BitmapButton buttonHelp;
         public BitmapButton showCrossToggle;
         private BitmapButton buttonTimer;
-        private System.Drawing.Bitmap imgTimer;
+        private System.Drawing.Bitmap capturedImage;
         private bool bSizing = false;
         private System.Drawing.Point pointSizable;
         private BitmapButton buttonGlass;
         private System.Windows.Forms.HelpProvider helpProvider1;
-        private bool bUseHook;
+        private bool previewVisible;
 
         private System.Windows.Forms.ToolTip toolTip1;
         public ZooomerForm()
@@ -85,9 +85,9 @@ namespace ScreenDiscoverer.Zooomer
         }
 
         /// <summary>
-        /// Listeners receive the toggle state, but the mode below follows the value m.
+        /// Listeners receive the toggle state, and the mode below follows the same value, pushed.
         /// </summary>
-        private void OnActiveView(object e, bool m)
+        private void OnActiveView(object sender, bool pushed)
         {
             if (ActiveChanged != null)
             {
@@ -95,9 +95,9 @@ namespace ScreenDiscoverer.Zooomer
             }
             // When grabbing is off, the last captured image is shown and updated manually; when it
             // is on, the source is cleared so the timer grabs live.
-            if (!m)
+            if (!pushed)
             {
-                zoombox1.SourceImage = imgTimer;
+                zoombox1.SourceImage = capturedImage;
                 zoombox1.GrabMode = GrabModes.gmManual;
             }
             else
@@ -110,19 +110,19 @@ namespace ScreenDiscoverer.Zooomer
 
         
 
-        private void OnCrossChange(object sender, bool e)
+        private void OnCrossChange(object sender, bool pushed)
         {
-            zoombox1.ShowZoomerCross = e;
+            zoombox1.ShowZoomerCross = pushed;
         }
 
         private void OnButtonGrabPreview(object sender, EventArgs e)
         {
-            ResetGrabber();
+            CopyZoomerFrame();
         }
 
         private void OnButtonStopGrab(object sender, EventArgs e)
         {
-            StopGrabbing();
+            CopyZoomerImage();
         }
 
         private void OnZoombox1Resize(object sender, EventArgs e)
@@ -255,17 +255,17 @@ namespace ScreenDiscoverer.Zooomer
             picker.SelectionSize = zoombox1.ImageSize;
             if (picker.ShowDialog() == DialogResult.OK)
             {
-                // Only runs when the picker is confirmed; on cancel the current image and imgTimer
-                // stay as they were.
+                // Only runs when the picker is confirmed; on cancel the current image and
+                // capturedImage stay as they were.
                 if (zoombox1.SourceImage != null)
                     zoombox1.SourceImage.Dispose();
-                if (imgTimer != null)
-                    imgTimer.Dispose();
+                if (capturedImage != null)
+                    capturedImage.Dispose();
                 // The old image and the stored copy were disposed above, so both are replaced
                 // here; each call to GetCapturedImage is kept separately so that disposing one
                 // never frees the other.
                 zoombox1.SourceImage = picker.GetCapturedImage();
-                imgTimer = picker.GetCapturedImage();
+                capturedImage = picker.GetCapturedImage();
                 zoombox1.SetZoomerCenter(picker.GetSelectionCenter());
                 bCaptured = true;
             }
@@ -276,12 +276,12 @@ namespace ScreenDiscoverer.Zooomer
             return bCaptured;
         }
         
-        public void StopGrabbing()
+        public void CopyZoomerImage()
         {
             zoombox1.CopyZoomerImage(false);
         }
 
-        public void ResetGrabber()
+        public void CopyZoomerFrame()
         {
             zoombox1.CopyZoomerFrame(false);
         }
@@ -290,8 +290,7 @@ namespace ScreenDiscoverer.Zooomer
         {
             // The help request is raised with an empty position, because it does not come from a
             // mouse click.
-            HelpEventArgs hlp = new HelpEventArgs(new Point(0, 0));
-            OnHelpRequested(hlp);
+            OnHelpRequested(new HelpEventArgs(new Point(0, 0)));
         }
 
         /// <summary>
@@ -299,8 +298,8 @@ namespace ScreenDiscoverer.Zooomer
         /// </summary>
         public bool PreviewVisible
         {
-            get { return bUseHook; }
-            set { bUseHook = value; }
+            get { return previewVisible; }
+            set { previewVisible = value; }
         }
         public bool ShowCross
         {
@@ -312,8 +311,9 @@ namespace ScreenDiscoverer.Zooomer
         {
             get { return grabEnabledToggle.Pushed; }
 
-            // Keeps the toggle, the source image and the grab mode consistent; this mirrors
-            // OnActiveView but raises no ActiveChanged event.
+            // Keeps the toggle, the source image and the grab mode consistent; when the value
+            // changes, setting the toggle raises PushedChanged, so OnActiveView runs and raises
+            // ActiveChanged.
             set
             {
                 grabEnabledToggle.Pushed = value;
@@ -324,7 +324,7 @@ namespace ScreenDiscoverer.Zooomer
                 }
                 else
                 {
-                    zoombox1.SourceImage = imgTimer;
+                    zoombox1.SourceImage = capturedImage;
                     zoombox1.GrabMode = GrabModes.gmManual;
                 }
             }

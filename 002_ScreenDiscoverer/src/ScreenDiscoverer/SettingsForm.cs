@@ -88,7 +88,7 @@ namespace ScreenDiscoverer
 			//
 			spCapturerSettings = new ScreenDiscoverer.Capturer.CommonSettingsPanel(this.settings.Capturer);
 			//
-			this.spCapturerSettings.HideAllWindows+=new CapturerBase.HideWindowsHandler(this.PreviewWindow_Shown);
+			this.spCapturerSettings.HideAllWindows+=new CapturerBase.HideWindowsHandler(this.ManageWindows);
 			// The panel's height can change with its content. The Capturer hotkey rows below it
 			// are repositioned on every resize.
 			this.spCapturerSettings.Resize+=new System.EventHandler(this.SpSettings_Resize);
@@ -144,7 +144,7 @@ namespace ScreenDiscoverer
 		#endregion
 		#region Events
 		/// <summary>
-		/// Raised when the capture panel's preview asks for the windows to be hidden or shown
+		/// Raised when the capture settings panel asks for the windows to be hidden or shown
 		/// again.
 		/// </summary>
 		public event VisibilityChangedHandler VisibilityChanged;
@@ -719,7 +719,6 @@ namespace ScreenDiscoverer
 			// Width-1 and Height-1 are used because DrawRectangle paints one pixel past its size.
 			// This dark outer frame replaces the border turned off by FormBorderStyle.None.
 			g.DrawRectangle(new Pen(Color.FromArgb(32,35,52)),0 ,0 ,Width-1 ,Height-1);
-			g = e.Graphics;
 			// The light inner frame is inset by one pixel on every side, so its size shrinks by 3.
 			g.DrawRectangle(new Pen(Color.FromArgb(200,205,212)),1 ,1 ,Width-3 ,Height-3);
       
@@ -745,7 +744,7 @@ namespace ScreenDiscoverer
 		/// Listeners are told first, then the form hides or shows itself with the preview. The
 		/// third argument is always true from here.
 		/// </summary>
-		private void PreviewWindow_Shown(object sender, bool bShow)
+		private void ManageWindows(object sender, bool bShow)
 		{
 			if(this.VisibilityChanged!=null)
 				VisibilityChanged(this,bShow,true);
@@ -820,8 +819,8 @@ namespace ScreenDiscoverer
 		#endregion
 		
 		/// <summary>
-		/// bShow is the requested visibility, and bHidePreview tells listeners the request came
-		/// from the preview.
+		/// bShow is the requested visibility, and bHidePreview asks to hide or show the capture
+		/// preview as well.
 		/// </summary>
 		public delegate void VisibilityChangedHandler(object sender, bool bShow, bool bHidePreview);
 	}

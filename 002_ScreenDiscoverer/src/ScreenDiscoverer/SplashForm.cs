@@ -17,12 +17,12 @@ namespace ScreenDiscoverer
 		/// Releases the designer container only on explicit disposal; base disposal always runs
 		/// afterward.
 		/// </summary>
-		protected override void Dispose(bool e)
+		protected override void Dispose(bool disposing)
 		{
-			if (e && components != null)
+			if (disposing && components != null)
 				components.Dispose();
 
-			base.Dispose(e);
+			base.Dispose(disposing);
 		}
 
 

@@ -509,8 +509,7 @@ namespace ScreenDiscoverer.ColorPicker
 			CaptureHelper.PrepareCapture();
 			ScreenPickerDialog pickerDlg = new ScreenPickerDialog();
 			pickerDlg.OptionKind = ColorPickerOptionKind.PickColor;
-			DialogResult dlgResult = pickerDlg.ShowDialog();
-			if (dlgResult == DialogResult.OK)
+			if (pickerDlg.ShowDialog() == DialogResult.OK)
 			{
 				Bitmap b = pickerDlg.GetCapturedImage();
 				Point pt = pickerDlg.GetPickedPoint();
@@ -619,9 +618,9 @@ namespace ScreenDiscoverer.ColorPicker
 				pReference.PutProperty(1131180576, 1181902659);
 
 				// Descriptor that contains the new color
-				pColor.PutDouble(1382293536, ((double)colorPickerMain.PickedRgb.Red));  // R
-				pColor.PutDouble(1198681632, ((double)colorPickerMain.PickedRgb.Green));  // G
-				pColor.PutDouble(1114382368, ((double)colorPickerMain.PickedRgb.Blue));  // B
+				pColor.PutDouble(1382293536, colorPickerMain.PickedRgb.Red);  // R
+				pColor.PutDouble(1198681632, colorPickerMain.PickedRgb.Green);  // G
+				pColor.PutDouble(1114382368, colorPickerMain.PickedRgb.Blue);  // B
 
 				pDescriptor.PutReference(1853189228, pReference);
 				pDescriptor.PutObject(1411391520, 1380401731, pColor);
@@ -743,8 +742,7 @@ namespace ScreenDiscoverer.ColorPicker
 		{
 			// Raising HelpRequested lets the help provider open the keyword set for this form. The
 			// point is not used for positioning.
-			System.Windows.Forms.HelpEventArgs h = new System.Windows.Forms.HelpEventArgs(new Point(0,0));
-			OnHelpRequested(h);
+			OnHelpRequested(new System.Windows.Forms.HelpEventArgs(new Point(0,0)));
 		}
 
 		#region Propeties

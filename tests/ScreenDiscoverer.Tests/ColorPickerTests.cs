@@ -62,8 +62,11 @@ namespace ScreenDiscoverer.Tests
         [Fact]
         public void PickFromScreenTakesTheColourAtThePickedPoint()
         {
+            // The picker as the bar's start creates and wires it, to the zoomer among others.
             using (var window = new Form { BackColor = Color.FromArgb(40, 160, 90), FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(1000, 800, 200, 150), TopMost = true })
-            using (var picker = new ColorPickerForm())
+            using (MainForm main = StartBehindTheLicenceCheck())
+            using (var picker = Field<ColorPickerForm>(main, "colorPicker"))
+            using (var zoomer = Field<ScreenDiscoverer.Zooomer.ZooomerForm>(main, "zooomer"))
             {
                 window.Show();
                 Pump(250);
@@ -72,6 +75,7 @@ namespace ScreenDiscoverer.Tests
                 Assert.True(picked);
                 Assert.Equal(Color.FromArgb(40, 160, 90).ToArgb(), picker.Picker.PickedColor.ToArgb());
                 Assert.Equal(PickModes.pmDragging, picker.PickMode);
+                Assert.False(zoomer.GrabEnabled);
             }
         }
 

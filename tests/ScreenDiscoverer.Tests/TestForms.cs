@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -8,6 +9,15 @@ namespace ScreenDiscoverer.Tests
     // What the tests of the windows share.
     internal static class TestForms
     {
+        // The bar MainForm's constructor builds once the licence is granted: the constructor itself stays behind the check.
+        internal static MainForm StartBehindTheLicenceCheck()
+        {
+            var form = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(form, null);
+            typeof(MainForm).GetMethod("Initialize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            return form;
+        }
+
         // A private field of a form or control.
         internal static T Field<T>(object owner, string name)
         {

@@ -525,13 +525,11 @@ namespace ScreenDiscoverer.ColorPicker
 			if (m_evVisibilityChanged != null)
 				m_evVisibilityChanged(this, true, false);
 
-			// Live dragging mode is restored once the dialog is closed.
+			// Live dragging mode is restored once the dialog is closed. Listeners are not told the
+			// window is active again: that would switch the zoomer's live grab on, which sets this
+			// picker to timer mode and loses the picked colour.
 			if (oldmod == PickModes.pmDragging)
-			{
 				colorPickerMain.Mode = oldmod;
-				if (m_evActiveUpdate != null)
-					m_evActiveUpdate(this, true);
-			}
 
 			return bResult;
 		}

@@ -182,6 +182,7 @@ namespace ScreenDiscoverer.Tests
         {
             using (ZooomerForm zoomer = ShowZoomer())
             {
+                Assert.True(CaptureAt(zoomer, new Point(400, 400)));
                 Size lens = zoomer.PreviewControl.Size;
                 Point corner = new Point(zoomer.Right - 2, zoomer.Bottom - 2);
                 Cursor.Position = corner;
@@ -193,6 +194,10 @@ namespace ScreenDiscoverer.Tests
                 Raise(zoomer, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, corner.X + 40 - zoomer.Left, corner.Y + 30 - zoomer.Top, 0));
                 Pump(100);
                 Assert.Equal(new Size(lens.Width + 40, lens.Height + 30), zoomer.PreviewControl.Size);
+                // The relative rulers count from the lens's new offset.
+                Point offset = Field<ZoomerControl>(zoomer.PreviewControl, "ZoomerControl1").CurrentOffset;
+                Assert.Equal(offset.X, Field<Ruler>(zoomer.PreviewControl, "RulerX").Offset);
+                Assert.Equal(offset.Y, Field<Ruler>(zoomer.PreviewControl, "RulerY").Offset);
             }
         }
 

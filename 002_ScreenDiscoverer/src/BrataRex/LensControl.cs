@@ -302,9 +302,12 @@ namespace BrataRex
 			MagnityScrollBar.Size = new System.Drawing.Size(16, 17);
 			Status_Panel.Location = new Point(LocalMargin, Height - LocalMargin - 24);
 			Status_Panel.Size = new Size(Width - LocalMargin * 2, 24);
-			// A resize may change the zoomer's cell, so the cached offset and size are read again.
+			// A resize may change the zoomer's cell, so the cached offset and size are read again,
+			// and the rulers get the new offset.
 			viewOffset = ZoomerControl1.CurrentOffset;
 			cellSize = ZoomerControl1.CellSize;
+			RulerX.Offset = viewOffset.X;
+			RulerY.Offset = viewOffset.Y;
 		}
 		//перерисовка при смене размера - просто вызывает Repaint()
 		protected override void OnSizeChanged(EventArgs e)
